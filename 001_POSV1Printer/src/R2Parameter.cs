@@ -1,0 +1,37 @@
+using Newtonsoft.Json;
+using System;
+using System.Drawing;
+namespace POSV1.Printer
+{
+    /// <summary>
+    /// 两列模板参数
+    /// </summary>
+    [Serializable]
+    [JsonObject(MemberSerialization = MemberSerialization.OptIn)]
+    public class R2Parameter
+    {
+        /// <summary>
+        /// 模版
+        /// </summary>
+        [JsonProperty(PropertyName = "template")]
+        public Tuple<R2Template, R2Template> Template { set; get; }
+
+        /// <summary>
+        /// 字体
+        /// </summary>
+        [JsonProperty(PropertyName = "font")]
+        public FontStyle FontStyle { set; get; }
+
+        /// <summary>
+        /// 背景颜色
+        /// </summary>
+        [JsonProperty(PropertyName = "color")]
+        public Color BackColor { get; set; }
+
+        /// <summary>
+        /// 线宽
+        /// </summary>
+        [JsonProperty(PropertyName = "line")]
+        public LineStyle LineStyle { get; set; }
+    }
+}

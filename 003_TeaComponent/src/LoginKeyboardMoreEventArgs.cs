@@ -1,0 +1,19 @@
+using System;
+
+namespace Tea.Component
+{
+    /// <summary>
+    /// Carries the pressed key's text; the key cannot change after construction.
+    /// </summary>
+    public class LoginKeyboardMoreEventArgs : EventArgs
+    {
+        private readonly string _key;
+
+        public LoginKeyboardMoreEventArgs(string key)
+        {
+            _key = key;
+        }
+
+        public string Key { get { return _key; } }
+    }
+}
