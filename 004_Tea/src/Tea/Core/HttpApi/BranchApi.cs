@@ -1,12 +1,6 @@
 using NLog;
 using NPoco;
 using Tea.Entity.Branch;
-using Tea.Entity.Opens;
-using Tea.Entity.Opens.Requests;
-using Tea.Entity.Opens.Responses;
-using Tea.Core.Service;
-using Tea.Library;
-using YLinq;
 using System.Linq.Expressions;
 using Tea.Entity;
 

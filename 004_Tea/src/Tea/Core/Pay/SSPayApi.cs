@@ -20,6 +20,11 @@ namespace Tea.Core.Pay
         public static string ssKey = null;
 
         /// <summary>
+        /// 网关地址，程序的.config中appSettings "ssPayUrl" 可以改写
+        /// </summary>
+        private static string ssPayUrl = System.Configuration.ConfigurationManager.AppSettings["ssPayUrl"] ?? "http://www.sssyin.cn/openGateway/openService/";
+
+        /// <summary>
         /// 搜搜产品入口地址
         /// </summary>
         public static Tuple<bool, string, SSPayResponse> SSPay(double amount, int payWay, string tradeNo, string payCode)
@@ -61,7 +66,7 @@ namespace Tea.Core.Pay
 
                 string timestamp = GetTimeStamp();
                 string sign = SSSign(timestamp, ssKey, content);
-                string apiPath = "http://www.sssyin.cn/openGateway/openService/preOrder?sign=" + sign + ":" + timestamp + "&_type=json&encrypt=&busiCode=" + ssId;
+                string apiPath = ssPayUrl + "preOrder?sign=" + sign + ":" + timestamp + "&_type=json&encrypt=&busiCode=" + ssId;
 
                 MemoryStream memoryStream = RequestUtils.Post(apiPath, content.Trim(), 150000, Encoding.UTF8);
                 string result = Encoding.UTF8.GetString(memoryStream.ToArray());
@@ -106,7 +111,7 @@ namespace Tea.Core.Pay
 
                 string timestamp = GetTimeStamp();
                 string sign = SSSign(timestamp, ssKey, content);
-                string apiPath = "http://www.sssyin.cn/openGateway/openService/refund?sign=" + sign + ":" + timestamp + "&_type=json&encrypt=&busiCode=" + ssId;
+                string apiPath = ssPayUrl + "refund?sign=" + sign + ":" + timestamp + "&_type=json&encrypt=&busiCode=" + ssId;
 
                 MemoryStream memoryStream = RequestUtils.Post(apiPath, content.Trim(), 150000, Encoding.UTF8);
                 string result = Encoding.UTF8.GetString(memoryStream.ToArray());

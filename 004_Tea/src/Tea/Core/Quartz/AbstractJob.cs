@@ -22,5 +22,8 @@ namespace Tea.Core.Quartz
 		protected Logger Logger => _logger;
 
         public abstract void Execute(IJobExecutionContext context);
+
+        // Quartz 3 runs jobs through the asynchronous IJob.Execute; the jobs here stay synchronous.
+        System.Threading.Tasks.Task IJob.Execute(IJobExecutionContext context) { Execute(context); return System.Threading.Tasks.Task.CompletedTask; }
 	}
 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Tea.Business.Utils;
 using Tea.Core;
-using Tea.Core.Printer;
 using Tea.Core.Utils;
 using Tea.Entity;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using Tea.Core;
 using Tea.Core.MessageEvent;
 using Tea.Core.MsgCenter;
 using Tea.Core.OrderObject;
-using Tea.Core.Printer;
 using Tea.Core.Utils;
 using Tea.Core.Wm;
 using Tea.Entity;

@@ -72,7 +72,14 @@ namespace Tea.Core.Utils {
             } else {
                 _url = "s1.vendor.example:8081";
             }
+            // The program's .config may point the API at another host (appSettings "openApiHost").
+            _url = System.Configuration.ConfigurationManager.AppSettings["openApiHost"] ?? _url;
         }
+
+        /// <summary>
+        /// 云平台接口地址，不需要读取租户参数
+        /// </summary>
+        public static string ApiUrl { get { InitOpenUrl(); return String.Format("{0}://{1}/open-web/api", "http", _url); } }
 
         /// <summary>
         /// 切换应用凭证，当认证失败时重置

@@ -8,8 +8,6 @@ using POSV1.Printer;
 using Quartz;
 using Quartz.Impl;
 using Tea.Core.Quartz;
-using YkPOS;
-using Ltzb_Pos_Printer;
 using System.IO;
 using NLog;
 using System.Net.Sockets;

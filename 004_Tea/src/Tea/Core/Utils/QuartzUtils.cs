@@ -45,7 +45,7 @@ namespace Tea.Core.Utils
                     lock (_lock)
                     {
                         ISchedulerFactory sf = new StdSchedulerFactory(QuartzProperties);
-                        _scheduler = sf.GetScheduler();
+                        _scheduler = sf.GetScheduler().GetAwaiter().GetResult();
                         _instance = new QuartzUtils();
                     }
                 }
@@ -63,7 +63,6 @@ namespace Tea.Core.Utils
             var assembly = Assembly.LoadFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "System.Data.SQLite.dll"));
             dbMetadata.AssemblyName = assembly.FullName;
             dbMetadata.BindByName = true;
-            dbMetadata.CommandBuilderType = typeof(SQLiteCommandBuilder);
             dbMetadata.CommandType = typeof(SQLiteCommand);
             dbMetadata.ConnectionType = typeof(SQLiteConnection);
             dbMetadata.ExceptionType = typeof(SQLiteException);
@@ -86,7 +85,7 @@ namespace Tea.Core.Utils
                 {
                     InitQuartzJob();
 
-                    _scheduler.Start();
+                    _scheduler.Start().GetAwaiter().GetResult();
 
                     NLog.LogManager.GetCurrentClassLogger().Info("Quartz任务启动...");
 
@@ -109,7 +108,7 @@ namespace Tea.Core.Utils
             string descriptionName1 = "网络连接状况检测任务";
             // All three jobs are added only if the "network" job does not exist yet. This check
             // stops the jobs from being scheduled twice on a restart.
-            if (!_scheduler.CheckExists(new JobKey(jobName1, groupName)))
+            if (!_scheduler.CheckExists(new JobKey(jobName1, groupName)).GetAwaiter().GetResult())
             {
                 IJobDetail job = JobBuilder.Create<Core.Quartz.NetworkJob>()
                     .WithIdentity(jobName1, groupName)
@@ -165,7 +164,7 @@ namespace Tea.Core.Utils
         {
             //关闭任务调度
             if (_scheduler != null && _scheduler.IsStarted)
-                _scheduler.Shutdown(true);
+                _scheduler.Shutdown(true).GetAwaiter().GetResult();
             NLog.LogManager.GetCurrentClassLogger().Info("Quartz任务关闭...");
         }
     }
