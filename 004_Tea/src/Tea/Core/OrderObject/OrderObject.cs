@@ -148,7 +148,7 @@ namespace Tea.Core.OrderObject
                         {
                             foreach (var promItem in item.Promotions)
                             {
-                                if(promItem.PromotionType==PromotionType.Gift || promItem.PromotionType == PromotionType.Md)
+                                if(promItem.PromotionType==PromotionType.Give || promItem.PromotionType == PromotionType.Md)
                                 {
                                     _give += promItem.DiscountMoney;
                                 }

@@ -44,7 +44,7 @@ namespace Tea.Core.Quartz
                 MeituanOrderResponse meituanOrderResponse = MeituanApi.QueryWaitDealOrder(1, 10);
                 if (meituanOrderResponse != null && meituanOrderResponse.IsSucc)
                 {
-                    List<MeituanOrderInfo> orderList = meituanOrderResponse.OrderList;
+                    List<MeituanOrder> orderList = meituanOrderResponse.OrderList;
                     // A successful reply with a null list leaves the tile unchanged rather than
                     // resetting it to zero.
                     if (orderList != null)

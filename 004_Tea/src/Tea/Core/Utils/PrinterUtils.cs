@@ -375,8 +375,8 @@ namespace Tea.Core.Utils
                 decimal rowLength = control.LabelRowLength;
                 decimal labelWidth = control.LabelWidth;
                 decimal labelHeight = control.LabelHeight;
-                int BarcodeHeight = control.BarcodeHeight;
-                int BarcodeLineWidth = control.BarcodeLineWidth;
+                int BarcodeHeight = (int)control.BarcodeHeight;
+                int BarcodeLineWidth = (int)control.BarcodeLineWidth;
                 string BarcodeType = "Code 128";
                 decimal printPaddingTop = control.LabelPaddingTop;
                 decimal printPaddingLeft = control.LabelPaddingLeft;
