@@ -20,7 +20,7 @@ namespace Tea.Core.Stock
         /// <summary>
         /// 要货单查询
         /// </summary>
-        public static AskGoodOrderListResponse QueryAskGoodList(int pageNum, int pageSize, string no, string status, string startTime, string endTime)
+        public static AskGoodOrderListResponse QueryAskGoodList(int pageNum, int pageSize, string no, string status = null, string startTime = null, string endTime = null)
         {
             // Stays null only if something below throws. Otherwise Status is 1 on success, or 0
             // with Message taken from ParseErrors.
@@ -543,7 +543,7 @@ namespace Tea.Core.Stock
         /// <summary>
         /// 入库单查询
         /// </summary>
-        public static StoreStorageInOrderListResponse QueryStoreStorageinTicket(int pageNum, int pageSize, string no, string status, string startTime, string endTime)
+        public static StoreStorageInOrderListResponse QueryStoreStorageinTicket(int pageNum, int pageSize, string no, string status = null, string startTime = null, string endTime = null)
         {
             // Same contract as QueryAskGoodList: null after an exception, otherwise Status 1 or 0
             // with Message.

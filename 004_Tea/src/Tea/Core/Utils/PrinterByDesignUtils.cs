@@ -37,7 +37,7 @@ namespace Tea.Core.Utils {
                 // paper loads TicketTemplate\order_58.designer.
                 string templatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, String.Format("TicketTemplate\\{0}_{1}.designer", templateName, type));
                 if (File.Exists(templatePath)) {
-                    PrinterTemplate template = JsonUtils.Deserialize<DesignerSurface>(File.ReadAllText(templatePath)).Parse(args);
+                    POSV1.Printer.PrinterTemplate template = JsonUtils.Deserialize<DesignerSurface>(File.ReadAllText(templatePath)).Parse(args);
                     PrinterItem item = JsonUtils.Deserialize<PrinterItem>(configJson);
 
                     PrinterObject pobject = new PrinterObject();
@@ -90,13 +90,13 @@ namespace Tea.Core.Utils {
                     if (async) {
                         Task.Factory.StartNew(() => {
                             for (int i = 0; i < printNum; i++) {
-                                PrinterUtils.PrintString(pobject, pstring);
+                                POSV1.Printer.PrinterUtils.PrintString(pobject, pstring);
                                 System.Threading.Thread.Sleep(intervalMill);
                             }
                         });
                     } else {
                         for (int i = 0; i < printNum; i++) {
-                            PrinterUtils.PrintString(pobject, pstring);
+                            POSV1.Printer.PrinterUtils.PrintString(pobject, pstring);
                             System.Threading.Thread.Sleep(intervalMill);
                         }
                     }

@@ -12,6 +12,7 @@ using System.IO;
 using NLog;
 using System.Net.Sockets;
 using Tea.Entity;
+using PrinterTemplate = Tea.Entity.PrinterTemplate;
 using System.Text.RegularExpressions;
 using System.Data.SQLite;
 using Quartz.Impl.AdoJobStore.Common;
