@@ -214,18 +214,23 @@ namespace Tea.Core.OrderObject
 
                             Insert(conn, trans, "food_order", new Dictionary<string, object>
                             {
-                                { "id", order.Id }, { "tenantId", Global.Instance.Worker.TenantId }, { "tradeNo", tradeNo },
+                                { "id", order.Id }, { "tradeNo", tradeNo },
                                 { "sequenceNo", order.SequenceNo }, { "storeId", order.StoreId }, { "storeNo", order.StoreNo }, { "storeName", order.StoreName },
-                                { "workNo", order.WorkNo }, { "workerName", order.WorkerNickName }, { "posNo", order.PosNo }, { "deviceName", order.DeviceName },
+                                { "workNo", order.WorkNo }, { "workerNickName", order.WorkerNickName }, { "posNo", order.PosNo }, { "deviceName", order.DeviceName },
                                 { "saleDate", saleDate }, { "finishedDate", order.FinishedDate }, { "status", (int)order.Status },
                                 { "syncStatus", order.SyncStatus }, { "uploadErrors", order.UploadErrors }, { "handoverId", order.HandOverId },
-                                { "amount", items.Sum(m => m.Money) }, { "amountOrg", items.Sum(m => m.Money) },
+                                { "amount", items.Sum(m => m.Money) },
                                 { "paid", items.Sum(m => m.ShouldAmount) - maling }, { "discount", items.Sum(m => m.DiscountAmount) },
                                 { "give", order.Maps != null ? order.Give : 0 }, { "couponMoney", items.Sum(m => m.CouponMoney) },
-                                { "totalFavourableAmount", items.Sum(m => m.TotalFavourableAmount) }, { "maling", maling },
+                                { "totalFavourableAmount", items.Sum(m => m.TotalFavourableAmount) }, { "malingAmount", maling },
+                                { "ms", items.Sum(m => (decimal)m.IsMs * m.MsAmount) },
+                                { "changeAmount", order.Pays != null ? order.Pays.Sum(m => m.Change) : 0 },
+                                { "receivedAmount", order.Pays != null ? order.Pays.Sum(m => m.Money) : 0 },
                                 { "foodCount", items.Sum(m => m.Count - m.Rcount) }, { "people", order.People },
                                 { "tableId", order.TableId }, { "tableNo", order.TableNo }, { "busMode", order.BusMode }, { "busType", order.BusType },
-                                { "wdtc", order.Wdtc }, { "memberCard", order.MemberCard }, { "memberJifen", order.MemberJifen },
+                                { "wdtc", order.Wdtc }, { "dcpeople", order.Dcpeople }, { "scaddress", order.Scaddress }, { "scpeople", order.Scpeople },
+                                { "scno", order.Scno }, { "scphone", order.Scphone }, { "dcyuzhi", order.Dcyuzhi }, { "dcbeiyong", order.Dcbeiyong },
+                                { "sctime", order.Sctime == DateTime.MinValue ? null : order.Sctime.ToString(DATE_FORMAT) }, { "memberCard", order.MemberCard }, { "memberJifen", order.MemberJifen },
                                 { "memberJfVoucherNo", order.MemberJfVoucherNo }, { "noOrg", order.NoOrg }, { "backCause", order.BackCause },
                                 { "createUser", Global.Instance.Worker.WorkerNo }, { "createDate", now },
                                 { "modifyUser", Global.Instance.Worker.WorkerNo }, { "modifyDate", now },
@@ -241,13 +246,17 @@ namespace Tea.Core.OrderObject
                                     { "dishUnitId", item.DishUnitId }, { "dishUnitNo", item.DishUnitNo }, { "dishUnitName", item.DishUnitName },
                                     { "price", item.Price }, { "priceOrg", item.PriceOrg }, { "addPrice", item.AddPrice },
                                     { "count", item.Count }, { "rcount", item.Rcount }, { "discount", item.Discount },
-                                    { "amount", item.DishAmountOrg }, { "money", item.Money }, { "moneyActual", item.MoneyActual },
-                                    { "discountAmount", item.DiscountAmount }, { "totalFavourableAmount", item.TotalFavourableAmount },
+                                    { "money", item.Money }, { "moneyActual", item.MoneyActual }, { "totalFavourableAmount", item.TotalFavourableAmount },
+                                    { "dzType", item.DzType }, { "isSpecial", item.IsSpecial }, { "isCoupon", item.IsCoupon }, { "couponId", item.CouponId },
+                                    { "couponMoney", item.CouponMoney }, { "isMs", item.IsMs }, { "msAmount", item.MsAmount }, { "deviceName", item.DeviceName },
+                                    { "payStatus", item.PayStatus }, { "suitItemNo", item.SuitItemNo }, { "hand", item.Hand }, { "ownerDishId", item.OwnerDishId },
+                                    { "ownerSpecId", item.OwnerSpecId }, { "isspecialMember", item.IsspecialMember },
                                     { "makes", item.MakesDisplayName }, { "isSuit", item.IsSuit }, { "suitId", item.SuitId },
                                     { "isGive", item.IsGive }, { "tableNo", item.TableNo }, { "memberno", item.Memberno },
                                     { "clickDate", item.ClickDate }, { "saleDate", string.IsNullOrEmpty(item.SaleDate) ? saleDate : item.SaleDate },
                                     { "storeId", item.StoreId }, { "workerNo", item.WorkerNo },
                                     { "createUser", Global.Instance.Worker.WorkerNo }, { "createDate", now },
+                                    { "modifyUser", Global.Instance.Worker.WorkerNo }, { "modifyDate", now },
                                 });
                                 if (item.Makes != null)
                                 {
@@ -258,9 +267,10 @@ namespace Tea.Core.OrderObject
                                             { "id", make.Id }, { "tradeNo", tradeNo }, { "orderSequenceNo", item.SequenceNo }, { "sequenceNo", make.SequenceNo },
                                             { "makeId", make.MakeId }, { "dishId", make.DishId }, { "typeId", make.TypeId }, { "no", make.No },
                                             { "makeName", make.Description }, { "price", make.Price }, { "addPrice", make.AddPrice },
-                                            { "qtyFlag", make.QtyFlag }, { "baseNum", make.BaseNum }, { "itemCount", make.ItemCount },
+                                            { "qtyFlag", make.QtyFlag }, { "itemCount", make.ItemCount },
                                             { "count", make.Count }, { "rcount", make.Rcount }, { "storeId", make.StoreId },
                                             { "createUser", make.CreateUser }, { "createDate", now },
+                                            { "modifyUser", make.ModifyUser }, { "modifyDate", now },
                                         });
                                     }
                                 }
@@ -274,6 +284,7 @@ namespace Tea.Core.OrderObject
                                             { "discountId", promotion.DiscountId }, { "type", (int)promotion.PromotionType }, { "info", promotion.Info },
                                             { "discountRate", promotion.DiscountRate }, { "discountMoney", promotion.DiscountMoney },
                                             { "storeId", promotion.StoreId }, { "createUser", promotion.CreateUser }, { "createDate", now },
+                                            { "modifyUser", promotion.ModifyUser }, { "modifyDate", now },
                                         });
                                     }
                                 }
@@ -287,6 +298,7 @@ namespace Tea.Core.OrderObject
                                     Insert(conn, trans, "food_order_pay", new Dictionary<string, object>
                                     {
                                         { "id", pay.Id }, { "tradeNo", tradeNo }, { "payNo", pay.PayNo }, { "orderNo", orderNo++ },
+                                        { "tableId", pay.TableId }, { "tableNo", pay.TableNo },
                                         { "payTypeId", pay.PayTypeId }, { "payTypeNo", pay.PayTypeNo }, { "payType", pay.PayType },
                                         { "money", pay.Money }, { "paid", pay.Paid }, { "change", pay.Change }, { "virtual", pay.Virtual },
                                         { "voucherNo", pay.VoucherNo }, { "face", pay.Face }, { "cardno", pay.Cardno },
@@ -295,6 +307,7 @@ namespace Tea.Core.OrderObject
                                         { "memo", pay.Memo }, { "moneyDiscount", pay.MoneyDiscount }, { "payDate", pay.PayDate.ToString(DATE_FORMAT) },
                                         { "storeId", pay.StoreId }, { "workNo", pay.WorkNo }, { "deviceName", pay.DeviceName },
                                         { "createUser", pay.CreateUser }, { "createDate", now },
+                                        { "modifyUser", pay.ModifyUser }, { "modifyDate", now },
                                     });
                                 }
                             }
@@ -416,7 +429,7 @@ namespace Tea.Core.OrderObject
                 order.TradeNo = Str(row, "tradeNo");
                 order.SequenceNo = Str(row, "sequenceNo");
                 order.WorkNo = Str(row, "workNo");
-                order.WorkerNickName = Str(row, "workerName");
+                order.WorkerNickName = Str(row, "workerNickName");
                 order.PosNo = Str(row, "posNo");
                 order.DeviceName = Str(row, "deviceName");
                 order.SaleDate = ToDate(row, "saleDate");
@@ -436,8 +449,15 @@ namespace Tea.Core.OrderObject
                 order.MemberJfVoucherNo = Str(row, "memberJfVoucherNo");
                 order.NoOrg = Str(row, "noOrg");
                 order.BackCause = Str(row, "backCause");
-                // 抹零 = amount - favourable - paid, as the hand-in form computes it.
-                order.MalingAmount = StringUtils.Random(StringUtils.GetDecimal(Val(row, "amount")) - StringUtils.GetDecimal(Val(row, "totalFavourableAmount")) - StringUtils.GetDecimal(Val(row, "paid")));
+                order.MalingAmount = StringUtils.GetDecimal(Val(row, "malingAmount"));
+                order.Dcpeople = Str(row, "dcpeople");
+                order.Scaddress = Str(row, "scaddress");
+                order.Scpeople = Str(row, "scpeople");
+                order.Scno = Str(row, "scno");
+                order.Scphone = Str(row, "scphone");
+                order.Dcyuzhi = StringUtils.GetDecimal(Val(row, "dcyuzhi"));
+                order.Dcbeiyong = StringUtils.GetDecimal(Val(row, "dcbeiyong"));
+                order.Sctime = ToDate(row, "sctime");
 
                 var makeRows = Query("select * from [food_order_item_make] where [tradeNo] = @p0 order by [orderSequenceNo], [sequenceNo]", tradeNo).Rows.Cast<DataRow>().ToList();
                 var promotionRows = Query("select * from [food_order_promotion] where [tradeNo] = @p0", tradeNo).Rows.Cast<DataRow>().ToList();
@@ -465,6 +485,14 @@ namespace Tea.Core.OrderObject
                     item.SuitId = Str(r, "suitId");
                     item.TableNo = Str(r, "tableNo");
                     item.Memberno = Str(r, "memberno");
+                    item.DzType = StringUtils.GetInt(Val(r, "dzType"));
+                    item.IsSpecial = StringUtils.GetInt(Val(r, "isSpecial"));
+                    item.PayStatus = StringUtils.GetInt(Val(r, "payStatus"));
+                    item.SuitItemNo = Str(r, "suitItemNo");
+                    item.Hand = StringUtils.GetInt(Val(r, "hand"));
+                    item.OwnerDishId = Str(r, "ownerDishId");
+                    item.OwnerSpecId = Str(r, "ownerSpecId");
+                    item.IsspecialMember = StringUtils.GetInt(Val(r, "isspecialMember"));
                     item.ClickDate = Str(r, "clickDate");
                     item.SaleDate = Str(r, "saleDate");
                     // Rcount first: Count spreads itself over the makes only while Rcount is 0.
@@ -484,7 +512,6 @@ namespace Tea.Core.OrderObject
                         make.Description = Str(m, "makeName");
                         make.Price = StringUtils.GetDecimal(Val(m, "price"));
                         make.QtyFlag = StringUtils.GetInt(Val(m, "qtyFlag"));
-                        make.BaseNum = StringUtils.GetInt(Val(m, "baseNum"));
                         make.ItemCount = StringUtils.GetDecimal(Val(m, "itemCount"));
                         make.Count = StringUtils.GetInt(Val(m, "count"));
                         make.Rcount = StringUtils.GetInt(Val(m, "rcount"));
@@ -537,6 +564,8 @@ namespace Tea.Core.OrderObject
             {
                 var pay = new OrderPay();
                 pay.Id = Str(r, "id");
+                pay.TableId = Str(r, "tableId");
+                pay.TableNo = Str(r, "tableNo");
                 pay.TradeNo = tradeNo;
                 pay.PayNo = Str(r, "payNo");
                 pay.OrderNo = StringUtils.GetInt(Val(r, "orderNo"), 1);
