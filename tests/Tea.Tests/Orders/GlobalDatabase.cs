@@ -20,21 +20,22 @@ namespace Tea.Tests.Orders
         public GlobalDatabase()
         {
             var global = Global.Instance;
-            if (!File.Exists(global.DataBaseFullPath))
+            // The program writes its paths with backslashes; the folder must exist for SQLite.
+            Directory.CreateDirectory(Path.GetDirectoryName(global.DataBaseFullPath.Replace('\\', '/')));
+            using (var conn = new SQLiteConnection(global.SQLiteConnectionString))
             {
-                // The program writes its paths with backslashes; the folder must exist for SQLite.
-                Directory.CreateDirectory(Path.GetDirectoryName(global.DataBaseFullPath.Replace('\\', '/')));
-                string schema = Path.Combine(Path.GetDirectoryName(typeof(GlobalDatabase).Assembly.Location), "data", "teav1.sql");
-                using (var conn = new SQLiteConnection(global.SQLiteConnectionString))
+                conn.Open();
+                using (var cmd = conn.CreateCommand())
                 {
-                    conn.Open();
-                    using (var cmd = conn.CreateCommand())
+                    cmd.CommandText = "select count(1) from sqlite_master where name = 'food_config'";
+                    if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
                     {
+                        string schema = Path.Combine(Path.GetDirectoryName(typeof(GlobalDatabase).Assembly.Location), "data", "teav1.sql");
                         cmd.CommandText = File.ReadAllText(schema);
                         cmd.ExecuteNonQuery();
+                        _created = true;
                     }
                 }
-                _created = true;
             }
             global.ReloadConfig();
             global.Worker = new Worker { WorkerId = "w1", WorkerNo = "1001", NikeName = "tester", TenantId = "t1", StoreId = "s1", StoreNo = "001", StoreName = "store", PosNo = "01" };
