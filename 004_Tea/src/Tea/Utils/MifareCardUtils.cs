@@ -13,17 +13,17 @@ namespace Tea.Utils
     {
         private static Logger logger = LogManager.GetCurrentClassLogger();
 
-        private const string DLL = "MifareCard";
+        private const string DLL = "MifareCard.dll";
 
         /// <summary>Opens the reader on a serial port (0 = COM1) at the given baud; returns a handle.</summary>
         [DllImport(DLL, EntryPoint = "mf_init", CallingConvention = CallingConvention.StdCall)]
         private static extern int mf_init(int port, int baud);
 
-        /// <summary>Looks for a card and selects it; its serial number goes to snr as hex text (at most 32 bytes).</summary>
+        /// <summary>Looks for a card and selects it; its serial number goes to snr as NUL-ended hex text (buffer of 32 bytes).</summary>
         [DllImport(DLL, EntryPoint = "mf_card", CallingConvention = CallingConvention.StdCall)]
         private static extern int mf_card(int handle, byte[] snr);
 
-        /// <summary>Reads one 16-byte block (mode 0 = key A, 1 = key B) of the selected card into data.</summary>
+        /// <summary>Reads one 16-byte block (mode 0 = key A, 1 = key B) of the selected card into data (17 bytes: the block and a NUL).</summary>
         [DllImport(DLL, EntryPoint = "mf_read", CallingConvention = CallingConvention.StdCall)]
         private static extern int mf_read(int handle, int mode, int sector, int block, byte[] data);
 
@@ -67,9 +67,9 @@ namespace Tea.Utils
         /// </summary>
         public static Tuple<int, string> Read(int handle, int mode, int sector, int block)
         {
-            var data = new byte[16];
+            var data = new byte[17];
             int result = mf_read(handle, mode, sector, block, data);
-            return new Tuple<int, string>(result, result == 0 ? Encoding.ASCII.GetString(data) : string.Empty);
+            return new Tuple<int, string>(result, result == 0 ? Encoding.ASCII.GetString(data, 0, 16) : string.Empty);
         }
 
         public static int Beep(int handle, int msec)
