@@ -216,6 +216,7 @@ namespace Tea.Core.OrderObject
         [JsonProperty(PropertyName = "status")]
         public OrderStatus Status { get; set; }
         [JsonIgnore]
+        [NPoco.Ignore]
         public Tea.Core.Utils.ObservableDictionary<string, OrderItem> Maps { get; set; }
         [JsonIgnore]
         public List<OrderPay> Pays { get; set; }
