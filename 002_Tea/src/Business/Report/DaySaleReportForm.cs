@@ -248,7 +248,7 @@ namespace Tea.Business.Report {
       dictionary.Add("@日期@", currentDate);
       dictionary.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
       dictionary.Add("@打印人@", Global.Instance.Worker.WorkerNo);
-      detailList.Add(new VariableValue("系统变量", JsonUtils.Serialize(dictionary), DataType.Object));
+      detailList.Add(new VariableValue("系统变量", JsonUtils.Serialize(dictionary), DataType.Simple));
 
       // The ticket template is picked by the "daySaleReportA" name; the list variable names and
       // the @...@ keys above must match that template.

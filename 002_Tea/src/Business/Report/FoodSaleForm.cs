@@ -776,7 +776,7 @@ namespace Tea.Business.Report
 
             // Every print method uses the table variable name "单品列表". A template must use that
             // name to show its rows.
-            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.Table));
+            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.List));
 
             string startTime = this.startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             string endTime = this.endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -837,7 +837,7 @@ namespace Tea.Business.Report
 
             foodArrays.Add(rowTotal);
 
-            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.Table));
+            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.List));
 
             string startTime = this.startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             string endTime = this.endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -898,7 +898,7 @@ namespace Tea.Business.Report
 
             foodArrays.Add(rowTotal);
 
-            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.Table));
+            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.List));
 
             string startTime = this.startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             string endTime = this.endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -958,7 +958,7 @@ namespace Tea.Business.Report
 
             foodArrays.Add(rowTotal);
 
-            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.Table));
+            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.List));
 
             string startTime = this.startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             string endTime = this.endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -1018,7 +1018,7 @@ namespace Tea.Business.Report
 
             foodArrays.Add(rowTotal);
 
-            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.Table));
+            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(foodArrays), DataType.List));
 
             string startTime = this.startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             string endTime = this.endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");

@@ -254,7 +254,7 @@ namespace Tea.Business.Report
 
             // Each grid row becomes one dictionary keyed by the ticket template's placeholders.
             // The list is passed as serialized JSON.
-            variableValueList.Add(new POSV1.Printer.VariableValue("原料列表", JsonUtils.Serialize(objList), POSV1.Printer.DataType.Row));
+            variableValueList.Add(new POSV1.Printer.VariableValue("原料列表", JsonUtils.Serialize(objList), POSV1.Printer.DataType.List));
 
             Dictionary<string, string> paramDicVariable = new Dictionary<string, string>();
             paramDicVariable.Add("@小票标题@", "时段销售报表");
@@ -267,7 +267,7 @@ namespace Tea.Business.Report
             paramDicVariable.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             paramDicVariable.Add("@打印人@", Global.Instance.Worker.WorkerNo);
 
-            variableValueList.Add(new POSV1.Printer.VariableValue("系统变量", JsonUtils.Serialize(paramDicVariable), POSV1.Printer.DataType.System));
+            variableValueList.Add(new POSV1.Printer.VariableValue("系统变量", JsonUtils.Serialize(paramDicVariable), POSV1.Printer.DataType.Simple));
 
             PrinterByDesignUtils.PrintTicket("orderBetweenTimeA", variableValueList, true, false, true, 1);
         }

@@ -302,7 +302,7 @@ namespace Tea.Business.Report
             footerDic.Add("@笔数@", totalNum);
             dataBody.Add(footerDic);
             passData.Add(new POSV1.Printer.VariableValue("支付明细", JsonUtils.Serialize(dataBody),
-                POSV1.Printer.DataType.Table));
+                POSV1.Printer.DataType.List));
 
             var startTime = startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             var endTime = endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -315,7 +315,7 @@ namespace Tea.Business.Report
             dic1.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             dic1.Add("@打印人@", Global.Instance.Worker.WorkerNo);
             passData.Add(new POSV1.Printer.VariableValue("系统变量", JsonUtils.Serialize(dic1),
-                POSV1.Printer.DataType.Text));
+                POSV1.Printer.DataType.Simple));
             PrinterByDesignUtils.PrintTicket("cashSumA", passData, true, false, true, 1);
         }
     }

@@ -379,7 +379,7 @@ namespace Tea.Business.Report
             totalValue.Add("@数量@", result.Item2);
             totalValue.Add("@金额@", result.Item3);
             wmDishSummaryValues.Add(totalValue);
-            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(wmDishSummaryValues), DataType.Object));
+            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(wmDishSummaryValues), DataType.List));
 
             var startTime = this.startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             var endTime = this.endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -394,7 +394,7 @@ namespace Tea.Business.Report
             systemVariables.Add("@外卖品牌@", GetCurrentCheckedWmTxt());
             systemVariables.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             systemVariables.Add("@打印人@", Global.Instance.Worker.WorkerNo);
-            variableValues.Add(new VariableValue("系统变量", JsonUtils.Serialize(systemVariables), DataType.SystemVariable));
+            variableValues.Add(new VariableValue("系统变量", JsonUtils.Serialize(systemVariables), DataType.Simple));
 
             PrinterByDesignUtils.PrintTicket("WmProductSaleA", variableValues, true, false, true, 1);
         }
@@ -437,7 +437,7 @@ namespace Tea.Business.Report
 
             // The list is serialized under the same variable name as the dish ticket, "单品列表". The
             // WmSummaryA template reads it by that name.
-            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(wmOrderSummaryValues), DataType.Object));
+            variableValues.Add(new VariableValue("单品列表", JsonUtils.Serialize(wmOrderSummaryValues), DataType.List));
 
             var startTime = this.startTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
             var endTime = this.endTimeInput.Value.ToString("yyyy-MM-dd HH:mm:ss");
@@ -450,7 +450,7 @@ namespace Tea.Business.Report
             systemVariables.Add("@外卖品牌@", GetCurrentCheckedWmTxt());
             systemVariables.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             systemVariables.Add("@打印人@", Global.Instance.Worker.WorkerNo);
-            variableValues.Add(new VariableValue("系统变量", JsonUtils.Serialize(systemVariables), DataType.SystemVariable));
+            variableValues.Add(new VariableValue("系统变量", JsonUtils.Serialize(systemVariables), DataType.Simple));
             PrinterByDesignUtils.PrintTicket("WmSummaryA", variableValues, true, false, true, 1);
         }
 

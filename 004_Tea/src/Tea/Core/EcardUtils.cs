@@ -435,7 +435,7 @@ namespace Tea.Core
 							keyValues.Add("@卡存余额@", order.CardMoney.ToString());
 							keyValues.Add("@实收金额@", order.Money.ToString());
 
-							vars.Add(new POSV1.Printer.VariableValue() { Key = "系统变量", Value = JsonUtils.Serialize(keyValues), DataType = POSV1.Printer.DataType.Object });
+							vars.Add(new POSV1.Printer.VariableValue() { Key = "系统变量", Value = JsonUtils.Serialize(keyValues), DataType = POSV1.Printer.DataType.Simple });
 							int num = 1;
 							// Copies come from config "PrintCardSaleNum", defaulting to 1 when it
 							// is missing or not a number.
@@ -491,7 +491,7 @@ namespace Tea.Core
 					keyValues.Add("@礼品规格@", order.GiftSpec.ToString());
 					// Lets the template hide the gift block when no gift was given.
 					keyValues.Add("@打印礼品@", order.GiftQuantity > 0 ? "true" : "false");
-					vars.Add(new POSV1.Printer.VariableValue() { Key = "系统变量", Value = JsonUtils.Serialize(keyValues), DataType = POSV1.Printer.DataType.Object });
+					vars.Add(new POSV1.Printer.VariableValue() { Key = "系统变量", Value = JsonUtils.Serialize(keyValues), DataType = POSV1.Printer.DataType.Simple });
 
 					int num = 1;
 					PrinterByDesignUtils.PrintTicket("memberCardRechargeA", vars, true, false, async, num);
@@ -529,7 +529,7 @@ namespace Tea.Core
 					keyValues.Add("@卡号@", member.CardNo);
 					keyValues.Add("@姓名@", member.Name);
 					keyValues.Add("@手机号@", member.Phone);
-					vars.Add(new POSV1.Printer.VariableValue() { Key = "系统变量", Value = JsonUtils.Serialize(keyValues), DataType = POSV1.Printer.DataType.Object });
+					vars.Add(new POSV1.Printer.VariableValue() { Key = "系统变量", Value = JsonUtils.Serialize(keyValues), DataType = POSV1.Printer.DataType.Simple });
 
 					int num = 1;
 					PrinterByDesignUtils.PrintTicket("memberCardOpenA", vars, true, false, async, num);

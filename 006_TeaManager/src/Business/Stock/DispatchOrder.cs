@@ -363,14 +363,14 @@ namespace TeaManager.Business.Stock
             rowDataMap.Add(totalMap);
             #endregion
 
-            property.Add(new VariableValue("原料列表", JsonUtils.Serialize(rowDataMap), DataType.ARR));
+            property.Add(new VariableValue("原料列表", JsonUtils.Serialize(rowDataMap), DataType.List));
             variableMap.Add("@小票标题@", "配送验收单");
             variableMap.Add("@门店名称@", Global.Instance.Worker.StoreName);
             variableMap.Add("@门店编码@", Global.Instance.Worker.StoreNo);
             variableMap.Add("@POS编码@", Global.Instance.Worker.PosNo);
             variableMap.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             variableMap.Add("@打印人@", Global.Instance.Worker.WorkerNo);
-            property.Add(new VariableValue("系统变量", JsonUtils.Serialize(variableMap), DataType.OBJ));
+            property.Add(new VariableValue("系统变量", JsonUtils.Serialize(variableMap), DataType.Simple));
             PrinterByDesignUtils.PrintTicket("DispatchOrderA", property);
 
         }

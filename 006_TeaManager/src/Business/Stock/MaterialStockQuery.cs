@@ -212,7 +212,7 @@ namespace TeaManager.Business.Stock
                 materialList.Add(subTicketVariableValue);
             }
             // Rows go to the template as one JSON string under the grid variable "原料列表".
-            variableValues.Add(new VariableValue("原料列表", Tea.Core.Utils.JsonUtils.Serialize(materialList), DataType.GRID));
+            variableValues.Add(new VariableValue("原料列表", Tea.Core.Utils.JsonUtils.Serialize(materialList), DataType.List));
             //系统变量
             Dictionary<String, String> systemVariableValue = new Dictionary<string, string>();
             systemVariableValue.Add("@小票标题@", "原料库存单");
@@ -228,7 +228,7 @@ namespace TeaManager.Business.Stock
             // was fetched.
             systemVariableValue.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             systemVariableValue.Add("@打印人@", Global.Instance.Worker.WorkerNo);
-            variableValues.Add(new VariableValue("系统变量", Tea.Core.Utils.JsonUtils.Serialize(systemVariableValue), DataType.VARIABLE));
+            variableValues.Add(new VariableValue("系统变量", Tea.Core.Utils.JsonUtils.Serialize(systemVariableValue), DataType.Simple));
             PrinterByDesignUtils.PrintTicket("materialStockReportA", variableValues, true, false, true, 1);
         }
          

@@ -807,7 +807,7 @@ namespace TeaManager.Business.Stock
 
             // The line list and the header variables go to the ticket as two named sets: an array
             // and a key/value map.
-            items.Add(new VariableValue("原料列表", JsonUtils.Serialize(list), DataType.ARRAY));
+            items.Add(new VariableValue("原料列表", JsonUtils.Serialize(list), DataType.List));
 
             ticketVariables.Add("@小票标题@", "入库单");
             ticketVariables.Add("@门店名称@", Global.Instance.Worker.StoreName);
@@ -816,7 +816,7 @@ namespace TeaManager.Business.Stock
             ticketVariables.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             ticketVariables.Add("@打印人@", Global.Instance.Worker.WorkerNo);
 
-            items.Add(new VariableValue("系统变量", JsonUtils.Serialize(ticketVariables), DataType.KEY_VALUE));
+            items.Add(new VariableValue("系统变量", JsonUtils.Serialize(ticketVariables), DataType.Simple));
 
             PrinterByDesignUtils.PrintTicket("StockInOrderA", items, true, false, true, 1);
         }
