@@ -372,28 +372,28 @@ namespace Tea.Business.Setting
             // forms need the marker twice anywhere in the text.
             if (Regex.IsMatch(text, @"\^(.*)\^"))
             {
-                return PrinterControlType.ProductLabel;
+                return PrinterControlType.TABLEHEADER;
             }
             if(Regex.IsMatch(text,"@商品列表@")){
-                return PrinterControlType.ProductList;
+                return PrinterControlType.TABLEBODY;
             }
             if (Regex.IsMatch(text, "@支付列表@"))
             {
-                return PrinterControlType.PayList;
+                return PrinterControlType.PAYDETAIL;
             }
             if (Regex.IsMatch(text, "@会员卡信息@"))
             {
-                return PrinterControlType.CardInfo;
+                return PrinterControlType.MEMBERCARD;
             }            
             if (Regex.IsMatch(text, @"!(.*)!"))
             {
-                return PrinterControlType.PagePmTitle;
+                return PrinterControlType.IFCONDITION;
             }
             if(Regex.IsMatch(text,@"#(.*)#"))
             {
-                return PrinterControlType.BottomTail;
+                return PrinterControlType.KEY;
             }
-            return PrinterControlType.Text;
+            return PrinterControlType.TEXT;
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace Tea.Business.memberCard {
         protected virtual void MemberCardPayedEventNotify(object sender, MsgEventArgs args) {
             this.CurrentCardChange.CreateUser = Global.Instance.Worker.WorkerNo;
             this.CurrentCardChange.CreateDate = DateTime.Now;
-            this.CurrentCardChange.PayStatus = MemberCardChangePayStatus.已支付;
+            this.CurrentCardChange.PayStatus = MemberCardChangePayStatus.成功;
             // When the local save fails, the online top-up is never attempted. The operator is
             // told to refund by hand.
             if (EcardUtils.Instance.SaveMemberCardChange(this.CurrentCardChange)) {
@@ -74,7 +74,7 @@ namespace Tea.Business.memberCard {
                     this.CurrentCardChange.AftPoint = result.Aftjf;
                     this.CurrentCardChange.VoucherNo = result.BusNo;
                     this.CurrentCardChange.VoucherMsg = result.Message;
-                    this.CurrentCardChange.Status = MemberCardChangeStatus.已完成;
+                    this.CurrentCardChange.Status = MemberCardChangeStatus.成功;
                     EcardUtils.Instance.UpdateMemberCardChange(this.CurrentCardChange);
                     EcardUtils.Instance.PrintMemberCardRechargeTicket(this.CurrentCardChange, true);
                     MessageBox.Show(string.Format("会员卡充值成功！\n卡号:{0}\n充值金额:{1}\n赠送金额:{2}\n充值后余额:{3}\n赠送积分:{4}\n积分余额:{5}\n", new object[]{
@@ -87,7 +87,7 @@ namespace Tea.Business.memberCard {
                 }), "充值结果", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else {
-                    this.CurrentCardChange.Status = MemberCardChangeStatus.充值失败;
+                    this.CurrentCardChange.Status = MemberCardChangeStatus.失败;
                     this.CurrentCardChange.VoucherMsg = result.Message;
                     EcardUtils.Instance.UpdateMemberCardChange(this.CurrentCardChange);
                     this.dg.Error(string.Format("客户已付款！会员卡[{0}]充值[{1}]元云端充值失败!失败原因：{2}", this.CurrentCardChange.CardNo, this.CurrentCardChange.ChangeMoney, result.Message));
@@ -388,8 +388,8 @@ namespace Tea.Business.memberCard {
             this.CurrentCardChange.PosNo = Global.Instance.Worker.PosNo;
             this.CurrentCardChange.DeviceName = Global.Instance.DeviceInfo.ComputerName;
             this.CurrentCardChange.Pays = new List<MemberCardChangePay>();
-            this.CurrentCardChange.Status = MemberCardChangeStatus.新订单;
-            this.CurrentCardChange.PayStatus = MemberCardChangePayStatus.未支付;
+            this.CurrentCardChange.Status = MemberCardChangeStatus.初始;
+            this.CurrentCardChange.PayStatus = MemberCardChangePayStatus.初始;
             this.CurrentCardChange.HandoverId = Global.Instance.HandOverId;
         }
 

@@ -192,12 +192,12 @@ namespace Tea.Core.Utils
                             //类型-0：文本-1：模板-列表
                             switch (obj.Type)
                             {
-                                case PrinterControlType.Text:
+                                case PrinterControlType.TEXT:
                                     //文本处理
                                     content_str = GetNewLengthStr(content_str, totalWidth, " ");
                                     sb.Append(content_str);
                                     break;
-                                case PrinterControlType.Template:
+                                case PrinterControlType.KEY:
                                     //订单基础数据处理，包括品牌名称，门店名称，下单日期等订单参数也可以是自定义的
                                     Match temp_key = Regex.Match(content_str, @"#(.*)#");
                                     string temp_value = orderDic.ContainsKey(temp_key.Value) ? orderDic[temp_key.Value] : "";
@@ -205,7 +205,7 @@ namespace Tea.Core.Utils
                                     content_str = GetNewLengthStr(content_str, totalWidth, " ");
                                     sb.Append(content_str);
                                     break;
-                                case PrinterControlType.Title:
+                                case PrinterControlType.TABLEHEADER:
                                     //品名字段特殊处理
                                     Match title_key = Regex.Match(content_str, @"\^(.*)\^");
                                     // The first and last chars, taken to be '^' marks, are
@@ -215,7 +215,7 @@ namespace Tea.Core.Utils
                                     sb.Append(content_str);
                                     printOnePage.Add(content_str.Trim(), totalWidth);
                                     break;
-                                case PrinterControlType.BodyList:
+                                case PrinterControlType.TABLEBODY:
                                     if (orderItems != null && orderItems.Count > 0)
                                     {
                                         foreach (Dictionary<string, string> orderItem in orderItems)
@@ -269,7 +269,7 @@ namespace Tea.Core.Utils
                                         }
                                     }
                                     break;
-                                case PrinterControlType.CountInfo:
+                                case PrinterControlType.PAYDETAIL:
                                     if (payItem != null && payItem.Count > 0)
                                     {
                                         foreach (string key in payItem.Keys)
@@ -288,10 +288,10 @@ namespace Tea.Core.Utils
                                         }
                                     }
                                     break;
-                                case PrinterControlType.QrCode:
+                                case PrinterControlType.QRCODE:
 
                                     break;
-                                case PrinterControlType.SwitchTemplate:
+                                case PrinterControlType.IFCONDITION:
                                     //订单基础数据处理，包括品牌名称，门店名称，下单日期等订单参数也可以是自定义的
                                     Match switchTemp_key = Regex.Match(content_str, @"!(.*)!");
                                     string switchTemp_value = orderDic.ContainsKey(switchTemp_key.Value) ? orderDic[switchTemp_key.Value] : "";
@@ -302,7 +302,7 @@ namespace Tea.Core.Utils
                                         sb.Append(content_str);
                                     }
                                     break;
-                                case PrinterControlType.CardList:
+                                case PrinterControlType.MEMBERCARD:
                                     if (memberCards != null && memberCards.Count > 0)
                                     {
                                         foreach (string memberCard in memberCards)

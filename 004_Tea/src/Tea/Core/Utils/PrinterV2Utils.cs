@@ -379,12 +379,12 @@ namespace Tea.Core.Utils
                         switch (item.Type)
                         {
                             //固定
-                            case PrinterControlType.固定:
+                            case PrinterControlType.TEXT:
                                 text = PrinterUtils.GetNewLengthStr(text, _width, " ");
                                 builder.Append(text);
                                 break;
                             //订单数据
-                            case PrinterControlType.订单数据:
+                            case PrinterControlType.KEY:
                                 // The placeholder match includes the '#' signs, so orderDic keys
                                 // must include them too, e.g. "#单号#". The match is greedy, from
                                 // the first '#' to the last.
@@ -395,7 +395,7 @@ namespace Tea.Core.Utils
                                 builder.Append(text);
                                 break;
                             //商品列头
-                            case PrinterControlType.商品列头:
+                            case PrinterControlType.TABLEHEADER:
                                 var itemhead = System.Text.RegularExpressions.Regex.Match(text, @"\^(.*)\^");
                                 // Drops the first and last character, which are the '^' markers. A
                                 // text shorter than 2 characters makes Substring throw.
@@ -408,7 +408,7 @@ namespace Tea.Core.Utils
                                 orderWidthList.Add(text.Trim(), _width);
                                 break;
                             //商品
-                            case PrinterControlType.商品:
+                            case PrinterControlType.TABLEBODY:
                                 if (orderItems != null && orderItems.Count > 0)
                                 {
                                     foreach (var order in orderItems)
@@ -456,7 +456,7 @@ namespace Tea.Core.Utils
                                 }
                                 break;
                             //支付方式
-                            case PrinterControlType.支付方式:
+                            case PrinterControlType.PAYDETAIL:
                                 if (payItem != null && payItem.Count > 0)
                                 {
                                     foreach (var key in payItem.Keys)
@@ -471,7 +471,7 @@ namespace Tea.Core.Utils
                                 }
                                 break;
                             //活动选项
-                            case PrinterControlType.活动选项:
+                            case PrinterControlType.IFCONDITION:
                                 
                                 // The row is a flag placeholder "!key!". It prints only when
                                 // orderDic holds exactly "true" for that key, and the marker is
@@ -485,7 +485,7 @@ namespace Tea.Core.Utils
                                 }
                                 break;
                             //魔术棒优惠
-                            case PrinterControlType.魔术棒优惠:
+                            case PrinterControlType.MEMBERCARD:
                                 if (memberCards != null && memberCards.Count > 0)
                                 {
                                     foreach (var memberCard in memberCards)
