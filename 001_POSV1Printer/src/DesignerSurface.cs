@@ -28,7 +28,8 @@ namespace POSV1.Printer
         /// <summary>
         /// Turns each control into one row of a PrinterTemplate whose MaxLength is the character
         /// count of the paper. A single-line or two-column control whose condition variable is
-        /// bound is left out when that variable has no value in args.
+        /// bound prints only when args give that variable the value "true", as the !key! switch
+        /// rows of the other ticket printers do.
         /// </summary>
         public PrinterTemplate Parse(List<VariableValue> args)
         {
@@ -98,7 +99,7 @@ namespace POSV1.Printer
 
         /// <summary>
         /// True when no condition variable is bound, or when some item of the data source gives it
-        /// a non-empty value.
+        /// the value "true".
         /// </summary>
         private static bool ConditionMatched(string dataSourceKey, VariableItem condition, List<VariableValue> args)
         {
@@ -116,7 +117,7 @@ namespace POSV1.Printer
             {
                 dictList.Add(JSON.Deserialize<Dictionary<string, string>>(vv.Value.ToString()));
             }
-            return dictList.Exists(dict => dict != null && dict.ContainsKey(condition.Value) && !string.IsNullOrEmpty(dict[condition.Value]));
+            return dictList.Exists(dict => dict != null && dict.ContainsKey(condition.Value) && "true".Equals(dict[condition.Value], StringComparison.OrdinalIgnoreCase));
         }
     }
 
