@@ -226,7 +226,7 @@ namespace Tea.Business.HandOver
             this.superGridControl1.PrimaryGrid.Columns.Add(this.gridColumn5);
             this.superGridControl1.PrimaryGrid.DefaultRowHeight = 50;
             this.superGridControl1.PrimaryGrid.DefaultVisualStyles.CellStyles.Default.Font = new System.Drawing.Font("宋体", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.superGridControl1.PrimaryGrid.MouseEditMode = DevComponents.DotNetBar.SuperGrid.MouseEditMode.OneClick;
+            this.superGridControl1.PrimaryGrid.MouseEditMode = DevComponents.DotNetBar.SuperGrid.MouseEditMode.SingleClick;
             this.superGridControl1.PrimaryGrid.ShowRowHeaders = false;
             this.superGridControl1.PrimaryGrid.VirtualRowHeight = 50;
             this.superGridControl1.Size = new System.Drawing.Size(401, 274);

@@ -656,7 +656,7 @@ namespace Tea.Business.HandOver
             this.superGridControl2.PrimaryGrid.Columns.Add(this.gridColumn13);
             this.superGridControl2.PrimaryGrid.DefaultRowHeight = 30;
             this.superGridControl2.PrimaryGrid.DefaultVisualStyles.CellStyles.Default.Font = new System.Drawing.Font("宋体", 18F);
-            this.superGridControl2.PrimaryGrid.MouseEditMode = DevComponents.DotNetBar.SuperGrid.MouseEditMode.Single;
+            this.superGridControl2.PrimaryGrid.MouseEditMode = DevComponents.DotNetBar.SuperGrid.MouseEditMode.SingleClick;
             this.superGridControl2.PrimaryGrid.ShowRowHeaders = false;
             this.superGridControl2.Size = new System.Drawing.Size(446, 208);
             this.superGridControl2.TabIndex = 66;
