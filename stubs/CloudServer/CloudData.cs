@@ -102,6 +102,8 @@ namespace CloudServer
     {
         [JsonProperty("ticket")] public AskGoodOrder Ticket { get; set; }
         [JsonProperty("details")] public List<AskGoodOrderDetail> Details { get; set; } = new List<AskGoodOrderDetail>();
+        /// <summary>How the approval was paid for (the LANRANO edition's approval).</summary>
+        [JsonProperty("confirm")] public LanranoUpdateAskGoodsStatusResponse Confirm { get; set; }
     }
 
     public class DispatchRecord
@@ -187,6 +189,7 @@ namespace CloudServer
         [JsonProperty("suppliers")] public List<Supplier> Suppliers { get; set; } = new List<Supplier>();
         [JsonProperty("departments")] public List<FoodStoreDepartment> Departments { get; set; } = new List<FoodStoreDepartment>();
         [JsonProperty("askTemplates")] public List<AskTemplateRecord> AskTemplates { get; set; } = new List<AskTemplateRecord>();
+        [JsonProperty("deliveryModes")] public List<LanranoDeliveryMode> DeliveryModes { get; set; } = new List<LanranoDeliveryMode>();
         [JsonProperty("askOrders")] public List<AskRecord> AskOrders { get; set; } = new List<AskRecord>();
         [JsonProperty("dispatchOrders")] public List<DispatchRecord> DispatchOrders { get; set; } = new List<DispatchRecord>();
         [JsonProperty("receiveOrders")] public List<ReceiveRecord> ReceiveOrders { get; set; } = new List<ReceiveRecord>();

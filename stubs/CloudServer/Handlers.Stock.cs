@@ -50,8 +50,12 @@ namespace CloudServer
                 });
                 Add(prefix + "saveAskGoods", true, "ticket,detail", call => SaveAskGoods(call, false));
                 Add(prefix + "updateAskGoods", true, "ticket,detail", call => SaveAskGoods(call, true));
-                Add(prefix + "updateAskGoodsStatus", true, "", UpdateAskGoodsStatus);
+                Add(prefix + "updateAskGoodsStatus", true, "postWayMsg", UpdateAskGoodsStatus);
             }
+            Add("storestock.tea.getCustomerStoreInfo", true, "", call => _data.Store);
+            Add("storestock.tea.getPostType", true, "", call => new ListResponse<LanranoDeliveryMode> { Status = 1, Message = "成功", List = _data.DeliveryModes });
+            Add("storestock.tea.getAskGoodsConfirmStatus", true, "", call => AskOf(call).Confirm
+                ?? new LanranoUpdateAskGoodsStatusResponse { Status = 0, Message = "要货单未审核" });
             Add("store.getStoreByNo", true, "", StoreByNo);
             Add("store.tea.getStoreByNo", true, "", StoreByNo);
             Add("storestock.getDispatchTicket", true, ListUnsigned, call =>
@@ -212,7 +216,11 @@ namespace CloudServer
             return reply;
         }
 
-        /// <summary>Status of a requisition: 1 approve and 2 void only a pending one (0).</summary>
+        /// <summary>
+        /// Status of a requisition: 1 approve and 2 void only a pending one (0). The LANRANO
+        /// edition's approval also says how it is paid (iusebs 1: the store's rebate first, then its
+        /// T6 balance; postWay the delivery mode); a shortfall refuses the approval.
+        /// </summary>
         private object UpdateAskGoodsStatus(ApiCall call)
         {
             var ask = AskOf(call);
@@ -221,10 +229,30 @@ namespace CloudServer
             {
                 return Status("0", "要货单当前状态不能" + (status == 1 ? "审核" : "作废"));
             }
+            var reply = new Dictionary<string, object> { { "status", "1" }, { "message", "操作成功" } };
+            if (status == 1 && call.Get("iusebs") != null)
+            {
+                decimal money = ask.Ticket.MaterialMoney;
+                decimal rebate = call.GetInt("iusebs", 0) == 1 ? Math.Min(_data.Store.Rebate, money) : 0m;
+                decimal t6 = Math.Min(_data.Store.T6balance, money - rebate);
+                if (rebate + t6 < money)
+                {
+                    return Status("0", "门店余额不足，不能审核");
+                }
+                _data.Store.Rebate -= rebate;
+                _data.Store.T6balance -= t6;
+                var mode = _data.DeliveryModes.FirstOrDefault(m => m.Id == call.Get("postWay"));
+                ask.Ticket.DeliveryMode = call.GetInt("postWay", 0);
+                ask.Ticket.DeliveryModeMessage = call.Get("postWayMsg") ?? (mode != null ? mode.Name : null);
+                ask.Confirm = new LanranoUpdateAskGoodsStatusResponse { Status = 1, Message = "审核成功", UseRebate = rebate, UseT6blance = t6, UseCCBMoney = 0m };
+                reply["useRebate"] = rebate;
+                reply["useT6blance"] = t6;
+                reply["useCCBMoney"] = 0m;
+            }
             ask.Ticket.Status = status;
             ask.Ticket.CheckMan = call.Get("workerNo");
             ask.Ticket.CheckDate = Now();
-            return Status("1", "操作成功");
+            return reply;
         }
 
         private StockRecord StockOf(string materialId)
