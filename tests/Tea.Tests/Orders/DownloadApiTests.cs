@@ -1,6 +1,12 @@
 using LiteDB;
+using Newtonsoft.Json.Linq;
+using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Tea.Core;
 using Tea.Core.Download;
 using Tea.Core.Utils;
@@ -14,6 +20,75 @@ namespace Tea.Tests.Orders
     {
         public DownloadApiTests(GlobalDatabase db)
         {
+        }
+
+        private static void Replay()
+        {
+            var queue = new ConcurrentQueue<string>();
+            using (var lite = new LiteDatabase(Global.Instance.CacheFullPath))
+            {
+                foreach (var cache in lite.GetCollection<SqlCache>(DownloadApi.SQL_CACHE_NAME).FindAll())
+                {
+                    queue.Enqueue(cache.Sql);
+                }
+                lite.DropCollection(DownloadApi.SQL_CACHE_NAME);
+            }
+            SQLiteUtils.ExecuteTransaction(queue);
+        }
+
+        /// <summary>
+        /// The store's categories and its paged products come from the cloud stand-in
+        /// (CloudServer.exe, seed data, a signed-in session) and end up in the local tables, as
+        /// the download form runs them.
+        /// </summary>
+        [Fact]
+        public void StoreDataDownloadedFromTheCloudEndsUpInTheLocalTables()
+        {
+            string dir = Path.GetDirectoryName(typeof(DownloadApiTests).Assembly.Location);
+            var seed = JObject.Parse(File.ReadAllText(Path.Combine(dir, "seed.json")));
+            seed["sessions"] = new JArray(new JObject { ["sessionId"] = "download-test", ["workerId"] = "7001", ["loginDate"] = "2026-12-13 10:00:00" });
+            string seedFile = Path.GetTempFileName();
+            File.WriteAllText(seedFile, seed.ToString());
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            var server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} --seed \"{2}\"", Path.Combine(dir, "CloudServer.exe"), port, seedFile))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            try
+            {
+                server.StandardOutput.ReadLine();
+                var api = OpenApiUtils.Instance;
+                typeof(OpenApiUtils).GetField("_url", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, "127.0.0.1:" + port);
+                Global.Instance.Worker.SessionId = "download-test";
+
+                var series = DownloadApi.DownloadFoodDishSeries();
+                Assert.True(series.Success, series.Message);
+                Assert.True(DownloadApi.SyncFoodDishSeries(series));
+                var dish = DownloadApi.DownloadFoodDish(0);
+                Assert.True(dish.Success, dish.Message);
+                for (int page = dish.PageNum + 1; page <= dish.PageCount; page++)
+                {
+                    Assert.True(DownloadApi.DownloadFoodDishNextPage(page, 0).Success);
+                }
+                Assert.True(DownloadApi.SyncFoodDish(dish));
+                Replay();
+
+                var names = SQLiteUtils.Query("select name from food_dish_series order by no", "data").Tables["data"].Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToList();
+                Assert.Equal(seed["dishSeries"].Select(x => (string)x["name"]).OrderBy(x => x), names.OrderBy(x => x));
+                int dishes = Convert.ToInt32(SQLiteUtils.Query("select count(1) from food_dish", "data").Tables["data"].Rows[0][0]);
+                Assert.Equal(((JArray)seed["dishes"]).Count, dishes);
+            }
+            finally
+            {
+                Global.Instance.Worker.SessionId = null;
+                server.Kill();
+                server.WaitForExit();
+                File.Delete(seedFile);
+            }
         }
 
         /// <summary>
@@ -37,16 +112,7 @@ namespace Tea.Tests.Orders
             }
 
             Assert.True(DownloadApi.SyncFoodDishSeries(notify));
-
-            var queue = new ConcurrentQueue<string>();
-            using (var lite = new LiteDatabase(Global.Instance.CacheFullPath))
-            {
-                foreach (var cache in lite.GetCollection<SqlCache>(DownloadApi.SQL_CACHE_NAME).FindAll())
-                {
-                    queue.Enqueue(cache.Sql);
-                }
-            }
-            SQLiteUtils.ExecuteTransaction(queue);
+            Replay();
 
             var rows = SQLiteUtils.Query("select id, name, no from food_dish_series order by no", "data").Tables["data"].Rows.Cast<System.Data.DataRow>().ToList();
             Assert.Equal(new[] { "a1", "a2" }, rows.Select(r => r["id"].ToString()));

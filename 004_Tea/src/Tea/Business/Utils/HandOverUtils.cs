@@ -21,7 +21,7 @@ namespace Tea.Business.Utils
         private static Logger logger = LogManager.GetCurrentClassLogger();
 
         /// <summary>
-        /// 上传交班记录: business.uploadHandover.info with storeId and jsonString (an
+        /// 上传交班记录: business.uploadHandOver.info with storeId and jsonString (an
         /// UploadHandOverArray). A reply with status "1" marks the hand-over and its details
         /// uploaded.
         /// </summary>
@@ -44,7 +44,7 @@ namespace Tea.Business.Utils
 
                 var openApi = OpenApiUtils.Instance.NextApi();
                 var pairs = OpenApiUtils.Instance.NewParameters(openApi);
-                pairs.Add("method", "business.uploadHandover.info");
+                pairs.Add("method", "business.uploadHandOver.info");
                 pairs.Add("storeId", Global.Instance.Worker.StoreId);
                 pairs.Add("jsonString", JsonUtils.Serialize(upload));
                 var encryptFields = new List<string>();

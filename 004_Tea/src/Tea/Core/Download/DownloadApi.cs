@@ -44,107 +44,108 @@ namespace Tea.Core.Download
 
         public static DownloadNotify DownloadFoodDishSeries()
         {
-            return Download<FoodDishSeriesResponse, FoodDishSeries>(Sync.FoodDishSeries, "store.getDishSeries", "菜品大类", r => r.List);
+            return Download<FoodDishSeriesResponse, FoodDishSeries>(Sync.FoodDishSeries, "download.dish.series", "菜品大类", r => r.List);
         }
 
         public static DownloadNotify DownloadFoodDishType()
         {
-            return Download<FoodDishTypeResponse, FoodDishType>(Sync.FoodDishType, "store.getDishType", "菜品小类", r => r.List);
+            return Download<FoodDishTypeResponse, FoodDishType>(Sync.FoodDishType, "download.dish.type", "菜品小类", r => r.List);
         }
 
         public static DownloadNotify DownloadFoodDish(int interval)
         {
-            return DownloadPage<FoodDishResponse, FoodDish>(Sync.FoodDish, "store.getDish", "菜品", 1, interval, r => r.List);
+            return DownloadPage<FoodDishResponse, FoodDish>(Sync.FoodDish, "download.dish", "菜品", 1, interval, r => r.List);
         }
 
         public static DownloadNotify DownloadFoodDishNextPage(int page, int interval)
         {
-            return DownloadPage<FoodDishResponse, FoodDish>(Sync.FoodDish, "store.getDish", "菜品", page, interval, r => r.List);
+            return DownloadPage<FoodDishResponse, FoodDish>(Sync.FoodDish, "download.dish", "菜品", page, interval, r => r.List);
         }
 
         public static DownloadNotify DownloadFoodDishSpec(int interval)
         {
-            return DownloadPage<FoodDishSpecResponse, FoodDishSpec>(Sync.FoodDishSpec, "store.getDishSpec", "菜品规格", 1, interval, r => r.List);
+            return DownloadPage<FoodDishSpecResponse, FoodDishSpec>(Sync.FoodDishSpec, "download.dish.spec", "菜品规格", 1, interval, r => r.List);
         }
 
         public static DownloadNotify DownloadFoodDishSpecNextPage(int page, int interval)
         {
-            return DownloadPage<FoodDishSpecResponse, FoodDishSpec>(Sync.FoodDishSpec, "store.getDishSpec", "菜品规格", page, interval, r => r.List);
+            return DownloadPage<FoodDishSpecResponse, FoodDishSpec>(Sync.FoodDishSpec, "download.dish.spec", "菜品规格", page, interval, r => r.List);
         }
 
         public static DownloadNotify DownloadFoodMakeType()
         {
-            return Download<FoodMakeTypeResponse, FoodMakeType>(Sync.FoodMakeType, "store.getMakeType", "做法大类", r => r.List);
+            return Download<FoodMakeTypeResponse, FoodMakeType>(Sync.FoodMakeType, "download.make.type", "做法大类", r => r.List);
         }
 
         public static DownloadNotify DownloadFoodMakeDetail()
         {
-            return Download<FoodMakeDetailResponse, FoodMakeDetail>(Sync.FoodMakeDetail, "store.getMakeDetail", "做法明细", r => r.List);
+            return Download<FoodMakeDetailResponse, FoodMakeDetail>(Sync.FoodMakeDetail, "download.make.detail", "做法明细", r => r.List);
         }
 
         public static DownloadNotify DownloadFoodPayType()
         {
-            return Download<FoodPayTypeResponse, FoodPayType>(Sync.FoodPayType, "store.getPayType", "支付类型", r => r.List);
+            return Download<FoodPayTypeResponse, FoodPayType>(Sync.FoodPayType, "download.pay.type", "支付类型", r => r.List);
         }
 
         public static DownloadNotify DownloadFoodPayMode()
         {
-            return Download<FoodPayModeResponse, FoodPayMode>(Sync.FoodPayMode, "store.getPayMode", "支付方式", r => r.List);
+            return Download<FoodPayModeResponse, FoodPayMode>(Sync.FoodPayMode, "download.pay.mode", "支付方式", r => r.List);
         }
 
         public static DownloadNotify DownloadFoodUnit()
         {
-            return Download<FoodUnitResponse, FoodUnit>(Sync.FoodUnit, "store.getUnit", "菜品单位", r => r.List);
+            return Download<FoodUnitResponse, FoodUnit>(Sync.FoodUnit, "download.unit", "菜品单位", r => r.List);
         }
 
         public static DownloadNotify DownloadStoreWorker()
         {
-            return Download<StoreWorkerResponse, StoreWorker>(Sync.StoreWorker, "store.getStoreWorker", "门店员工", r => r.List);
+            return Download<StoreWorkerResponse, StoreWorker>(Sync.StoreWorker, "download.store.worker", "门店员工", r => r.List);
         }
 
         public static DownloadNotify DownloadMaterialSeries()
         {
-            return Download<FoodMaterialSeriesResponse, FoodMaterialSeries>(Sync.FoodMaterialSeries, "storestock.getMaterialSeries", "原料大类", r => r.List);
+            return Download<FoodMaterialSeriesResponse, FoodMaterialSeries>(Sync.FoodMaterialSeries, "download.material.series", "原料大类", r => r.List);
         }
 
         public static DownloadNotify DownloadMaterialType()
         {
-            return Download<FoodMaterialTypeResponse, FoodMaterialType>(Sync.FoodMaterialType, "storestock.getMaterialType", "原料小类", r => r.List);
+            return Download<FoodMaterialTypeResponse, FoodMaterialType>(Sync.FoodMaterialType, "download.material.type", "原料小类", r => r.List);
         }
 
         public static DownloadNotify DownloadMaterialDetail()
         {
-            return Download<FoodMaterialDetailResponse, FoodMaterialDetail>(Sync.FoodMaterialDetail, TenantDifference.GetMaterialDetailInterfaceName(), "原料明细", r => r.List);
+            return Download<FoodMaterialDetailResponse, FoodMaterialDetail>(Sync.FoodMaterialDetail, "download.material.detail", "原料明细", r => r.List);
         }
 
         public static DownloadNotify DownloadStoreDepartment()
         {
-            return Download<FoodStoreDepartmentResponse, FoodStoreDepartment>(Sync.StoreDepartmentDetail, "store.getStoreDepartment", "门店部门", r => r.List);
+            // Paged on the server; a store has fewer departments than one page holds.
+            return DownloadPage<FoodStoreDepartmentResponse, FoodStoreDepartment>(Sync.StoreDepartmentDetail, "download.store.department", "门店部门", 1, 0, r => r.List);
         }
 
         public static DownloadNotify DownloadEcardGiftPlan()
         {
-            return Download<ListResponse<EcardGiftPlan>, EcardGiftPlan>(Sync.EcardGiftPlan, "ecard.giftPlan", "礼品卡方案", r => r.List);
+            return Download<ListResponse<EcardGiftPlan>, EcardGiftPlan>(Sync.EcardGiftPlan, "download.ecard.giftplan", "礼品卡方案", r => r.List);
         }
 
         public static DownloadNotify DownloadAdvertPictures()
         {
-            return Download<AdvertPicturesResponse, AdvertPictures>(Sync.AdvertPictures, "store.getAdvertPictures", "副屏广告图片", r => r.List);
+            return Download<AdvertPicturesResponse, AdvertPictures>(Sync.AdvertPictures, "download.advert.pictures", "副屏广告图片", r => r.List);
         }
 
         public static DownloadNotify DownloadSupplier()
         {
-            return Download<SupplierResponse, Supplier>(Sync.Supplier, "store.getSupplier", "供应商", r => r.List);
+            return Download<SupplierResponse, Supplier>(Sync.Supplier, "download.supplier", "供应商", r => r.List);
         }
 
         public static DownloadNotify DownloadWorkerAuthc()
         {
-            return Download<WorkerAuthcResponse, WorkerAuthc>(Sync.WorkerAuthc, "store.getWorkerAuthc", "员工权限", r => r.List);
+            return Download<WorkerAuthcResponse, WorkerAuthc>(Sync.WorkerAuthc, "download.worker.authc", "员工权限", r => r.List);
         }
 
         public static DownloadNotify DownloadPrintImage()
         {
-            return Download<ListResponse<PrintImage>, PrintImage>(Sync.PrintImage, "store.getPrintImage", "小票打印图片", r => r.List);
+            return Download<ListResponse<PrintImage>, PrintImage>(Sync.PrintImage, "download.print.image", "小票打印图片", r => r.List);
         }
 
         private static DownloadNotify Download<TResponse, TEntity>(Sync operate, string method, string title, Func<TResponse, List<TEntity>> rows)
@@ -159,7 +160,7 @@ namespace Tea.Core.Download
         }
 
         /// <summary>
-        /// One request: storeId (and pageNumber, pageSize for paged data). The rows go to the
+        /// One request: storeId (and pageNumber, pageSize for paged data), none of them signed. The rows go to the
         /// collection notify.CacheName; a failed reply gives Operate Error_*, an exception
         /// Exception_*.
         /// </summary>
@@ -178,6 +179,7 @@ namespace Tea.Core.Download
                 parameters.Add("method", method);
                 parameters.Add("storeId", Global.Instance.Worker.StoreId);
                 List<string> secret = new List<string>();
+                secret.Add("storeId");
                 if (page > 0)
                 {
                     parameters.Add("pageNumber", page.ToString());
