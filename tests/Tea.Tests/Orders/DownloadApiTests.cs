@@ -2,11 +2,7 @@ using LiteDB;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Concurrent;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Tea.Core;
 using Tea.Core.Download;
 using Tea.Core.Utils;
@@ -44,27 +40,9 @@ namespace Tea.Tests.Orders
         [Fact]
         public void StoreDataDownloadedFromTheCloudEndsUpInTheLocalTables()
         {
-            string dir = Path.GetDirectoryName(typeof(DownloadApiTests).Assembly.Location);
-            var seed = JObject.Parse(File.ReadAllText(Path.Combine(dir, "seed.json")));
-            seed["sessions"] = new JArray(new JObject { ["sessionId"] = "download-test", ["workerId"] = "7001", ["loginDate"] = "2026-12-13 10:00:00" });
-            string seedFile = Path.GetTempFileName();
-            File.WriteAllText(seedFile, seed.ToString());
-            var free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            var server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} --seed \"{2}\"", Path.Combine(dir, "CloudServer.exe"), port, seedFile))
+            using (var cloud = new CloudStandIn())
             {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
-            try
-            {
-                server.StandardOutput.ReadLine();
-                var api = OpenApiUtils.Instance;
-                typeof(OpenApiUtils).GetField("_url", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, "127.0.0.1:" + port);
-                Global.Instance.Worker.SessionId = "download-test";
-
+                var seed = cloud.Seed;
                 var series = DownloadApi.DownloadFoodDishSeries();
                 Assert.True(series.Success, series.Message);
                 Assert.True(DownloadApi.SyncFoodDishSeries(series));
@@ -81,13 +59,6 @@ namespace Tea.Tests.Orders
                 Assert.Equal(seed["dishSeries"].Select(x => (string)x["name"]).OrderBy(x => x), names.OrderBy(x => x));
                 int dishes = Convert.ToInt32(SQLiteUtils.Query("select count(1) from food_dish", "data").Tables["data"].Rows[0][0]);
                 Assert.Equal(((JArray)seed["dishes"]).Count, dishes);
-            }
-            finally
-            {
-                Global.Instance.Worker.SessionId = null;
-                server.Kill();
-                server.WaitForExit();
-                File.Delete(seedFile);
             }
         }
 
