@@ -517,9 +517,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             {
                 GridPanel p = _row.GridPanel;
                 GridColumn c = p != null ? p.Columns[columnName] : null;
-                if (c == null)
-                    throw new ArgumentException("No column named " + columnName);
-                return this[c.ColumnIndex];
+                return c != null ? this[c.ColumnIndex] : null;
             }
         }
 

@@ -283,10 +283,13 @@ namespace DevComponents.DotNetBar.SuperGrid
                     toSelect = last;
                     break;
             }
+            // The active row is set first, so a SelectionChanged handler already reads it.
+            GridContainer old = _activeRow;
+            _activeRow = target;
             if (toSelect != null)
                 SetSelected(toSelect, true);
-            if (target != null)
-                SetActiveRow(target);
+            if (target != old && Owner != null)
+                Owner.OnRowActivated(this, old, target);
         }
 
         #endregion
@@ -452,6 +455,8 @@ namespace DevComponents.DotNetBar.SuperGrid
                 case ListChangedType.PropertyDescriptorDeleted:
                 case ListChangedType.PropertyDescriptorChanged:
                     _boundProps = ListBindingHelper.GetListItemProperties(_boundList);
+                    if (AutoGenerateColumns)
+                        GenerateColumns();
                     ReloadRows();
                     break;
                 default:
