@@ -42,8 +42,20 @@ namespace DevComponents.DotNetBar.SuperGrid
             }
         }
 
-        /// <summary>The size given by the last layout of the grid.</summary>
-        public Size Size { get; internal set; }
+        private Size _size;
+
+        /// <summary>The size the grid's layout gives the element.</summary>
+        public Size Size
+        {
+            get
+            {
+                SuperGridControl grid = SuperGrid;
+                if (grid != null)
+                    grid.EnsureLayout();
+                return _size;
+            }
+            internal set { _size = value; }
+        }
 
         public object Tag { get; set; }
 
@@ -61,7 +73,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
             SuperGridControl grid = SuperGrid;
             if (grid != null)
-                grid.Invalidate();
+                grid.InvalidateLayout();
         }
     }
 
