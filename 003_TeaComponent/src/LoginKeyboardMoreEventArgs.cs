@@ -5,11 +5,11 @@ namespace Tea.Component
     /// <summary>
     /// Carries the pressed key's text; the key cannot change after construction.
     /// </summary>
-    public class LoginKeyboardMoreEventArgs : EventArgs
+    public class LoginKeyboardEventArgs : EventArgs
     {
         private readonly string _key;
 
-        public LoginKeyboardMoreEventArgs(string key)
+        public LoginKeyboardEventArgs(string key)
         {
             _key = key;
         }

@@ -17,10 +17,10 @@ namespace Tea.Component
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public delegate void EventHandle(object sender, LoginKeyboardMoreEventArgs e);
+        public delegate void EventHandle(object sender, LoginKeyboardEventArgs e);
         public event EventHandle LoginKeyboardMoreButtonClick;
 
-        protected virtual void OnButtonClick(LoginKeyboardMoreEventArgs e)
+        protected virtual void OnButtonClick(LoginKeyboardEventArgs e)
         {
             // With no subscriber, taps are dropped silently.
             if (this.LoginKeyboardMoreButtonClick != null)
@@ -37,7 +37,7 @@ namespace Tea.Component
             // other sender leaves keyBtn null.
             TouchButtonX keyBtn = sender as TouchButtonX;
             // Sends the button's KeyCode, such as "confirm" or "delete", not its displayed text.
-            OnButtonClick(new LoginKeyboardMoreEventArgs(keyBtn.KeyCode));
+            OnButtonClick(new LoginKeyboardEventArgs(keyBtn.KeyCode));
         }
     }
 }

@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Tea.Component;
+
+namespace Tea.Tests.Component
+{
+    /// <summary>
+    /// Drives the controls the way WinForms does on a tap or a key press: through their own
+    /// OnClick/OnKeyPress/OnKeyDown.
+    /// </summary>
+    internal static class Touch
+    {
+        private const BindingFlags Protected = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", Protected).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        public static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in All(child))
+                    yield return grandChild;
+            }
+        }
+
+        public static TouchButtonX Key(Control keyboard, string keyCode)
+        {
+            return All(keyboard).OfType<TouchButtonX>().Single(b => b.KeyCode == keyCode);
+        }
+
+        /// <summary>
+        /// One typed character: the box's KeyPress rules run first, and an unhandled character is
+        /// inserted at the caret as the native box would.
+        /// </summary>
+        public static void Type(TextBoxBase box, string text)
+        {
+            foreach (char ch in text)
+            {
+                var e = new KeyPressEventArgs(ch);
+                typeof(Control).GetMethod("OnKeyPress", Protected).Invoke(box, new object[] { e });
+                if (!e.Handled)
+                    box.SelectedText = ch.ToString();
+            }
+        }
+
+        public static void KeyDown(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", Protected).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+    }
+}
