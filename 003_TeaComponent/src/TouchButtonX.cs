@@ -26,6 +26,7 @@ namespace Tea.Component
         public event EventHandler TouchBeforeClick;
 
         private bool _pressed;
+        private bool _down;
         private Color _savedColor1;
         private Color _savedColor2;
         private bool _lock;
@@ -144,7 +145,8 @@ namespace Tea.Component
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            if (e.Button == MouseButtons.Left && !_pressed && !BackColor3.IsEmpty)
+            _down = e.Button == MouseButtons.Left;
+            if (_down && !_pressed && !BackColor3.IsEmpty)
             {
                 // While pressed the style shows BackColor3/BackColor4; the colours in use are kept
                 // and put back on release.
@@ -156,10 +158,24 @@ namespace Tea.Component
             }
         }
 
+        /// <summary>
+        /// A tap is a left press released over the button. It is taken from the release rather
+        /// than from Click, because a second quick tap (on this key or the next) arrives as a
+        /// double click and would raise no Click.
+        /// </summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
             Release();
+            bool tapped = _down && e.Button == MouseButtons.Left && this.ClientRectangle.Contains(e.Location);
+            _down = false;
+            if (!tapped || this._lock)
+            {
+                return;
+            }
+            var args = new TouchEventArgs(this.KeyCode);
+            OnTouchBeforeClick(args);
+            OnTouchClick(args);
         }
 
         protected override void OnMouseLeave(System.EventArgs e)
@@ -178,17 +194,6 @@ namespace Tea.Component
             }
         }
 
-        protected override void OnClick(System.EventArgs e)
-        {
-            base.OnClick(e);
-            if (this._lock)
-            {
-                return;
-            }
-            var args = new TouchEventArgs(this.KeyCode);
-            OnTouchBeforeClick(args);
-            OnTouchClick(args);
-        }
         #endregion
 
         #region 绘制

@@ -14,6 +14,7 @@ namespace Tea.Component
         public event EventHandler TouchClick;
 
         private Color _backColor1;
+        private bool _down;
 
         public TouchLabelX()
         {
@@ -41,12 +42,17 @@ namespace Tea.Component
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            if (e.Button == MouseButtons.Left && !BackColor2.IsEmpty)
+            _down = e.Button == MouseButtons.Left;
+            if (_down && !BackColor2.IsEmpty)
             {
                 this.BackColor = BackColor2;
             }
         }
 
+        /// <summary>
+        /// A tap is a left press released over the label; taken from the release because a quick
+        /// second tap arrives as a double click and raises no Click.
+        /// </summary>
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
@@ -54,14 +60,11 @@ namespace Tea.Component
             {
                 this.BackColor = _backColor1;
             }
-        }
-
-        protected override void OnClick(System.EventArgs e)
-        {
-            base.OnClick(e);
-            if (TouchClick != null)
+            bool tapped = _down && e.Button == MouseButtons.Left && this.ClientRectangle.Contains(e.Location);
+            _down = false;
+            if (tapped && TouchClick != null)
             {
-                TouchClick(this, e);
+                TouchClick(this, System.EventArgs.Empty);
             }
         }
     }

@@ -21,8 +21,8 @@ namespace Tea.Tests.Component
             var keyboard = new PayKeyboardX();
             var seen = Listen(keyboard);
 
-            Touch.Click(Touch.Key(keyboard, "back"));
-            Touch.Click(Touch.Key(keyboard, "7"));
+            Touch.Tap(Touch.Key(keyboard, "back"));
+            Touch.Tap(Touch.Key(keyboard, "7"));
 
             Assert.Equal(new[] { "before:back", "after:back", "before:7", "after:7" }, seen);
         }
@@ -33,11 +33,11 @@ namespace Tea.Tests.Component
             var keyboard = new PayKeyboardX { AllowDecimalSeparator = false };
             var seen = Listen(keyboard);
 
-            Touch.Click(Touch.Key(keyboard, "oem_period"));
+            Touch.Tap(Touch.Key(keyboard, "oem_period"));
             Assert.Empty(seen);
 
             keyboard.AllowDecimalSeparator = true;
-            Touch.Click(Touch.Key(keyboard, "oem_period"));
+            Touch.Tap(Touch.Key(keyboard, "oem_period"));
             Assert.Equal(new[] { "before:oem_period", "after:oem_period" }, seen);
         }
 
@@ -48,13 +48,13 @@ namespace Tea.Tests.Component
             var seen = Listen(keyboard);
 
             keyboard.Lock();
-            Touch.Click(Touch.Key(keyboard, "1"));
-            Touch.Click(Touch.Key(keyboard, "submit"));
+            Touch.Tap(Touch.Key(keyboard, "1"));
+            Touch.Tap(Touch.Key(keyboard, "submit"));
             Assert.Empty(seen);
 
             keyboard.Unlock();
-            Touch.Click(Touch.Key(keyboard, "oem_period"));
-            Touch.Click(Touch.Key(keyboard, "1"));
+            Touch.Tap(Touch.Key(keyboard, "oem_period"));
+            Touch.Tap(Touch.Key(keyboard, "1"));
             Assert.Equal(new[] { "before:1", "after:1" }, seen);
         }
 
@@ -64,13 +64,13 @@ namespace Tea.Tests.Component
             var login = new LoginKeyboardX();
             var keys = new List<string>();
             login.LoginKeyboardButtonClick += (s, e) => keys.Add(e.Key);
-            Touch.Click(Touch.Key(login, "clear"));
-            Touch.Click(Touch.Key(login, "5"));
+            Touch.Tap(Touch.Key(login, "clear"));
+            Touch.Tap(Touch.Key(login, "5"));
 
             var more = new LoginKeyboardMoreX();
             more.LoginKeyboardMoreButtonClick += (s, e) => keys.Add(e.Key);
-            Touch.Click(Touch.Key(more, "delete"));
-            Touch.Click(Touch.Key(more, "confirm"));
+            Touch.Tap(Touch.Key(more, "delete"));
+            Touch.Tap(Touch.Key(more, "confirm"));
 
             Assert.Equal(new[] { "clear", "5", "delete", "confirm" }, keys);
         }
@@ -89,13 +89,13 @@ namespace Tea.Tests.Component
                 var numKey = new NumKeyboard();
                 numKey.Show();
                 foreach (var key in new[] { "1", "2", "oem_period", "5", "back", "7" })
-                    Touch.Click(Touch.Key(numKey, key));
+                    Touch.Tap(Touch.Key(numKey, key));
                 Assert.Equal("12.7", box.Text);
 
-                Touch.Click(Touch.Key(numKey, "clear"));
+                Touch.Tap(Touch.Key(numKey, "clear"));
                 Assert.Equal("", box.Text);
 
-                Touch.Click(Touch.Key(numKey, "submit"));
+                Touch.Tap(Touch.Key(numKey, "submit"));
                 Assert.True(numKey.IsDisposed);
             }
         }

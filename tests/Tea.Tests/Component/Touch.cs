@@ -9,11 +9,21 @@ namespace Tea.Tests.Component
 {
     /// <summary>
     /// Drives the controls the way WinForms does on a tap or a key press: through their own
-    /// OnClick/OnKeyPress/OnKeyDown.
+    /// OnMouseDown/OnMouseUp, OnClick, OnKeyPress and OnKeyDown.
     /// </summary>
     internal static class Touch
     {
         private const BindingFlags Protected = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>
+        /// A left press and release in the middle of the control.
+        /// </summary>
+        public static void Tap(Control control)
+        {
+            var e = new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0);
+            typeof(Control).GetMethod("OnMouseDown", Protected).Invoke(control, new object[] { e });
+            typeof(Control).GetMethod("OnMouseUp", Protected).Invoke(control, new object[] { e });
+        }
 
         public static void Click(Control control)
         {
