@@ -260,8 +260,8 @@ namespace Tea
 
         protected virtual void OnInputGotFocus(object sender, EventArgs e)
         {
-            WindowsAPI.GetState(WindowsAPI.VirtualKeys.NUMLOCK);
-            WindowsAPI.SetState(WindowsAPI.VirtualKeys.NUMLOCK, true);//打开数字锁定
+            WindowsAPI.GetState(WindowsAPI.VirtualKeys.VK_NUMLOCK);
+            WindowsAPI.SetState(WindowsAPI.VirtualKeys.VK_NUMLOCK, true);//打开数字锁定
 
             //关闭触摸键盘
             IntPtr handleInput = WindowsAPI.FindWindow("IPTip_Main_Window", null);
