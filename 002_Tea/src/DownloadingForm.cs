@@ -126,7 +126,7 @@ namespace Tea
 
             #region 清除缓存
             //清除缓存
-            using (LiteEngine db = new LiteEngine(Global.Instance.CacheFullPath, true))
+            using (LiteDatabase db = new LiteDatabase(Global.Instance.CacheFullPath))
             {
                 //检测是否子表是否存在
                 if (db.GetCollectionNames().Any(name => name == DownloadApi.SQL_CACHE_NAME))
@@ -153,7 +153,7 @@ namespace Tea
                     // Success is cleared and Operate and Message are overwritten so that the
                     // recorded error describes the processing failure rather than the download.
                     dish_series.Success = false;
-                    dish_series.Operate = Sync.DISH_SERIES;
+                    dish_series.Operate = Sync.FoodDishSeries;
                     dish_series.Message = "处理菜品大类数据发生异常......";
                     AddDownloadError(dish_series.CacheName, dish_series);
                 }
@@ -174,7 +174,7 @@ namespace Tea
                 else
                 {
                     dish_type.Success = false;
-                    dish_type.Operate = Sync.DISH_TYPE;
+                    dish_type.Operate = Sync.FoodDishType;
                     dish_type.Message = "处理菜品小类数据发生异常......";
                     AddDownloadError(dish_type.CacheName, dish_type);
                 }
@@ -221,7 +221,7 @@ namespace Tea
                     else
                     {
                         dish.Success = false;
-                        dish.Operate = Sync.DISH;
+                        dish.Operate = Sync.FoodDish;
                         dish.Message = "处理菜品数据发生异常";
                         AddDownloadError(dish.CacheName, dish);
                     }
@@ -274,7 +274,7 @@ namespace Tea
                     else
                     {
                         spec.Success = false;
-                        spec.Operate = Sync.DISH_SPEC;
+                        spec.Operate = Sync.FoodDishSpec;
                         spec.Message = "处理菜品规格数据发生异常";
                         AddDownloadError(spec.CacheName, spec);
                     }
@@ -301,7 +301,7 @@ namespace Tea
                 else
                 {
                     make_type.Success = false;
-                    make_type.Operate = Sync.MAKE_TYPE;
+                    make_type.Operate = Sync.FoodMakeType;
                     make_type.Message = "处理菜品做法分类数据发生异常......";
                     AddDownloadError(make_type.CacheName, make_type);
                 }
@@ -322,7 +322,7 @@ namespace Tea
                 else
                 {
                     make_detail.Success = false;
-                    make_detail.Operate = Sync.MAKE_DETAIL;
+                    make_detail.Operate = Sync.FoodMakeDetail;
                     make_detail.Message = "处理菜品做法分类数据发生异常......";
                     AddDownloadError(make_detail.CacheName, make_detail);
                 }
@@ -344,7 +344,7 @@ namespace Tea
                 else
                 {
                     pay_type.Success = false;
-                    pay_type.Operate = Sync.PAY_TYPE;
+                    pay_type.Operate = Sync.FoodPayType;
                     pay_type.Message = "处理付款类型数据发生异常......";
                     AddDownloadError(pay_type.CacheName, pay_type);
                 }
@@ -365,7 +365,7 @@ namespace Tea
                 else
                 {
                     pay_mode.Success = false;
-                    pay_mode.Operate = Sync.PAY_MODE;
+                    pay_mode.Operate = Sync.FoodPayMode;
                     pay_mode.Message = "处理收银方式数据发生异常......";
                     AddDownloadError(pay_mode.CacheName, pay_mode);
                 }
@@ -387,7 +387,7 @@ namespace Tea
                 else
                 {
                     unit.Success = false;
-                    unit.Operate = Sync.FOOD_UNIT;
+                    unit.Operate = Sync.FoodUnit;
                     unit.Message = "处理菜品单位数据发生异常......";
                     AddDownloadError(unit.CacheName, unit);
                 }
@@ -409,7 +409,7 @@ namespace Tea
                 else
                 {
                     store_worker.Success = false;
-                    store_worker.Operate = Sync.STORE_WORKER;
+                    store_worker.Operate = Sync.StoreWorker;
                     store_worker.Message = "处理门店员工数据发生异常......";
                     AddDownloadError(store_worker.CacheName, store_worker);
                 }
@@ -430,7 +430,7 @@ namespace Tea
                 else
                 {
                     blank_series.Success = false;
-                    blank_series.Operate = Sync.MATERIAL_SERIES;
+                    blank_series.Operate = Sync.FoodMaterialSeries;
                     blank_series.Message = "处理原料大类数据发生异常......";
                     AddDownloadError(blank_series.CacheName, blank_series);
                 }
@@ -452,7 +452,7 @@ namespace Tea
                 else
                 {
                     blank_type.Success = false;
-                    blank_type.Operate = Sync.MATERIAL_TYPE;
+                    blank_type.Operate = Sync.FoodMaterialType;
                     blank_type.Message = "处理原料小类数据发生异常......";
                     AddDownloadError(blank_type.CacheName, blank_type);
                 }
@@ -473,7 +473,7 @@ namespace Tea
                 else
                 {
                     blank.Success = false;
-                    blank.Operate = Sync.STORE_WORKER;
+                    blank.Operate = Sync.FoodMaterialDetail;
                     blank.Message = "处理原料信息数据发生异常......";
                     AddDownloadError(blank.CacheName, blank);
                 }
@@ -495,7 +495,7 @@ namespace Tea
                 else
                 {
                     store_department.Success = false;
-                    store_department.Operate = Sync.STORE_DEPARTMENT;
+                    store_department.Operate = Sync.StoreDepartmentDetail;
                     store_department.Message = "处理门店部门信息数据发生异常......";
                     AddDownloadError(store_department.CacheName, store_department);
                 }
@@ -517,7 +517,7 @@ namespace Tea
                 else
                 {
                     ecard_gift_plan.Success = false;
-                    ecard_gift_plan.Operate = Sync.ECARD_GIFTPLAN;
+                    ecard_gift_plan.Operate = Sync.EcardGiftPlan;
                     ecard_gift_plan.Message = "处理礼品卡信息数据发生异常......";
                     AddDownloadError(ecard_gift_plan.CacheName, ecard_gift_plan);
                 }
@@ -539,7 +539,7 @@ namespace Tea
                 else
                 {
                     advert_picture.Success = false;
-                    advert_picture.Operate = Sync.ADVERT_PICTURE;
+                    advert_picture.Operate = Sync.AdvertPictures;
                     advert_picture.Message = "处理轮播资源发生异常......";
                     AddDownloadError(advert_picture.CacheName, advert_picture);
                 }
@@ -561,7 +561,7 @@ namespace Tea
                 else
                 {
                     supplier.Success = false;
-                    supplier.Operate = Sync.SUPPLIER;
+                    supplier.Operate = Sync.Supplier;
                     supplier.Message = "处理供应商数据发生异常......";
                     AddDownloadError(supplier.CacheName, supplier);
                 }
@@ -583,7 +583,7 @@ namespace Tea
                 else
                 {
                     store_worker_auth.Success = false;
-                    store_worker_auth.Operate = Sync.STORE_WORKER_AUTH;
+                    store_worker_auth.Operate = Sync.WorkerAuthc;
                     store_worker_auth.Message = "处理门店员工权限数据发生异常......";
                     AddDownloadError(store_worker_auth.CacheName, store_worker_auth);
                 }
@@ -605,7 +605,7 @@ namespace Tea
                 else
                 {
                     pic.Success = false;
-                    pic.Operate = Sync.STORE_WORKER_AUTH;
+                    pic.Operate = Sync.PrintImage;
                     pic.Message = "处理小票打印图片数据发生异常......";
                     AddDownloadError(pic.CacheName, pic);
                 }
@@ -676,7 +676,7 @@ namespace Tea
             {
                 using (LiteDatabase db = new LiteDatabase(Global.Instance.CacheFullPath))
                 {
-                    LiteCollection<FoodPayMode> liteCol = db.GetCollection<FoodPayMode>(Sync.FOOD_PAY_MODE.ToString().ToLower());
+                    ILiteCollection<FoodPayMode> liteCol = db.GetCollection<FoodPayMode>(Sync.FoodPayMode.ToString().ToLower());
                     // With no pay modes cached, Global.Instance.PayModeDic keeps whatever value it
                     // already had.
                     if (liteCol.Count() > 0)

@@ -97,7 +97,7 @@ namespace Tea
                                         {
                                             switch (argsItem.Item2)
                                             {
-                                                case MenuTileNotifyType.Marker:
+                                                case MenuTileNotifyType.数量:
                                                     // "0" means no pending count, so the badge is
                                                     // cleared rather than showing 0.
                                                     if (title == "0")
@@ -109,7 +109,7 @@ namespace Tea
                                                         metroTileItem.NotificationMarkText = title;
                                                     }
                                                     break;
-                                                case MenuTileNotifyType.Title:
+                                                case MenuTileNotifyType.名称:
                                                     metroTileItem.Text = title;
                                                     break;
                                             }
@@ -130,7 +130,7 @@ namespace Tea
                             // child tile alone.
                             switch (argsItem.Item2)
                             {
-                                case MenuTileNotifyType.Marker:
+                                case MenuTileNotifyType.数量:
                                     string key = m.ParentId;
                                     string titleChange = title == "0" ? string.Empty : title;
                                     if (mainChange.ContainsKey(key))
@@ -359,16 +359,16 @@ namespace Tea
             Enum.TryParse<ModuleFont>(fontSize, out f);
             switch (f)
             {
-                case ModuleFont.Default:
+                case ModuleFont.默认:
                     font = Constant.DEFAULT_FONT;
                     break;
-                case ModuleFont.Normal:
+                case ModuleFont.正常:
                     font = Constant.NORMAL_FONT;
                     break;
-                case ModuleFont.Small:
+                case ModuleFont.小字:
                     font = Constant.SMALL_FONT;
                     break;
-                case ModuleFont.Big:
+                case ModuleFont.大字:
                     font = Constant.BIG_FONT;
                     break;
             }
@@ -385,9 +385,9 @@ namespace Tea
             ic.MultiLine = false;
             ic.ItemSpacing = 0;
             ic.TitleStyle.Class = "MetroTileGroupTitle";
-            // Top-level entries have a null ParentId and the 总菜单 area. They are not passed through
+            // Top-level entries have a null ParentId and the 主菜单 area. They are not passed through
             // CheckModuleAuthc.
-            var moduleQuery = _dataSource.FindAll(x => x.ParentId == null && ModuleArea.总菜单.ToString().Equals(x.Area));
+            var moduleQuery = _dataSource.FindAll(x => x.ParentId == null && ModuleArea.主菜单.ToString().Equals(x.Area));
             moduleQuery.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
             int i = 0;
             MetroTileItem mainMenu = null;
@@ -534,7 +534,7 @@ namespace Tea
             ic.TitleStyle.Class = "MetroTileGroupTitle";
             // Tools entries exclude an empty ParentId as well as null. Bill and keyboard entries
             // exclude only null.
-            var moduleQuery = _dataSource.FindAll(x => (!string.IsNullOrEmpty(x.ParentId) && ModuleArea.工具.ToString().Equals(x.Area) && WorkerAuthcApi.Instance.CheckModuleAuthc(x.AuthCode)));
+            var moduleQuery = _dataSource.FindAll(x => (!string.IsNullOrEmpty(x.ParentId) && ModuleArea.工具区.ToString().Equals(x.Area) && WorkerAuthcApi.Instance.CheckModuleAuthc(x.AuthCode)));
             moduleQuery.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
             foreach (var x in moduleQuery)
             {
@@ -630,13 +630,13 @@ namespace Tea
             MetroTileItem metroTileItem = (MetroTileItem)sender;
             metroTileItem.Checked = false;
             Module module = metroTileItem.Tag as Module;
-            ModuleArea ma = ModuleArea.总菜单;
+            ModuleArea ma = ModuleArea.主菜单;
             // On parse failure TryParse sets ma to default(ModuleArea), replacing the value
             // assigned above.
             Enum.TryParse<ModuleArea>(module.Area, out ma);
             // A main menu press is handled here by rebuilding the sub-menu. Every other press is
             // passed on as KeyCode and KeyData to MenuMouseDown subscribers.
-            if (ma == ModuleArea.总菜单)
+            if (ma == ModuleArea.主菜单)
             {
                 this.BuilderSubMenuItemPanel(module);
                 // The rebuilt sub-menu tiles start with their module names and no marks until a
@@ -644,7 +644,7 @@ namespace Tea
                 MsgEvent.Send("msgCenter", new MsgEntity()
                 {
                     Subject = "menutitle:changed",
-                    Operate = MsgEntityOperate.None
+                    Operate = MsgEntityOperate.请求
                 }, null);
             }
             else

@@ -23,7 +23,7 @@ namespace Tea
     {
         private List<Module> _dataSource;
         private MetroTileItem _selectedItem;
-        private ModuleArea _selectedArea = ModuleArea.MainMenu;
+        private ModuleArea _selectedArea = ModuleArea.主菜单;
         private Dictionary<ModuleArea, ItemPanel> _itemPanel;
         private Dictionary<ResourcesGroup, ItemPanel> _resourceItemPanel;
         private int SubMenuMaxCount = 12;
@@ -111,11 +111,11 @@ namespace Tea
         {
             InitializeComponent();
             _itemPanel = new Dictionary<ModuleArea, ItemPanel>();
-            _itemPanel.Add(ModuleArea.MainMenu, menuItemPanel);
-            _itemPanel.Add(ModuleArea.SubMenu, subMenuItemPanel);
-            _itemPanel.Add(ModuleArea.Bill, billItemPanel);
-            _itemPanel.Add(ModuleArea.Keyboard, keyboardItemPanel);
-            _itemPanel.Add(ModuleArea.Tools, toolsItemPanel);
+            _itemPanel.Add(ModuleArea.主菜单, menuItemPanel);
+            _itemPanel.Add(ModuleArea.明细区, subMenuItemPanel);
+            _itemPanel.Add(ModuleArea.结账区, billItemPanel);
+            _itemPanel.Add(ModuleArea.键盘区, keyboardItemPanel);
+            _itemPanel.Add(ModuleArea.工具区, toolsItemPanel);
 
             // Removing the handler before adding it means this instance is subscribed only once to
             // the resource refresh message.
@@ -153,7 +153,7 @@ namespace Tea
             // The font names have to be in the combo box before any module is bound, because
             // BindModuleParameter selects by FindString.
             this.comboBoxFontSize.DataSource = Enum.GetNames(typeof(ModuleFont));
-            ModuleFont font = ModuleFont.Default;
+            ModuleFont font = ModuleFont.默认;
             this.comboBoxFontSize.SelectedIndex = this.comboBoxFontSize.FindString(font.ToString());
 
             // The main menu is built first. Its initial check selects a tile and fills the
@@ -272,20 +272,20 @@ namespace Tea
             // click.
             switch (_selectedArea)
             {
-                case ModuleArea.MainMenu:
+                case ModuleArea.主菜单:
                     // In the main menu a resource tile toggles a sub-menu entry: checking adds one
                     // under the selected tile and unchecking removes it.
-                    var action = metroTile.Checked ? ModuleAction.Create : ModuleAction.Delete;
+                    var action = metroTile.Checked ? ModuleAction.Add : ModuleAction.Delete;
                     ResourceSelectedNotify(action, metroTile.Tag as Resources);
                     break;
-                case ModuleArea.Tools:
-                case ModuleArea.Bill:
+                case ModuleArea.工具区:
+                case ModuleArea.结账区:
                     // Bill and tools tiles map to a single resource. Only a check rebinds the
                     // selected module, and unchecking changes nothing.
                     if (metroTile.Checked)
-                        ResourceSelectedNotify(ModuleAction.Update, metroTile.Tag as Resources);
+                        ResourceSelectedNotify(ModuleAction.Replace, metroTile.Tag as Resources);
                     break;
-                case ModuleArea.SubMenu:
+                case ModuleArea.明细区:
                     break;
                 default: break;
             }
@@ -307,13 +307,13 @@ namespace Tea
                 default:
                     font = Constant.DEFAULT_FONT;
                     break;
-                case ModuleFont.Small:
+                case ModuleFont.小字:
                     font = Constant.NORMAL_FONT;
                     break;
-                case ModuleFont.Normal:
+                case ModuleFont.正常:
                     font = Constant.SMALL_FONT;
                     break;
-                case ModuleFont.Big:
+                case ModuleFont.大字:
                     font = Constant.BIG_FONT;
                     break;
             }
@@ -329,7 +329,7 @@ namespace Tea
             // Only rows with a null ParentId count as top-level. A row with an empty-string
             // ParentId is not shown here.
             var lists = _dataSource.FindAll(x => x.ParentId == null 
-                                            && ModuleArea.MainMenu.ToString().Equals(x.Area));
+                                            && ModuleArea.主菜单.ToString().Equals(x.Area));
             lists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
             var index = 0;
             MetroTileItem metroTile = null;
@@ -444,7 +444,7 @@ namespace Tea
                 this.comboBoxColor1.Color = System.Drawing.Color.Tan; 
                 this.comboBoxColor2.Color = System.Drawing.Color.Tan;
                 this.comboBoxColor3.Color = System.Drawing.Color.Black;
-                font = ModuleFont.Default;
+                font = ModuleFont.默认;
                 this.comboBoxFontSize.SelectedIndex = this.comboBoxFontSize.FindString(font.ToString());
                 this.checkBoxEnabled.Checked = false;
             }
@@ -460,7 +460,7 @@ namespace Tea
                 this.comboBoxFontSize.SelectedIndex = this.comboBoxFontSize.FindString(module.FontSize);
                 switch (_selectedArea)
                 {
-                    case ModuleArea.Keyboard:
+                    case ModuleArea.键盘区:
                         // OnAliasTextChanged ignores the Keyboard area, so this placeholder text
                         // is never stored as an alias.
                         this.txtAlias.Text = "不支持修改";
@@ -479,7 +479,7 @@ namespace Tea
             itemContainer.MultiLine = false;
 
             // Bill rows need a non-null ParentId. Tools rows also exclude an empty string.
-            var lists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.Bill.ToString().Equals(x.Area));
+            var lists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.结账区.ToString().Equals(x.Area));
             lists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
             foreach (var item in lists)
             {
@@ -519,7 +519,7 @@ namespace Tea
             itemContainer.MultiLine = true;
 
             // Unlike the bill and keyboard filters, an empty ParentId is excluded here too.
-            var lists = _dataSource.FindAll(x => !string.IsNullOrEmpty(x.ParentId) && ModuleArea.Tools.ToString().Equals(x.Area));
+            var lists = _dataSource.FindAll(x => !string.IsNullOrEmpty(x.ParentId) && ModuleArea.工具区.ToString().Equals(x.Area));
             lists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
             foreach (var item in lists)
             {
@@ -573,7 +573,7 @@ namespace Tea
 
             switch (action)
             {
-                case ModuleAction.Create:
+                case ModuleAction.Add:
                     // SendToResources re-checks tiles from code, which lands here again. This
                     // guard keeps those calls from adding duplicate sub-menu entries.
                     if (!lists.Exists(x => x.ResourceId == resources.Id))
@@ -583,7 +583,7 @@ namespace Tea
                         var newModule = new Module
                         {
                             Id = IdWorkerUtils.Instance.NextId(),
-                            Area = ModuleArea.SubMenu.ToString(),
+                            Area = ModuleArea.明细区.ToString(),
                             ParentId = module.Id,
                             TenantId = module.TenantId,
                             Name = resources.Name,
@@ -595,7 +595,7 @@ namespace Tea
                             Color1 = System.Drawing.ColorTranslator.ToHtml(this.comboBoxColor1.Color),
                             Color2 = System.Drawing.ColorTranslator.ToHtml(this.comboBoxColor2.Color),
                             Color3 = System.Drawing.ColorTranslator.ToHtml(this.comboBoxColor3.Color),
-                            FontSize = ModuleFont.Default.ToString(),
+                            FontSize = ModuleFont.默认.ToString(),
                             Enable = 1,
                             Icon = "\uF023",
                             ResourceId = resources.Id,
@@ -607,7 +607,7 @@ namespace Tea
                     // Removes every child of the selected tile that points at this resource.
                     _dataSource.RemoveAll(x => x.ParentId == module.Id && x.ResourceId == resources.Id);
                     break;
-                case ModuleAction.Update:
+                case ModuleAction.Replace:
                     if (!resources.Id.Equals(module.Id))
                     {
                         // Rebinding replaces the name and overwrites any custom alias with the
@@ -625,16 +625,16 @@ namespace Tea
             // Only the area currently selected is rebuilt.
             switch (_selectedArea)
             {
-                case ModuleArea.MainMenu:
+                case ModuleArea.主菜单:
                     BuilderSubMenuItemPanel(module);
                     break;
-                case ModuleArea.Bill:
+                case ModuleArea.结账区:
                     BuilderBillItemPanel(module);
                     break;
-                case ModuleArea.Tools:
+                case ModuleArea.工具区:
                     BuilderToolsItemPanel(module);
                     break;
-                case ModuleArea.SubMenu:
+                case ModuleArea.明细区:
                     break;
             }
         }
@@ -664,7 +664,7 @@ namespace Tea
                 mtItem.TileStyle.BorderColor = System.Drawing.Color.Transparent;
                 mtItem.TileStyle.BorderColor2 = System.Drawing.Color.Transparent;
                 mtItem.Tag = item;
-                if (null != oid && ModuleArea.SubMenu.ToString().Equals(oid.Area))
+                if (null != oid && ModuleArea.明细区.ToString().Equals(oid.Area))
                 {
                     mtItem.Checked = oid.Id == item.Id;
                 }
@@ -722,7 +722,7 @@ namespace Tea
 
             switch (_selectedArea)
             {
-                case ModuleArea.MainMenu:
+                case ModuleArea.主菜单:
                     foreach (var item in this._resourceItemPanel)
                     {
                         foreach (MetroTileItem o in item.Value.Items[0].SubItems)
@@ -735,8 +735,8 @@ namespace Tea
                         }
                     }
                     break;
-                case ModuleArea.Bill:
-                case ModuleArea.Tools:
+                case ModuleArea.结账区:
+                case ModuleArea.工具区:
                     foreach (var item in this._resourceItemPanel)
                     {
                         foreach (MetroTileItem o in item.Value.Items[0].SubItems)
@@ -766,7 +766,7 @@ namespace Tea
                 var key = item.Key;
                 switch (key)
                 {
-                    case ModuleArea.MainMenu:
+                    case ModuleArea.主菜单:
                         if (panel.Items.Count > 0)
                         {
                             foreach (MetroTileItem o in panel.Items[0].SubItems)
@@ -794,7 +794,7 @@ namespace Tea
             ItemContainer itemContainer = new ItemContainer();
             itemContainer.MultiLine = true;
 
-            var lists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.Keyboard.ToString().Equals(x.Area));
+            var lists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.键盘区.ToString().Equals(x.Area));
             lists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
             foreach (var item in lists)
             {
@@ -976,9 +976,9 @@ namespace Tea
             if (null == _selectedItem) return;
             switch (_selectedArea)
             {
-                case ModuleArea.MainMenu:
+                case ModuleArea.主菜单:
                     var mod = _selectedItem.Tag as Module;
-                    var lists = _dataSource.FindAll(x => x.ParentId == null && ModuleArea.MainMenu.ToString().Equals(x.Area));
+                    var lists = _dataSource.FindAll(x => x.ParentId == null && ModuleArea.主菜单.ToString().Equals(x.Area));
                     lists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     // Moving forward swaps OrderNo with the previous neighbour, using OrderNo as
                     // the index into the sorted list. This only holds while OrderNo values run
@@ -996,9 +996,9 @@ namespace Tea
                     // Rebuilding with the moved module keeps its tile selected in the new panel.
                     BuilderMainMenuItemPanel(mod);
                     break;
-                case ModuleArea.Bill:
+                case ModuleArea.结账区:
                     var billMod = _selectedItem.Tag as Module;
-                    var billLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.Bill.ToString().Equals(x.Area));
+                    var billLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.结账区.ToString().Equals(x.Area));
                     billLists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     if (billMod.OrderNo > 0)
                     {
@@ -1010,9 +1010,9 @@ namespace Tea
                     }
                     BuilderBillItemPanel(billMod);
                     break;
-                case ModuleArea.Tools:
+                case ModuleArea.工具区:
                     var toolsMod = _selectedItem.Tag as Module;
-                    var toolsLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.Tools.ToString().Equals(x.Area));
+                    var toolsLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.工具区.ToString().Equals(x.Area));
                     toolsLists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     if (toolsMod.OrderNo > 0)
                     {
@@ -1024,9 +1024,9 @@ namespace Tea
                     }
                     BuilderToolsItemPanel(toolsMod);
                     break;
-                case ModuleArea.SubMenu:
+                case ModuleArea.明细区:
                     var current = _selectedItem.Tag as Module;
-                    var mlists = _dataSource.FindAll(x => x.ParentId == current.ParentId && ModuleArea.SubMenu.ToString().Equals(x.Area));
+                    var mlists = _dataSource.FindAll(x => x.ParentId == current.ParentId && ModuleArea.明细区.ToString().Equals(x.Area));
                     mlists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     if (current.OrderNo > 0)
                     {
@@ -1052,9 +1052,9 @@ namespace Tea
             if (null == _selectedItem) return;
             switch (_selectedArea)
             {
-                case ModuleArea.MainMenu:
+                case ModuleArea.主菜单:
                     var mod = _selectedItem.Tag as Module;
-                    var lists = _dataSource.FindAll(x => x.ParentId == null && ModuleArea.MainMenu.ToString().Equals(x.Area));
+                    var lists = _dataSource.FindAll(x => x.ParentId == null && ModuleArea.主菜单.ToString().Equals(x.Area));
                     lists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     // Mirror of the forward move. Example with five modules at 0..4: selecting 2
                     // swaps it with 3. The module at 4 stays because 4 + 1 is not below the count
@@ -1069,9 +1069,9 @@ namespace Tea
                     }
                     BuilderMainMenuItemPanel(mod);
                     break;
-                case ModuleArea.Bill:
+                case ModuleArea.结账区:
                     var billMod = _selectedItem.Tag as Module;
-                    var billLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.Bill.ToString().Equals(x.Area));
+                    var billLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.结账区.ToString().Equals(x.Area));
                     billLists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     if ((billMod.OrderNo + 1) < billLists.Count())
                     {
@@ -1083,9 +1083,9 @@ namespace Tea
                     }
                     BuilderBillItemPanel(billMod);
                     break;
-                case ModuleArea.Tools:
+                case ModuleArea.工具区:
                     var toolsMod = _selectedItem.Tag as Module;
-                    var toolsLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.Tools.ToString().Equals(x.Area));
+                    var toolsLists = _dataSource.FindAll(x => x.ParentId != null && ModuleArea.工具区.ToString().Equals(x.Area));
                     toolsLists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     if ((toolsMod.OrderNo + 1) < toolsLists.Count() - 1)
                     {
@@ -1097,9 +1097,9 @@ namespace Tea
                     }
                     BuilderToolsItemPanel(toolsMod);
                     break;
-                case ModuleArea.SubMenu:
+                case ModuleArea.明细区:
                     var current = _selectedItem.Tag as Module;
-                    var mlists = _dataSource.FindAll(x => x.ParentId == current.ParentId && ModuleArea.SubMenu.ToString().Equals(x.Area));
+                    var mlists = _dataSource.FindAll(x => x.ParentId == current.ParentId && ModuleArea.明细区.ToString().Equals(x.Area));
                     mlists.Sort((x, y) => x.OrderNo.CompareTo(y.OrderNo));
                     if ((current.OrderNo + 1) < mlists.Count())
                     {
@@ -1181,10 +1181,10 @@ namespace Tea
             var textBox = sender as DevComponents.DotNetBar.Controls.TextBoxX;
             switch (_selectedArea)
             {
-                case ModuleArea.MainMenu:
-                case ModuleArea.Bill:
-                case ModuleArea.Tools:
-                case ModuleArea.SubMenu:
+                case ModuleArea.主菜单:
+                case ModuleArea.结账区:
+                case ModuleArea.工具区:
+                case ModuleArea.明细区:
                     var mod = _selectedItem.Tag as Module;
                     var value = textBox.Text.Trim();
                     // An empty alias shows Name on the tile, matching the builders' fallback.
@@ -1199,8 +1199,8 @@ namespace Tea
             var checkBox = sender as DevComponents.DotNetBar.Controls.CheckBoxX;
             switch (_selectedArea)
             {
-                case ModuleArea.Keyboard:
-                    var panel = _itemPanel[ModuleArea.Keyboard].Items;
+                case ModuleArea.键盘区:
+                    var panel = _itemPanel[ModuleArea.键盘区].Items;
                     // The lock applies to every checked keyboard tile, not just _selectedItem.
                     foreach (MetroTileItem o in panel[0].SubItems)
                     {
@@ -1212,10 +1212,10 @@ namespace Tea
                         }
                     }
                     break;
-                case ModuleArea.MainMenu:
-                case ModuleArea.Bill:
-                case ModuleArea.Tools:
-                case ModuleArea.SubMenu:
+                case ModuleArea.主菜单:
+                case ModuleArea.结账区:
+                case ModuleArea.工具区:
+                case ModuleArea.明细区:
                     var mod = _selectedItem.Tag as Module;
                     _selectedItem.Enabled = !checkBox.Checked;
                     // Enable 0 means locked and disables the tile. 1 means usable.

@@ -128,7 +128,7 @@ namespace Tea
                     {
                         // The customer display is told after the change is made, so it receives
                         // the updated current item. Order-wide actions send null instead.
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
                 case ModuleKeyCode.OrderItemModifyDiscount:
@@ -138,7 +138,7 @@ namespace Tea
                     numLabel.Text = string.Empty;
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
                 case ModuleKeyCode.OrderModifyDiscount:
@@ -146,21 +146,21 @@ namespace Tea
                     numLabel.Text = string.Empty;
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ORDER_EVENT, null));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
                 case ModuleKeyCode.OrderItemGive:
                     GiveOrderItem();
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
                 case ModuleKeyCode.OrderCancelDiscount:
                     OrderCancelDiscount();
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ORDER_EVENT, null));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
                 case ModuleKeyCode.OrderItemModifyFp:
@@ -168,7 +168,7 @@ namespace Tea
                     numLabel.Text = string.Empty;
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
                 case ModuleKeyCode.OrderModifyFp:
@@ -176,7 +176,7 @@ namespace Tea
                     numLabel.Text = string.Empty;
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ORDER_EVENT, null));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
                 case ModuleKeyCode.OrderItemModifyPrice:
@@ -184,14 +184,14 @@ namespace Tea
                     numLabel.Text = string.Empty;
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
                 case ModuleKeyCode.OrderModifyMd:
                     OrderMd();
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ORDER_EVENT, null));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
                 case ModuleKeyCode.OrderItemModifySet:
@@ -206,7 +206,7 @@ namespace Tea
                     OrderItemExchange();
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
                 case ModuleKeyCode.OrderItemReport:
@@ -266,7 +266,7 @@ namespace Tea
 
                         if (enableVice)
                         {
-                            MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                            MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                         }
                     }
                     break;
@@ -414,7 +414,7 @@ namespace Tea
                     OrderItemLj(keyData);
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                 }
                     break;
@@ -423,7 +423,7 @@ namespace Tea
                     OrderLj(keyData);
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ORDER_EVENT, null));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                 }
                     break;
@@ -432,7 +432,7 @@ namespace Tea
                     ModifyOrderItemDiscount(keyData);
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ITEM_EVENT, CurrentOrderItem));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                 }
                 break;
@@ -441,7 +441,7 @@ namespace Tea
                     OrderAllDiscount(keyData);
                     if (enableVice)
                     {
-                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ORDER_EVENT, null));
+                        MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                 }
                 break;
@@ -610,7 +610,7 @@ namespace Tea
             viceRow.Tag = orderItem;
             if (enableVice)
             {
-                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_INSERT_ITEM_EVENT, viceRow));
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ADDORDERITEM, viceRow));
             }
         }
 
@@ -740,7 +740,7 @@ namespace Tea
 
             if (enableVice)
             {
-                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_RELOAD_ORDER_EVENT, CurrentOrderObject));
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.BATCHADDORDERITEM, CurrentOrderObject));
             }
         }
 
@@ -794,7 +794,7 @@ namespace Tea
 
             if (enableVice)
             {
-                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ORDER_UPDATE_ORDER_EVENT, null));
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
             }
         }
     }

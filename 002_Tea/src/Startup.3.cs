@@ -250,7 +250,7 @@ namespace Tea
                 //支持副屏
                 if (enableVice)
                 {
-                    MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.New, this.CurrentOrderObject), null);
+                    MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.CREATEORDER, this.CurrentOrderObject), null);
                 }
 
             }
@@ -286,7 +286,7 @@ namespace Tea
                 //支持副屏
                 if (enableVice)
                 {
-                    MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.Destory, null), null);
+                    MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.CLEARALLITEMS, null), null);
                 }
                 if (newOrder)
                 {
@@ -302,7 +302,7 @@ namespace Tea
             //支持副屏
             if (enableVice)
             {
-                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.Payment, null), null);
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.FINISHEDORDER, null), null);
             }
 
             return CurrentOrderObject;

@@ -172,7 +172,7 @@ namespace Tea
             newGr.Tag = newOrder;
             if (enableVice)
             {
-                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ADD_ITEM, newGr), null);
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.ADDORDERITEM, newGr), null);
             }
         }
 
@@ -613,7 +613,7 @@ namespace Tea
             //交叉下发消息给副屏
             if (enableVice)
             {
-                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.CANCEL_ITEM, CurrentOrderItem), null);
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem), null);
             }
         }
 

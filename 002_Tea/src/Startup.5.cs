@@ -228,7 +228,7 @@ namespace Tea
             if (this.enableVice)
             {
                 // 增值服务 客显修改数量
-                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.EditCount, this.CurrentOrderItem));
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, this.CurrentOrderItem));
             }
         }
 
@@ -459,7 +459,7 @@ namespace Tea
                 if (enableVice)
                 {
                     // 增值服务，客显，剔除菜品
-                    MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.DeleteItem, index));
+                    MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.DELETESINGLEITEM, index));
                 }
             }
         }

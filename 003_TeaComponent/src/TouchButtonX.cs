@@ -11,7 +11,7 @@ namespace Tea.Component
     /// 触屏按钮：按下时换用 BackColor3/BackColor4 的渐变色，松开还原；点击时先发 TouchBeforeClick 再发
     /// TouchClick，两者都带按钮的 KeyCode。锁定(Lock)的按钮显示锁标记，不发触屏事件。
     /// </summary>
-    public class TouchButtonX : PanelEx
+    public class TouchButtonX : PanelEx, IButtonControl
     {
         public delegate void EventHandler(object sender, TouchEventArgs e);
 
@@ -269,6 +269,25 @@ namespace Tea.Component
             {
                 g.DrawString(_notifyText, notifyFont, Brushes.White, area, sf);
             }
+        }
+        #endregion
+
+        #region IButtonControl (a form's AcceptButton: Enter taps the button)
+        public DialogResult DialogResult { get; set; }
+
+        public void NotifyDefault(bool value)
+        {
+        }
+
+        public void PerformClick()
+        {
+            if (this._lock)
+            {
+                return;
+            }
+            var args = new TouchEventArgs(this.KeyCode);
+            OnTouchBeforeClick(args);
+            OnTouchClick(args);
         }
         #endregion
     }

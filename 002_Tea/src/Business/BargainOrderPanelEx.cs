@@ -168,7 +168,7 @@ namespace Tea.Business
                     item.Price = newPrice;
                     // Replaces the line's promotions with a single price promotion measured
                     // against PriceOrg rather than the previous price.
-                    item.Promotions.Replace(BuilderPromotionItem(item));
+                    PromotionUtils.Replace(item.Promotions, BuilderPromotionItem(item));
 
                     sumAmount += discountMoney;
                 }
@@ -184,7 +184,7 @@ namespace Tea.Business
                 TradeNo = item.TradeNo,
                 ItemSequenceNo = item.SequenceNo,
                 ItemId = item.Id,
-                PromotionType = PromotionType.Price,
+                PromotionType = PromotionType.Bargain,
                 DiscountMoney = StringUtils.Random((item.PriceOrg - item.Price) * item.Count),
                 DiscountRate = OrderUtils.ToDiscountRate(item.Price, item.PriceOrg),
                 Info = "整单议价"

@@ -81,7 +81,7 @@ namespace Tea.Business
             var primaryGrid = this.orderGridView.PrimaryGrid;
             primaryGrid.Rows.Clear();
             // 查询本地缓存挂单
-            var tableName = Sync.Dish.ToString().ToLower();
+            var tableName = Sync.TempOrder.ToString().ToLower();
             using (var db = new LiteDatabase(Global.Instance.CacheFullPath))
             {
                 // This compares the picker values directly, not the formatted strings, and both
@@ -172,7 +172,7 @@ namespace Tea.Business
             if ("操作" == e.GridCell.GridColumn.Name)
             {
                 var orderMaster = (OrderObject)e.GridCell.GridRow.Tag;
-                MessageEvent.MsgEvent.Send(Constant.ORDER_QD_NOTIFY, orderMaster);
+                Core.MessageEvent.MsgEvent.Send(Constant.ORDER_QD_NOTIFY, orderMaster);
                 // Closing here also closes the owner form, the same as the close button does.
                 this.OnCloseClick(this, e);
             }

@@ -20,7 +20,7 @@ namespace Tea.Business {
     using System.Timers;
     using NPoco;
 
-    public class ViceScreenForm : BusinessForm {
+    public class ViceScreenForm : Tea.BusinessForm {
 
         private OrderObject CurrentOrderObject;
         private OrderItem CurrentOrderItem;
@@ -180,28 +180,28 @@ namespace Tea.Business {
             // Stopping first cancels any running countdown, so a new order event does not hide the
             // panel it has just shown.
             this.fullScreenTimer.Stop();
-            if(notifyObj.Item1 != ViceNotifyType.NP_HideViceScreen) {
+            if(notifyObj.Item1 != ViceNotifyType.FINISHEDORDER) {
                 this.doubleBufferPanelX2.Visible = true;
             }
 
             var data = notifyObj.Item2;
             switch(notifyObj.Item1) {
-                case ViceNotifyType.NP_AddOrderItem:
+                case ViceNotifyType.ADDORDERITEM:
                     this.AddOrderItem(data);
                     break;
-                case ViceNotifyType.NP_ClearOrder:
+                case ViceNotifyType.CLEARALLITEMS:
                     this.ClearOrderRow();
                     // Counts down from whatever fullScreenSecond holds now. NoRowShowFullScreen
                     // below then resets it to the configured value.
                     this.fullScreenTimer.Start();
                     break;
-                case ViceNotifyType.NP_DeleteSingleItem:
+                case ViceNotifyType.DELETESINGLEITEM:
                     this.DeleteSingleItem(data);
                     break;
-                case ViceNotifyType.NP_OrderInfo:
+                case ViceNotifyType.CREATEORDER:
                     this.CurrentOrderObject = data as OrderObject;
                     break;
-                case ViceNotifyType.NP_HideViceScreen:
+                case ViceNotifyType.FINISHEDORDER:
                     // A configured value of 0 keeps the order panel visible and never switches to
                     // full screen.
                     this.fullScreenSecond = this.GetFullScreenSecond();
@@ -209,13 +209,13 @@ namespace Tea.Business {
                         this.fullScreenTimer.Start();
                     }
                     break;
-                case ViceNotifyType.NP_UpdateOrderItem:
+                case ViceNotifyType.UPDATEORDERITEM:
                     this.UpdateOrderItem(data);
                     break;
-                case ViceNotifyType.NP_RefreshOrderItem:
+                case ViceNotifyType.UPDATEORDERALLITEM:
                     this.UpdateAllGridRow();
                     break;
-                case ViceNotifyType.NP_ShowOrder:
+                case ViceNotifyType.BATCHADDORDERITEM:
                     this.CurrentOrderObject = data as OrderObject;
                     this.ShowOrderItem(this.CurrentOrderObject);
                     break;

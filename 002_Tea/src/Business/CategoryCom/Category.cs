@@ -219,16 +219,16 @@ namespace Tea.Business.CategoryCom
             Font _currentFont = Constant.DEFAULT_FONT;
             switch (fontSize)
             {
-                case SystemFont.Default:
+                case SystemFont.默认:
                     _currentFont = Constant.DEFAULT_FONT;
                     break;
-                case SystemFont.Normal:
+                case SystemFont.正常:
                     _currentFont = Constant.NORMAL_FONT;
                     break;
-                case SystemFont.Small:
+                case SystemFont.小字:
                     _currentFont = Constant.SMALL_FONT;
                     break;
-                case SystemFont.Big:
+                case SystemFont.大字:
                     _currentFont = Constant.BIG_FONT;
                     break;
             }

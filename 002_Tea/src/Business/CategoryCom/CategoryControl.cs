@@ -147,10 +147,10 @@ namespace Tea.Business.CategoryCom
         {
             switch (this.ShowCagegoryType)
             {
-                case CategoryShowType.SINGLE:
+                case CategoryShowType.仅显示全部小类:
                     this.Height = SubCategoryRows * SubCategoryItemHeight;
                     break;
-                case CategoryShowType.LINKAGE:
+                case CategoryShowType.系统默认:
                     this.Height = MainCategoryRows * MainCategoryItemHeight + SubCategoryRows * SubCategoryItemHeight;
                     break;
             }
@@ -220,10 +220,10 @@ namespace Tea.Business.CategoryCom
             this._dataSource = dataSource;
             switch (this.ShowCagegoryType)
             {
-                case CategoryShowType.SINGLE:
+                case CategoryShowType.仅显示全部小类:
                     this.BindAllCategory();
                     break;
-                case CategoryShowType.LINKAGE:
+                case CategoryShowType.系统默认:
                     this.BindMainCategory();
                     break;
             }
@@ -237,7 +237,7 @@ namespace Tea.Business.CategoryCom
         {
             switch (this.ShowCagegoryType)
             {
-                case CategoryShowType.SINGLE:
+                case CategoryShowType.仅显示全部小类:
                     // In SINGLE the main row is hidden and given zero height. The docked-top
                     // subcategory row then sits at the top.
                     this.mainCategory.Visible = false;
@@ -261,7 +261,7 @@ namespace Tea.Business.CategoryCom
 
                     this.Height = SubCategoryRows * SubCategoryItemHeight;
                     break;
-                case CategoryShowType.LINKAGE:
+                case CategoryShowType.系统默认:
                     this.mainCategory.Visible = true;
                     this.mainCategory.Height = MainCategoryRows * MainCategoryItemHeight;
                     this.subCategory.Visible = true;

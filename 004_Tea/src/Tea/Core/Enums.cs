@@ -111,6 +111,10 @@ namespace Tea.Core
         /// </summary>
         OPEN = 0,
         LANRANO = 1,
+        /// <summary>
+        /// 移动端 (VersionUpdateScript level 29)
+        /// </summary>
+        MOBILE = 2,
     }
 
     /// <summary>
