@@ -309,24 +309,24 @@ namespace TeaManager
             }
             switch (subMenu)
             {
-                case ManagerSubMenuEnum.原料供应需求:
+                case ManagerSubMenuEnum.要货单:
                     var requireGoods = new RequireGoods();
                     requireGoods.Dock = DockStyle.Fill;
                     contentPanel.Controls.Add(requireGoods);
                     break;
-                case ManagerSubMenuEnum.原料入库:
+                case ManagerSubMenuEnum.入库单:
                     var stockInOrder = new StockInOrder();
                     stockInOrder.Dock = DockStyle.Fill;
                     contentPanel.Controls.Add(stockInOrder);
 
                     break;
-                case ManagerSubMenuEnum.原料出库:
+                case ManagerSubMenuEnum.配送验收单:
                     var dispatchOrder = new DispatchOrder();
                     dispatchOrder.Dock = DockStyle.Fill;
                     contentPanel.Controls.Add(dispatchOrder);
 
                     break;
-                case ManagerSubMenuEnum.库存管理:
+                case ManagerSubMenuEnum.原料库存查询:
                     var materialStockQuery = new MaterialStockQuery();
                      materialStockQuery.Dock = DockStyle.Fill;
                     contentPanel.Controls.Add(materialStockQuery);

@@ -27,7 +27,7 @@ namespace TeaManager.Business.Stock
 
         /// <summary>
         /// type selects the mode: Add starts a blank order, Edit loads askNo and allows saving,
-        /// Delete loads it read-only with the material buttons hidden.
+        /// VIEW loads it read-only with the material buttons hidden.
         /// </summary>
         public AddRequireGoodsForm(OperateType type, string askNo)
         {
@@ -42,10 +42,10 @@ namespace TeaManager.Business.Stock
             base.OnLoad(e);
 
             // Only Add and Edit load the store info. The freight coefficient comes from it, so a
-            // Delete view never fetches it.
+            // view never fetches it.
             switch (_type)
             {
-                case OperateType.Add://添加
+                case OperateType.ADD://添加
                     // Add fills the header locally. The order has no server Id until it is saved,
                     // so _id stays null.
                     txtNo.Text = GetNewOrderNo();
@@ -57,12 +57,12 @@ namespace TeaManager.Business.Stock
                     LoadStoreInfo();
                     return;
 
-                case OperateType.Edit://编辑
+                case OperateType.EDIT://编辑
                     LoadAskOrder(_askNo);
                     LoadStoreInfo();
                     return;
-                case OperateType.Delete://删除
-                    //删除不显示选择原料按钮
+                case OperateType.VIEW://查看
+                    //查看不显示选择原料按钮
                     doubleBufferPanelX1.Visible = false;
                     LoadAskOrder(_askNo);
                     return;
@@ -461,7 +461,7 @@ namespace TeaManager.Business.Stock
             AskGoodOrder order = new AskGoodOrder();
             // Only Edit sends an Id. An Add order goes out without one, and its detail TicketId is
             // null too.
-            if (_type == OperateType.Edit)
+            if (_type == OperateType.EDIT)
             {
                 order.Id = this._id;
             }
@@ -545,7 +545,7 @@ namespace TeaManager.Business.Stock
                 // save does nothing, with no message.
                 switch (_type)
                 {
-                    case OperateType.Edit:
+                    case OperateType.EDIT:
                         {
                             // The call is synchronous on the UI thread, so the form does not
                             // respond until the server answers.
@@ -553,7 +553,7 @@ namespace TeaManager.Business.Stock
                         }
                         break;
 
-                    case OperateType.Add:
+                    case OperateType.ADD:
                         tuple = StockApi.SaveAskGoods(JsonUtils.Serialize(order), JsonUtils.Serialize(orderDetails));
                         break;
                 }

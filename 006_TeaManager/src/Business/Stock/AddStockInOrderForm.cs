@@ -52,16 +52,16 @@ namespace TeaManager.Business.Stock
             // assignments in LoadAskOrder can find their items.
             switch (_type)
             {
-                case OperateType.Insert: //新增入库
+                case OperateType.ADD: //新增入库
                     txtNo.Text = GetNewOrderNo();
                     txtStatus.Text = "待审核";
                     txtSetMan.Text = Global.Instance.Worker.NikeName;
                     txtSetDate.Text = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     break;
-                case OperateType.Modify: //修改申请单
+                case OperateType.EDIT: //修改申请单
                     LoadAskOrder(_askNo);
                     break;
-                case OperateType.Browse: //查看申请单
+                case OperateType.VIEW: //查看申请单
                     // Browse hides the select, delete and save buttons, so the order can be viewed
                     // but not changed.
                     doubleBufferPanelX1.Visible = false;
@@ -363,7 +363,7 @@ namespace TeaManager.Business.Stock
 
             StoreStorageInOrder order = new StoreStorageInOrder();
             // Insert leaves Id unset. Only Modify carries the loaded order's Id.
-            if (_type == OperateType.Modify)
+            if (_type == OperateType.EDIT)
             {
                 order.Id = _id;
             }
@@ -430,10 +430,10 @@ namespace TeaManager.Business.Stock
                 // is shown. The button panel is hidden in that mode.
                 switch (_type)
                 {
-                    case OperateType.Modify:
+                    case OperateType.EDIT:
                         httpResult = StockApi.UpdateStoreStoragein(JsonUtils.Serialize(order), JsonUtils.Serialize(data));
                         break;
-                    case OperateType.Insert:
+                    case OperateType.ADD:
                         httpResult = StockApi.SaveStoreStoragein(JsonUtils.Serialize(order), JsonUtils.Serialize(data));
                         break;
                 }

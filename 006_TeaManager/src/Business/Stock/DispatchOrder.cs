@@ -7,7 +7,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using Tea.Component;
 using Tea.Core.Stock;
 using Tea.Entity;
-using TeaManager.Utils;
 using Tea.Core.Utils;
 using POSV1.Printer;
 using Tea.Core;
@@ -371,7 +370,7 @@ namespace TeaManager.Business.Stock
             variableMap.Add("@打印时间@", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             variableMap.Add("@打印人@", Global.Instance.Worker.WorkerNo);
             property.Add(new VariableValue("系统变量", JsonUtils.Serialize(variableMap), DataType.Simple));
-            PrinterByDesignUtils.PrintTicket("DispatchOrderA", property);
+            PrinterByDesignUtils.PrintTicket("DispatchOrderA", property, true, false);
 
         }
 

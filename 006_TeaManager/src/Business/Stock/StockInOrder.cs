@@ -509,7 +509,7 @@ namespace TeaManager.Business.Stock
         {
             // The overlay is hosted on Parent.Parent, so this control must sit at least two levels
             // deep in a container.
-            TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddStockInOrderForm(OperateType.INSERT, null), false);
+            TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddStockInOrderForm(OperateType.ADD, null), false);
             transparentForm.Show(this);
         }
 
@@ -703,7 +703,7 @@ namespace TeaManager.Business.Stock
                     // Despite the variable name, the order number ("no") is passed to the form,
                     // not the hidden id.
                     string orderId = activeRow.Cells["no"].Value as string;
-                    TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddStockInOrderForm(OperateType.MODIFY, orderId), false);
+                    TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddStockInOrderForm(OperateType.EDIT, orderId), false);
                     transparentForm.Show(this);
                 }
                 else
@@ -726,7 +726,7 @@ namespace TeaManager.Business.Stock
             {
                 // Viewing is allowed for any status, and nothing happens when no row is selected.
                 string orderId = (gridPanel1.ActiveRow as GridRow).Cells["no"].Value as string;
-                TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddStockInOrderForm(OperateType.SELECT, orderId), false);
+                TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddStockInOrderForm(OperateType.VIEW, orderId), false);
                 transparentForm.Show(this);
             }
         }
