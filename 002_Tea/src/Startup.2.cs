@@ -445,6 +445,13 @@ namespace Tea
                     }
                 }
                 break;
+                // 库存管理: the stock tiles open the manager on the sub menu of the same name
+                case ModuleKeyCode.要货单:
+                case ModuleKeyCode.入库单:
+                case ModuleKeyCode.配送验收单:
+                case ModuleKeyCode.原料库存查询:
+                    TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.库存管理, (ManagerSubMenuEnum)Enum.Parse(typeof(ManagerSubMenuEnum), mdKeyCode.ToString()));
+                    break;
                 default:
                     {
                         ShowToast(this, "尚未开通，敬请期待");
