@@ -301,7 +301,7 @@ namespace TeaManager.Business.Stock
             this.checkBoxX1.Size = new System.Drawing.Size(65, 23);
             this.checkBoxX1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.checkBoxX1.TabIndex = 0;
-            this.checkBoxX1.Tag = "0";
+            this.checkBoxX1.Tag = "-1";
             this.checkBoxX1.Text = "全部";
             this.checkBoxX1.TextColor = System.Drawing.Color.Black;
             this.checkBoxX1.CheckedChanged += new System.EventHandler(this.OnStatusCheckedChanged);

@@ -21,7 +21,7 @@ namespace TeaManager.Business.Stock
         private List<DispatchGoodOrderDetail> detailList;
 
         /// <summary>
-        /// Starts as "1", the tag of the 待收货 box checked in the constructor. The 全部 box uses "0"
+        /// Starts as "1", the tag of the 待收货 box checked in the constructor. The 全部 box uses "-1" (no filter)
         /// and 已收货 uses "4".
         /// </summary>
         private String orderStatus = "1";

@@ -282,9 +282,10 @@ namespace TeaManager.Business.Stock
                 // The saved MaterialMoney already holds the freight (MaterialCost), while the
                 // confirm form shows goods money and freight apart and adds them up, so the goods
                 // money is passed without the freight.
+                // The confirm form is a dialog of its own (its close button closes only itself),
+                // so it is shown modal rather than inside an overlay.
                 AddRequireGoodsConfirmForm confirmForm = new AddRequireGoodsConfirmForm(order.Id, order.No, order.MaterialMoney - order.MaterialCost, order.MaterialCost);
-                TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, confirmForm, false);
-                transparentForm.Show(this);
+                confirmForm.ShowDialog();
             }
             else
             {
