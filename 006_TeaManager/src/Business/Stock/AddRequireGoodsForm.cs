@@ -188,7 +188,7 @@ namespace TeaManager.Business.Stock
                                     // stockUnitName, weight. Reordering either side shifts every
                                     // cell.
                                     GridRow row = new GridRow(
-                                            item.Id,
+                                            item.MaterialId,
                                             item.MaterialNo,
                                             item.MaterialName,
                                             item.Spec,

@@ -199,7 +199,7 @@ namespace TeaManager.Business.Stock
                                                     // stockUnitName. Adding or reordering a column
                                                     // shifts every value after it.
                                                     GridRow row = new GridRow(
-                                                        detail.Id,
+                                                        detail.MaterialId,
                                                         detail.MaterialNo,
                                                         detail.MaterialName,
                                                         detail.BuyingUnit,
