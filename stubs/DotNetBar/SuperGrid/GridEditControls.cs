@@ -62,33 +62,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         }
     }
 
-    /// <summary>Edits a cell as a number with decimals.</summary>
-    public class GridDoubleInputEditControl : GridTextBoxXEditControl
-    {
-        public GridDoubleInputEditControl()
-        {
-            TextAlign = HorizontalAlignment.Right;
-        }
-
-        public override object EditorValue
-        {
-            get
-            {
-                double v;
-                return double.TryParse(Text.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out v) ? v : 0d;
-            }
-            set { base.EditorValue = value; }
-        }
-
-        protected override void OnKeyPress(KeyPressEventArgs e)
-        {
-            string sep = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '-' && sep.IndexOf(e.KeyChar) < 0)
-                e.Handled = true;
-            base.OnKeyPress(e);
-        }
-    }
-
     /// <summary>Shows a cell's text as a label that wraps; the cell can't be typed into.</summary>
     public class GridLabelXEditControl : Label, IGridCellEditControl
     {

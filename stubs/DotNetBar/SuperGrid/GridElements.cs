@@ -104,28 +104,6 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         internal bool SelectedFlag;
 
-        public bool IsSelected
-        {
-            get { return SelectedFlag; }
-            set
-            {
-                GridPanel p = GridPanel;
-                if (p != null)
-                    p.SetSelected(this, value);
-                else
-                    SelectedFlag = value;
-            }
-        }
-
-        public bool IsActive
-        {
-            get
-            {
-                GridPanel p = GridPanel;
-                return p != null && p.ActiveRow == this;
-            }
-        }
-
         /// <summary>The check box shown before the row when the panel's CheckBoxes is on.</summary>
         public bool Checked
         {
@@ -166,7 +144,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         public CellVisualStyles CellStyles { get; } = new CellVisualStyles();
 
         /// <summary>The list item the row shows, when the panel is bound.</summary>
-        public object DataItem { get; internal set; }
+        internal object DataItem { get; set; }
 
         public GridCellCollection Cells
         {
@@ -185,11 +163,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridCell this[string columnName]
         {
             get { return Cells[columnName]; }
-        }
-
-        public GridCell this[GridColumn column]
-        {
-            get { return column != null ? Cells[column.ColumnIndex] : null; }
         }
 
         /// <summary>Gives every column of the panel a cell.</summary>
@@ -211,7 +184,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
         }
 
-        public GridCell(object value)
+        internal GridCell(object value)
         {
             _value = value;
         }
@@ -240,17 +213,13 @@ namespace DevComponents.DotNetBar.SuperGrid
             }
         }
 
-        public CellVisualStyles CellStyles { get; } = new CellVisualStyles();
-
-        public bool ReadOnly { get; set; }
-
-        public bool AllowEdit
+        internal bool AllowEdit
         {
             get
             {
                 GridPanel p = GridPanel;
                 GridColumn c = GridColumn;
-                return !ReadOnly && p != null && p.AllowEdit && c != null && c.AllowEdit && !c.ReadOnly;
+                return p != null && p.AllowEdit && c != null && c.AllowEdit;
             }
         }
 
@@ -281,7 +250,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             _value = value;
         }
 
-        public string FormattedValue
+        internal string FormattedValue
         {
             get { return _value == null || _value is DBNull ? string.Empty : Convert.ToString(_value); }
         }
@@ -292,7 +261,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             get { return BoundsRelative.Location; }
         }
 
-        public Rectangle BoundsRelative
+        internal Rectangle BoundsRelative
         {
             get
             {
@@ -312,7 +281,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
         }
 
-        public GridColumn(string name)
+        internal GridColumn(string name)
         {
             _name = name;
         }
@@ -365,8 +334,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         public CellMergeMode CellMergeMode { get; set; } = CellMergeMode.None;
 
         public bool AllowEdit { get; set; } = true;
-
-        public bool ReadOnly { get; set; }
 
         public bool EnableHeaderMarkup { get; set; }
 

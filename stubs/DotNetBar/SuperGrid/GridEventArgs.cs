@@ -39,23 +39,10 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridCell GridCell { get; private set; }
     }
 
-    public class GridCellClickEventArgs : GridCellEventArgs
+    public class GridCellDoubleClickEventArgs : GridCellEventArgs
     {
-        public GridCellClickEventArgs(GridPanel gridPanel, GridCell gridCell, MouseEventArgs e)
+        public GridCellDoubleClickEventArgs(GridPanel gridPanel, GridCell gridCell)
             : base(gridPanel, gridCell)
-        {
-            MouseEventArgs = e;
-        }
-
-        public MouseEventArgs MouseEventArgs { get; private set; }
-
-        public bool Cancel { get; set; }
-    }
-
-    public class GridCellDoubleClickEventArgs : GridCellClickEventArgs
-    {
-        public GridCellDoubleClickEventArgs(GridPanel gridPanel, GridCell gridCell, MouseEventArgs e)
-            : base(gridPanel, gridCell, e)
         {
         }
     }
@@ -76,29 +63,21 @@ namespace DevComponents.DotNetBar.SuperGrid
 
     public class GridCellValueChangedEventArgs : GridCellEventArgs
     {
-        public GridCellValueChangedEventArgs(GridPanel gridPanel, GridCell gridCell, object oldValue, object newValue)
+        public GridCellValueChangedEventArgs(GridPanel gridPanel, GridCell gridCell, object newValue)
             : base(gridPanel, gridCell)
         {
-            OldValue = oldValue;
             NewValue = newValue;
         }
-
-        public object OldValue { get; private set; }
 
         public object NewValue { get; private set; }
     }
 
     public class GridEditEventArgs : GridCellEventArgs
     {
-        public GridEditEventArgs(GridPanel gridPanel, GridCell gridCell, IGridCellEditControl editor)
+        public GridEditEventArgs(GridPanel gridPanel, GridCell gridCell)
             : base(gridPanel, gridCell)
         {
-            EditControl = editor;
         }
-
-        public IGridCellEditControl EditControl { get; private set; }
-
-        public bool Cancel { get; set; }
     }
 
     public class GridCloseEditEventArgs : GridCellEventArgs

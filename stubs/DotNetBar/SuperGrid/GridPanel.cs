@@ -168,23 +168,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             }
         }
 
-        public void ClearAll()
-        {
-            ClearSelectedRows();
-        }
-
-        public List<GridElement> GetSelectedRows()
-        {
-            List<GridElement> list = new List<GridElement>();
-            foreach (GridElement e in Rows)
-            {
-                GridContainer row = e as GridContainer;
-                if (row != null && row.SelectedFlag)
-                    list.Add(row);
-            }
-            return list;
-        }
-
         /// <summary>A click (or arrow key) on a row: it becomes the active and only selected row.</summary>
         internal void SelectByUser(GridContainer row, bool keepOthers)
         {

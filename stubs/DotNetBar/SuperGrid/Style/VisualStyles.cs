@@ -39,15 +39,9 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
         {
         }
 
-        public Background(Color color)
+        internal Background(Color color)
         {
             Color1 = color;
-        }
-
-        public Background(Color color1, Color color2)
-        {
-            Color1 = color1;
-            Color2 = color2;
         }
 
         public Color Color1 { get; set; } = Color.Empty;
@@ -84,11 +78,6 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
         {
         }
 
-        public BorderColor(Color all)
-        {
-            Left = Top = Right = Bottom = all;
-        }
-
         public Color Left { get; set; } = Color.Empty;
 
         public Color Top { get; set; } = Color.Empty;
@@ -123,11 +112,6 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
     {
         public Padding()
         {
-        }
-
-        public Padding(int all)
-        {
-            Left = Top = Right = Bottom = all;
         }
 
         /// <summary>The callers pass the left side first and the right side last.</summary>
@@ -174,8 +158,6 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
     {
         public CellVisualStyle Default { get; } = new CellVisualStyle();
 
-        public CellVisualStyle MouseOver { get; } = new CellVisualStyle();
-
         public CellVisualStyle Selected { get; } = new CellVisualStyle();
 
         public CellVisualStyle SelectedMouseOver { get; } = new CellVisualStyle();
@@ -191,9 +173,8 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
 
         public Color HeaderLineColor { get; set; } = Color.Empty;
 
+        /// <summary>The colour of the lines between rows.</summary>
         public Color HorizontalLineColor { get; set; } = Color.Empty;
-
-        public Color VerticalLineColor { get; set; } = Color.Empty;
     }
 
     /// <summary>The styles of a grid control or of one grid panel.</summary>
