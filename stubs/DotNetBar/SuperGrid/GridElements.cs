@@ -172,7 +172,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (p == null)
                 return;
             while (_cells.Count < p.Columns.Count)
-                _cells.Add(new GridCell(null));
+                _cells.Add(new GridCell(p.Columns[_cells.Count].DefaultNewRowCellValue));
         }
     }
 
@@ -337,6 +337,7 @@ namespace DevComponents.DotNetBar.SuperGrid
 
         public bool EnableHeaderMarkup { get; set; }
 
+        /// <summary>The value of this column's cell in a row given fewer values than columns.</summary>
         public object DefaultNewRowCellValue { get; set; }
 
         /// <summary>The control that edits the column's cells (a text box when not set).</summary>
