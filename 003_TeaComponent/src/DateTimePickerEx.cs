@@ -20,7 +20,9 @@ namespace Tea.Component
         public DateTimePickerEx(Color headerColor)
         {
             this.SuspendLayout();
-            calendar = new MonthCalendar { MaxSelectionCount = 1, Location = new Point(0, 32) };
+            // An 8-point font: under Mono the month grid draws no day rows at the default 8.25 points
+            // or larger.
+            calendar = new MonthCalendar { MaxSelectionCount = 1, Location = new Point(0, 32), Font = new Font(FontFamily.GenericSansSerif, 8F) };
             lblHeader = new Label
             {
                 Dock = DockStyle.Top,
@@ -36,7 +38,7 @@ namespace Tea.Component
             this.Controls.Add(lblHeader);
             this.FormBorderStyle = FormBorderStyle.None;
             this.AutoScaleMode = AutoScaleMode.None;
-            this.ClientSize = new Size(Math.Max(calendar.Width, 227), calendar.Height + lblHeader.Height);
+            this.ClientSize = new Size(calendar.Width, calendar.Height + lblHeader.Height);
             this.ResumeLayout(false);
             this.CurrentDate = DateTime.Today;
         }
