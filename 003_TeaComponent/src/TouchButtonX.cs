@@ -115,14 +115,6 @@ namespace Tea.Component
         }
         public Color SymbolColor { get; set; }
         public float SymbolSize { get; set; }
-
-        [Browsable(true)]
-        [EditorBrowsable(EditorBrowsableState.Always)]
-        public override string Text
-        {
-            get { return base.Text; }
-            set { base.Text = value; Invalidate(); }
-        }
         #endregion
 
         #region 触屏事件
