@@ -75,6 +75,8 @@ namespace Tea.Tests.Database
                         tran.Complete();
                     }
                 }
+                // The start command runs create-db.sh on every start: it keeps a database that exists.
+                _db.Create();
                 Assert.Equal("S1", db.FirstOrDefault<Config>(string.Format(SqlConstant.ConfigQueryByKey, "storeNo")).Values);
                 Assert.Equal("S1", db.Dictionary<string, string>(SqlConstant.ConfigQueryAllToDictionary)["storeNo"]);
                 db.Execute("delete from food_config where [keys] = 'storeNo';");

@@ -21,6 +21,12 @@ namespace Tea.Tests.Database
             _dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "teadb-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_dir);
             Path = System.IO.Path.Combine(_dir, "teav1.s3db");
+            Create();
+        }
+
+        /// <summary>Runs create-db.sh on this file, as the start command does on every start.</summary>
+        public void Create()
+        {
             string script = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(LocalDatabase).Assembly.Location), "data", "create-db.sh");
             var info = new ProcessStartInfo("sh", "\"" + script + "\" \"" + Path + "\"")
             {
