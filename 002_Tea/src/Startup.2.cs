@@ -62,56 +62,56 @@ namespace Tea
 
             switch (mdKeyCode)
             {
-                case ModuleKeyCode.Set:
+                case ModuleKeyCode.系统设置:
                 {
                     TransparentForm form = new TransparentForm(mainContainer, 0.5, new SettingsForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.MemberCard:
+                case ModuleKeyCode.会员信息查询:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new CardInfoForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.MemberFlow:
+                case ModuleKeyCode.会员流水查询:
                 {
                     // 储值卡交易流水
                     TransparentForm form = new TransparentForm(this, 0.5, new CardFlowQueryForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.Ecard: {
+                case ModuleKeyCode.礼品卡销售: {
                     // 礼品卡销售
                     TransparentForm form = new TransparentForm(this, 0.5, new EcardGiftSaleForm(), false);
                     form.Show(this);
                     break;
                 }
-                case ModuleKeyCode.Ecardflow: {
+                case ModuleKeyCode.卡销售查询: {
                     // 电子卡流水
                     TransparentForm form = new TransparentForm(this, 0.5, new EcardSaleFlowForm(), false);
                     form.Show(this);
                     break;
                 }
-                case ModuleKeyCode.OrderRecharge: {
+                case ModuleKeyCode.会员卡充值: {
                     TransparentForm form = new TransparentForm(this, 0.5, new CardRechargeForm(keyData), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.OrderOpenCard:
+                case ModuleKeyCode.开户:
                 {
                     // 开卡
                     TransparentForm form = new TransparentForm(this, 0.5, new CardOpenForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.ModityCard:
+                case ModuleKeyCode.会员资料修改:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new CardInfoModifyForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.GiftExchangeForm: {
+                case ModuleKeyCode.兑换券核销: {
                     // 商品/礼品兑换
                     GiftExchangeForm exchangeForm = new GiftExchangeForm();
                     // Removing before adding keeps a single subscription, so one submit adds one
@@ -122,7 +122,7 @@ namespace Tea
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.OrderItemStock:
+                case ModuleKeyCode.满送:
                     OrderItemMs();
                     if (enableVice)
                     {
@@ -131,7 +131,7 @@ namespace Tea
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
-                case ModuleKeyCode.OrderItemModifyDiscount:
+                case ModuleKeyCode.折扣:
                     // numLabel holds the amount typed on the keypad keys. It is cleared after each
                     // use, so the next action starts from an empty entry.
                     ModifyOrderItemDiscount(numLabel.Text);
@@ -141,7 +141,7 @@ namespace Tea
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
-                case ModuleKeyCode.OrderModifyDiscount:
+                case ModuleKeyCode.整单折扣:
                     OrderAllDiscount(numLabel.Text);
                     numLabel.Text = string.Empty;
                     if (enableVice)
@@ -149,21 +149,21 @@ namespace Tea
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
-                case ModuleKeyCode.OrderItemGive:
+                case ModuleKeyCode.赠送:
                     GiveOrderItem();
                     if (enableVice)
                     {
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
-                case ModuleKeyCode.OrderCancelDiscount:
+                case ModuleKeyCode.取消优惠:
                     OrderCancelDiscount();
                     if (enableVice)
                     {
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
-                case ModuleKeyCode.OrderItemModifyFp:
+                case ModuleKeyCode.满减:
                     OrderItemMj(numLabel.Text);
                     numLabel.Text = string.Empty;
                     if (enableVice)
@@ -171,7 +171,7 @@ namespace Tea
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
-                case ModuleKeyCode.OrderModifyFp:
+                case ModuleKeyCode.整单满减:
                     OrderMj(numLabel.Text);
                     numLabel.Text = string.Empty;
                     if (enableVice)
@@ -179,7 +179,7 @@ namespace Tea
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
-                case ModuleKeyCode.OrderItemModifyPrice:
+                case ModuleKeyCode.代金券:
                     OrderItemDjq(numLabel.Text);
                     numLabel.Text = string.Empty;
                     if (enableVice)
@@ -187,21 +187,21 @@ namespace Tea
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
-                case ModuleKeyCode.OrderModifyMd:
+                case ModuleKeyCode.免单:
                     OrderMd();
                     if (enableVice)
                     {
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERALLITEM, null));
                     }
                     break;
-                case ModuleKeyCode.OrderItemModifySet:
+                case ModuleKeyCode.议价:
                     // NUM修改单价
                     ItemYj();
                     break;
-                case ModuleKeyCode.OrderModifySet:
+                case ModuleKeyCode.整单议价:
                     OrderYj();
                     break;
-                case ModuleKeyCode.OrderItemExchange:
+                case ModuleKeyCode.兑换:
                     // 单品换位
                     OrderItemExchange();
                     if (enableVice)
@@ -209,49 +209,49 @@ namespace Tea
                         MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.UPDATEORDERITEM, CurrentOrderItem));
                     }
                     break;
-                case ModuleKeyCode.OrderItemReport:
+                case ModuleKeyCode.销售明细:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new OrderDetailForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.FoodSaleReport:
+                case ModuleKeyCode.销售汇总:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new FoodSaleForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.OrderPayReport:
+                case ModuleKeyCode.收银信息:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new OrderPayDetailForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.OrderBetweenReport:
+                case ModuleKeyCode.时段销售:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new OrderBetweenTimeForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.ReportHandOver:
+                case ModuleKeyCode.交班查询:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new HandOverReportForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.ReportDaySale:
+                case ModuleKeyCode.日营业报表:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new DaySaleReportForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.ReportWm:
+                case ModuleKeyCode.外卖汇总:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new WmReportForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.ReportWs:
+                case ModuleKeyCode.外送单:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new WsOrderManagerForm(), false);
                     form.Show(this);
@@ -259,7 +259,7 @@ namespace Tea
                     break;
 
 
-                case ModuleKeyCode.OrderItemSl:
+                case ModuleKeyCode.数量:
                     {
                         ModifyOrderItemNum(numLabel.Text);
                         numLabel.Text = string.Empty;
@@ -270,110 +270,110 @@ namespace Tea
                         }
                     }
                     break;
-                case ModuleKeyCode.OrderDeskNo:
+                case ModuleKeyCode.桌号:
                 {
                     OpenDeskNoPage();
                 }
                     break;
-                case ModuleKeyCode.OrderItemModify:
+                case ModuleKeyCode.外带:
                 {
                     ChangeWdtc();
                 }
                     break;
-                case ModuleKeyCode.OrderGd:
+                case ModuleKeyCode.挂单:
                 {
                     // 无订单不允许挂单
                     OrderGd(true, null);
                 }
                     break;
-                case ModuleKeyCode.OrderQd:
+                case ModuleKeyCode.取单:
                 {
                     TransparentForm form = new TransparentForm(mainContainer, 0.5, new QdForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.OpenCashbox:
+                case ModuleKeyCode.开钱箱:
                 {
                     OpenCashbox();
                 }
                     break;
-                case ModuleKeyCode.OrderItemDel:
+                case ModuleKeyCode.删除单品:
                 {
                     DelItem();
                 }
                     break;
-                case ModuleKeyCode.OderCancel:
+                case ModuleKeyCode.取消全单:
                 {
                     CancelOrder();
                 }
                     break;
-                case ModuleKeyCode.ReportHandOverCc:
+                case ModuleKeyCode.交班:
                 {
                     TransparentForm form = new TransparentForm(mainContainer, 0.5, new HandOverForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.ReportHandOverFlowCc:
+                case ModuleKeyCode.开班盘点:
                     {
                         SpecCheck();
                     }
                     break;
-                case ModuleKeyCode.Pay12:
+                case ModuleKeyCode.扫码支付:
                 {
                     PayByWay("12");
                 }
                     break;
-                case ModuleKeyCode.Pay03:
+                case ModuleKeyCode.储值卡支付:
                 {
                     PayByWay("03");
                 }
                     break;
-                case ModuleKeyCode.Pay01:
+                case ModuleKeyCode.现金结账:
                 {
                     PayByCash();
                 }
                     break;
-                case ModuleKeyCode.Pay04:
+                case ModuleKeyCode.其他支付:
                 {
                     PayByWay("04");
                 }
                     break;
-                case ModuleKeyCode.Pay14:// WS
+                case ModuleKeyCode.外送:// WS
                 {
                     WsClick();
                 }
                     break;
-                case ModuleKeyCode.Add1:
-                case ModuleKeyCode.Add2:
-                case ModuleKeyCode.Add3:
-                case ModuleKeyCode.Add4:
-                case ModuleKeyCode.Add5:
-                case ModuleKeyCode.Add6:
-                case ModuleKeyCode.Add7:
-                case ModuleKeyCode.Add8:
-                case ModuleKeyCode.Add9:
-                case ModuleKeyCode.AddAll:
-                case ModuleKeyCode.AddBackspace:
-                case ModuleKeyCode.AddDot:
-                case ModuleKeyCode.Add0:
-                case ModuleKeyCode.AddDouble0:
-                case ModuleKeyCode.AddEnter:
+                case ModuleKeyCode.VK_1:
+                case ModuleKeyCode.VK_2:
+                case ModuleKeyCode.VK_3:
+                case ModuleKeyCode.VK_4:
+                case ModuleKeyCode.VK_5:
+                case ModuleKeyCode.VK_6:
+                case ModuleKeyCode.VK_7:
+                case ModuleKeyCode.VK_8:
+                case ModuleKeyCode.VK_9:
+                case ModuleKeyCode.VK_10:
+                case ModuleKeyCode.VK_20:
+                case ModuleKeyCode.DOT:
+                case ModuleKeyCode.VK_0:
+                case ModuleKeyCode.VK_50:
+                case ModuleKeyCode.VK_100:
                     {
                         keyboardDeal(keyData);
                     }
                     break;
-                case ModuleKeyCode.AddCle:
+                case ModuleKeyCode.CLEAR:
                     {
                         numLabel.Text = string.Empty;
                     }
                     break;
-                case ModuleKeyCode.Wm01:
+                case ModuleKeyCode.美团外卖订单:
                 {
                     TransparentForm form = new TransparentForm(mainContainer, 0.5, new MeituanOrderForm(), false);
                     form.Show(this);
                 }
                     break;
-                case ModuleKeyCode.Wm02: 
+                case ModuleKeyCode.饿了么外卖订单: 
                 {
                     // 饿了么外卖
                     TransparentForm form = new TransparentForm(mainContainer, 0.5, new ElemeOrderForm(), false);
@@ -381,33 +381,33 @@ namespace Tea
                 }
                 break;
                 // 增加百度外卖
-                case ModuleKeyCode.Wm03: 
+                case ModuleKeyCode.百度外卖订单: 
                 {
                     TransparentForm form = new TransparentForm(mainContainer, 0.5, new BaiduOrderForm(), false);
                     form.Show(this);
                 }
                 break;
-                case ModuleKeyCode.UploadFood:
+                case ModuleKeyCode.上传引擎:
                 {
                     TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.系统管理, ManagerSubMenuEnum.上传引擎);
                 }
                     break;
-                case ModuleKeyCode.SettingFood:
+                case ModuleKeyCode.下载引擎:
                 {
                     TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.系统管理, ManagerSubMenuEnum.下载引擎);
                 }
                     break;
-                case ModuleKeyCode.SetKitchen:
+                case ModuleKeyCode.打印机设置:
                 {
                     TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.系统管理, ManagerSubMenuEnum.打印机设置);
                 }
                     break;
-                case ModuleKeyCode.SettingApp:
+                case ModuleKeyCode.参数设置:
                 {
                     TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.系统管理, ManagerSubMenuEnum.参数设置);
                 }
                     break;
-                case ModuleKeyCode.Key_F3:
+                case ModuleKeyCode.单品定额优惠:
                 {
                     // The function keys pass the menu's key data instead of the typed amount, and
                     // leave numLabel untouched.
@@ -418,7 +418,7 @@ namespace Tea
                     }
                 }
                     break;
-                case ModuleKeyCode.Key_F4:
+                case ModuleKeyCode.整单定额优惠:
                 {
                     OrderLj(keyData);
                     if (enableVice)
@@ -427,7 +427,7 @@ namespace Tea
                     }
                 }
                     break;
-                case ModuleKeyCode.Key_F5:
+                case ModuleKeyCode.单品定率折扣:
                 {
                     ModifyOrderItemDiscount(keyData);
                     if (enableVice)
@@ -436,7 +436,7 @@ namespace Tea
                     }
                 }
                 break;
-                case ModuleKeyCode.Key_F6:
+                case ModuleKeyCode.整单定率折扣:
                 {
                     OrderAllDiscount(keyData);
                     if (enableVice)
@@ -472,7 +472,7 @@ namespace Tea
         private void WsClick()
         {
             // WS ordering is refused for completed or empty orders.
-            if (CurrentOrderObject.Status == OrderStatus.Complate)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -495,7 +495,7 @@ namespace Tea
             decimal quantity = args.Quantity;
 
             // 兑换订单
-            if (CurrentOrderObject.Status == OrderStatus.Complate)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 // A completed order is dropped first, so the exchange starts a fresh order instead
                 // of adding to a paid one.
@@ -576,7 +576,7 @@ namespace Tea
             promotionItem.TradeNo = orderItem.TradeNo;
             promotionItem.ItemSequenceNo = orderItem.SequenceNo;
             promotionItem.ItemId = orderItem.Id;
-            promotionItem.PromotionType = PromotionType.PromotionElecCoupon;
+            promotionItem.PromotionType = PromotionType.DzGiftExchangeTicket;
             promotionItem.DiscountId = elec.Code;
             // The whole original value is recorded as the discount, since the voucher pays for the
             // item. PriceOrg 18 with count 2 gives 36.
@@ -592,7 +592,7 @@ namespace Tea
             ticket.Gift = elec.Gift;
             ticket.GiftType = elec.GiftType;
             ticket.Products = elec.Products;
-            ticket.Type = TicketType.EgiftCard;
+            ticket.Type = TicketType.GIFT;
             // 支持规格
             ticket.SpecId = f.DefaultSpecId;
             // Spec and quantity are taken from the dish default and the exchange request.
@@ -661,7 +661,7 @@ namespace Tea
             }
 
             // 订单完成也不刷新订单
-            if (CurrentOrderObject.Status == OrderStatus.Complate)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 return;
             }
@@ -674,9 +674,9 @@ namespace Tea
             MsgEvent.Send("msgCenter", new MsgEntity()
             {
                 Subject = "menutitle:changed",
-                SubSubject = ModuleKeyCode.OrderDeskNo.ToString(),
-                Operate = MsgEntityOperate.CHANGE,
-                Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.OrderDeskNo, MenuTileNotifyType.CREATE, deskNo)
+                SubSubject = ModuleKeyCode.桌号.ToString(),
+                Operate = MsgEntityOperate.发布,
+                Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.桌号, MenuTileNotifyType.名称, deskNo)
             });
         }
 
@@ -690,7 +690,7 @@ namespace Tea
             // An unfinished order with items is held automatically before being discarded, so
             // recalling never loses the order on screen. An empty or completed order is simply
             // dropped.
-            if (CurrentOrderObject.Status != OrderStatus.Complate && CurrentOrderObject.Items.Count > 0)
+            if (CurrentOrderObject.Status != OrderStatus.TRADE_FINISHED && CurrentOrderObject.Items.Count > 0)
             {
                 OrderGd(false, "上一单已自动挂单！");
             }
@@ -719,9 +719,9 @@ namespace Tea
             MsgEvent.Send("msgCenter", new MsgEntity()
             {
                 Subject = "menutitle:changed",
-                SubSubject = ModuleKeyCode.OrderDeskNo.ToString(),
-                Operate = MsgEntityOperate.CHANGE,
-                Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.OrderDeskNo, MenuTileNotifyType.CREATE, qdObject.TableNo)
+                SubSubject = ModuleKeyCode.桌号.ToString(),
+                Operate = MsgEntityOperate.发布,
+                Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.桌号, MenuTileNotifyType.名称, qdObject.TableNo)
             });
 
             // 挂单、取单问题
@@ -732,7 +732,7 @@ namespace Tea
                     // The recalled order is removed from the held-order cache only after it is
                     // loaded and shown, so it cannot be recalled a second time. The lock keeps
                     // this delete from overlapping other access to the cache file.
-                    lite.GetCollection<OrderObject>(Sync.GD.ToString().ToLower()).Delete(x => x.Id == qdObject.Id);
+                    lite.GetCollection<OrderObject>(Sync.TempOrder.ToString().ToLower()).DeleteMany(x => x.Id == qdObject.Id);
                 }
             }
             // Refreshes the held-order count after the delete.
@@ -780,7 +780,7 @@ namespace Tea
                 promotionItem.TradeNo = item.TradeNo;
                 promotionItem.ItemSequenceNo = item.SequenceNo;
                 promotionItem.ItemId = item.Id;
-                promotionItem.PromotionType = PromotionType.PromotionMemberPrice;
+                promotionItem.PromotionType = PromotionType.Member;
                 // Example: PriceOrg 20, member price 16 and count 2 give 8 before
                 // StringUtils.Random is applied.
                 promotionItem.DiscountMoney = StringUtils.Random(((item.PriceOrg - item.Price) * item.Count));

@@ -12,16 +12,10 @@ namespace Tea
     using DevComponents.DotNetBar.SuperGrid.Primitives;
     using DevComponents.DotNetBar.SuperGrid.Style;
     using Tea.Core;
-    using Tea.Core.Config;
-    using Tea.Core.Constant;
-    using Tea.Core.Detect;
-    using Tea.Core.Dialog;
     using Tea.Core.Download;
     using Tea.Core.MessageEvent;
     using Tea.Core.MsgCenter;
-    using Tea.Core.Notice;
     using Tea.Core.OrderObject;
-    using Tea.Core.Speech;
     using Tea.Core.Utils;
     using Tea.Entity;
     using System.Linq;
@@ -30,7 +24,6 @@ namespace Tea
     using Globals = Core.Global;
     using Tea.Business;
     using Tea.Core.Pay;
-    using Tea.Core.Config.Vice;
 
     /// <summary>
     /// 主界面窗口
@@ -96,7 +89,7 @@ namespace Tea
             // order is saved, so the saved record carries them. Points are charged before saving
             // so any card pay record added to Pays is stored with the order.
             CurrentOrderObject.SequenceNo = OrderUtils.Instance.GenerateOrderSequenceNumber();
-            CurrentOrderObject.Status = OrderStatus.Finished;
+            CurrentOrderObject.Status = OrderStatus.TRADE_FINISHED;
             CurrentOrderObject.FinishedDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             //会员卡充值积分
@@ -223,7 +216,7 @@ namespace Tea
             {
                 this.numLabel.Text = string.Empty;
                 this.CurrentOrderObject = new OrderObject();
-                this.CurrentOrderObject.Status = OrderStatus.NotCommit;
+                this.CurrentOrderObject.Status = OrderStatus.NEW;
                 this.CurrentOrderObject.TradeNo = OrderUtils.Instance.GenerateOrderTicketNo();
                 this.CurrentOrderObject.SaleDate = DateTime.Now;
 
@@ -241,10 +234,10 @@ namespace Tea
 
                 //给右上角菜单提示信息
                 MsgEvent.Send("msgCenter"
-                    , new MsgEntity { Subject = "menutitle:changed", SubSubject = ModuleKeyCode.TakeAway.ToString(), Operate = MsgEntityOperate.Created, Data = new Tuple<ModuleKeyCode,MenuTileNotifyType,string>(ModuleKeyCode.TakeAway, MenuTileNotifyType.TakeAway, "外带") }
+                    , new MsgEntity { Subject = "menutitle:changed", SubSubject = ModuleKeyCode.外带.ToString(), Operate = MsgEntityOperate.发布, Data = new Tuple<ModuleKeyCode,MenuTileNotifyType,string>(ModuleKeyCode.外带, MenuTileNotifyType.名称, "外带") }
                     , null);
                 MsgEvent.Send("msgCenter"
-                    , new MsgEntity { Subject = "menutitle:changed", SubSubject = ModuleKeyCode.NewOrder.ToString(), Operate = MsgEntityOperate.Created, Data = new Tuple<ModuleKeyCode, MenuTileNotifyType,string>(ModuleKeyCode.NewOrder, MenuTileNotifyType.Clear,string.Empty) }
+                    , new MsgEntity { Subject = "menutitle:changed", SubSubject = ModuleKeyCode.新单.ToString(), Operate = MsgEntityOperate.发布, Data = new Tuple<ModuleKeyCode, MenuTileNotifyType,string>(ModuleKeyCode.新单, MenuTileNotifyType.数量,string.Empty) }
                     , null);
 
                 //支持副屏
@@ -281,7 +274,7 @@ namespace Tea
                 this.CurrentOrderObject = null;
 
                 //通知桌牌
-                MsgEvent.Send(MsgCenterTypes.ORDER_DESKNO_NOTIFY, null, null);
+                MsgEvent.Send(Constant.ORDER_DESKNO_NOTIFY, null, null);
 
                 //支持副屏
                 if (enableVice)
@@ -314,7 +307,7 @@ namespace Tea
             {
                 case CollectionChangedAction.Add:
                 case CollectionChangedAction.Remove:
-                case CollectionChangedAction.Clear:
+                case CollectionChangedAction.Reset:
                       var item = (KeyValuePair<string, OrderItem>)e.NewItem;
                       var primaryGrid = this.orderItemGrid.PrimaryGrid;
                       // Sequence numbers are 1-based grid positions, renumbered from the changed
@@ -350,7 +343,7 @@ namespace Tea
 
         private void OrderItemExchange()
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Finished)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -409,7 +402,7 @@ namespace Tea
             promotionItem.TradeNo = this.CurrentOrderObject.TradeNo;
             promotionItem.ItemSequenceNo = this.CurrentOrderItem.SequenceNo;
             promotionItem.ItemId = this.CurrentOrderItem.Id;
-            promotionItem.PromotionType = PromotionType.ExchangeFree;//兑换免单
+            promotionItem.PromotionType = PromotionType.Exchange;//兑换免单
             promotionItem.DiscountMoney = backValue;
             // ToDiscountRate gets the amount left after the exchange and the original amount:
             // ShouldAmount 18 and backValue 15 give ToDiscountRate(3, 18).
@@ -423,7 +416,7 @@ namespace Tea
 
         private void OrderYj()
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Finished)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -464,7 +457,7 @@ namespace Tea
 
         private void ItemYj()
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Finished)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -500,7 +493,7 @@ namespace Tea
 
         private void OrderMd()
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Finished)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -530,7 +523,7 @@ namespace Tea
                 promotionItem.TradeNo = this.CurrentOrderObject.TradeNo;
                 promotionItem.ItemSequenceNo = item.SequenceNo;
                 promotionItem.ItemId = item.Id;
-                promotionItem.PromotionType = PromotionType.OrderFree;//全场免单
+                promotionItem.PromotionType = PromotionType.Md;//全场免单
                 // Each item's discount equals its full ShouldAmount, leaving 0 to pay, hence
                 // ToDiscountRate(0, ...).
                 promotionItem.DiscountMoney = item.ShouldAmount;
@@ -550,7 +543,7 @@ namespace Tea
             this.makeDetailPanel.Invalidate();
             Action action = () =>
             {
-                LiteCollection<FoodMakeType> makeType = null;
+                ILiteCollection<FoodMakeType> makeType = null;
                 lock (Globals.Instance.SyncLiteLock)
                 {
                     using (var db = new LiteDatabase(Globals.Instance.CacheFullPath))
@@ -755,7 +748,7 @@ namespace Tea
         /// </summary>
         private void OrderItemDjq(string amount)
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Finished)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -800,7 +793,7 @@ namespace Tea
                     promotionItem.ItemSequenceNo = this.CurrentOrderItem.SequenceNo;
                     promotionItem.ItemId = this.CurrentOrderItem.Id;
                     promotionItem.DiscountId = "111111";
-                    promotionItem.PromotionType = PromotionType.DjqAmount;//代金券
+                    promotionItem.PromotionType = PromotionType.Djq;//代金券
                     promotionItem.DiscountMoney = result;
                     promotionItem.DiscountRate = OrderUtils.ToDiscountRate((this.CurrentOrderItem.ShouldAmount - result), this.CurrentOrderItem.ShouldAmount);
                     promotionItem.Info = string.Concat(result, "元代金券");
@@ -823,7 +816,7 @@ namespace Tea
         /// <param name="noticeMsg">提示消息内容</param>
         private void OrderGd(bool createNew, string noticeMsg)
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Finished)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(orderPanel, "当前订单已完成！");
                 return;

@@ -39,7 +39,7 @@ namespace Tea
         {
             // A tap after settlement discards the settled order first, so the product starts a new
             // order.
-            if (CurrentOrderObject.Status == OrderStatus.SETTLED)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 //销毁
                 DestoryOrderObject(true, true);
@@ -75,7 +75,7 @@ namespace Tea
                     {
                         foreach (var p in item.Promotions)
                         {
-                            if (p.PromotionType != PromotionType.Hyzk)
+                            if (p.PromotionType != PromotionType.Member)
                             {
                                 haveOther = true;
                                 break;
@@ -100,7 +100,7 @@ namespace Tea
                     promotion.TradeNo = newOrder.TradeNo;
                     promotion.ItemSequenceNo = newOrder.SequenceNo;
                     promotion.ItemId = newOrder.Id;
-                    promotion.PromotionType = PromotionType.Hyzk;
+                    promotion.PromotionType = PromotionType.Member;
                     // Example: PriceOrg 18, MemberPrice 15 and Count 1 give DiscountMoney 3 before
                     // Random().
                     promotion.DiscountMoney = ((newOrder.PriceOrg - newOrder.Price) * newOrder.Count).Random();
@@ -405,7 +405,7 @@ namespace Tea
         /// <param name="e"></param>
         private void OnSpecificationClick(object sender, MouseEventArgs e)
         {
-            if (CurrentOrderObject.Status == OrderStatus.SETTLED)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -423,7 +423,7 @@ namespace Tea
             }
 
 
-            if (CurrentOrderItem.Promotions.Exists(x => x.PromotionType == PromotionType.Duihuan))
+            if (CurrentOrderItem.Promotions.Exists(x => x.PromotionType == PromotionType.Exchange))
             {
                 ShowToast(orderPanel, "兑换商品不能切换规格！");
                 return;
@@ -452,7 +452,7 @@ namespace Tea
                     {
                         foreach (var p in item.Promotions)
                         {
-                            if (p.PromotionType != PromotionType.Hyzk)
+                            if (p.PromotionType != PromotionType.Member)
                             {
                                 haveOther = true;
                                 break;
@@ -475,7 +475,7 @@ namespace Tea
                     promotion.TradeNo = newOrder.TradeNo;
                     promotion.ItemSequenceNo = newOrder.SequenceNo;
                     promotion.ItemId = newOrder.Id;
-                    promotion.PromotionType = PromotionType.Hyzk;
+                    promotion.PromotionType = PromotionType.Member;
                     promotion.DiscountMoney = ((newOrder.PriceOrg - newOrder.Price) * newOrder.Count).Random();
                     promotion.DiscountRate = OrderUtils.ToDiscountRate(newOrder.Price, newOrder.PriceOrg);
                     promotion.Info = "会员价优惠";
@@ -554,7 +554,7 @@ namespace Tea
         /// <param name="e"></param>
         private void OnMakeClick(object sender, MouseEventArgs e)
         {
-            if (CurrentOrderObject.Status == OrderStatus.SETTLED)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -621,7 +621,7 @@ namespace Tea
         {
             if ("makes" == e.GridCell.GridColumn.Name)
             {
-                if (CurrentOrderObject.Status == OrderStatus.SETTLED)
+                if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
                 {
                     ShowToast(orderPanel, "当前订单已完成！");
                     return;
@@ -790,7 +790,7 @@ namespace Tea
             promotion.TradeNo = CurrentOrderObject.TradeNo;
             promotion.ItemSequenceNo = CurrentOrderItem.SequenceNo;
             promotion.ItemId = CurrentOrderItem.Id;
-            promotion.PromotionType = PromotionType.Zengsong;
+            promotion.PromotionType = PromotionType.Give;
             // The gift discount is the line's whole payable amount: ShouldAmount 18 gives
             // DiscountMoney 18.
             promotion.DiscountMoney = CurrentOrderItem.ShouldAmount;
@@ -807,7 +807,7 @@ namespace Tea
 
         private void ModifyOrderItemNum(string num)
         {
-            if (CurrentOrderObject.Status == OrderStatus.SETTLED)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -867,7 +867,7 @@ namespace Tea
         /// </param>
         private void ModifyOrderItemDiscount(string discount)
         {
-            if (CurrentOrderObject.Status == OrderStatus.SETTLED)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -913,7 +913,7 @@ namespace Tea
             promotion.TradeNo = CurrentOrderObject.TradeNo;
             promotion.ItemSequenceNo = CurrentOrderItem.SequenceNo;
             promotion.ItemId = CurrentOrderItem.Id;
-            promotion.PromotionType = PromotionType.Danping_discount;
+            promotion.PromotionType = PromotionType.Discount;
             promotion.DiscountRate = dis;
             // Example: DishAmountOrg 30 at 80 gives DiscountMoney 6 before Random(), and Info
             // reads 折扣80%.

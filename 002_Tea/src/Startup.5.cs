@@ -2,24 +2,15 @@
 
 using DevComponents.DotNetBar;
 using Tea.Business;
-using Tea.Business.order;
-using Tea.Business.paymentSetting;
 using Tea.Business.memberCard;
 using Tea.Component;
-using Tea.Component.Download;
 using Tea.Core;
 using Tea.Core.Download;
-using Tea.Core.Http;
-using Tea.Core.Image;
 using Tea.Core.MessageEvent;
 using Tea.Core.MsgCenter;
-using Tea.Core.NetEngine;
 using Tea.Core.Pay;
-using Tea.Core.Serialize;
-using Tea.Core.UI;
 using Tea.Core.Utils;
 using Tea.Entity;
-using Point = Tea.Entity.Point;
 
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
@@ -32,33 +23,15 @@ using System.Windows.Forms;
 using Tea.Core.OrderObject;
 using NPoco;
 using NPoco.DatabaseTypes;
-using Tea.Business.print;
-using Tea.Business.order._customer;
-using Tea.Customer.system;
-using Tea.Component.Form;
 using LiteDB;
 using System.Linq.Expressions;
-using Tea.Core.Communication.Protocol;
-using Tea.Core.Utils.Print;
 using DevComponents.DotNetBar.Metro;
-using Old = Tea.Entity.Old;
 using static System.Net.Mime.MediaTypeNames;
-using Tea.Core.Python;
 using System.Reflection;
 using Newtonsoft.Json;
-using Tea.Core.CachingObject;
 using DevComponents.DotNetBar.Controls;
-using Tea.Communication.Server;
-using Tea.Core.Usb;
-using Tea.Core.Slim;
-using POSV1.Printer.XUAN;
-using Tea.Core.PrintNotify;
-using Tea.Business.bills;
-using Tea.Common;
-using Tea.Core.Slim.OrderWeb;
 using System.Security.Cryptography;
 using DevComponents.DotNetBar.Bar;
-using Tea.Component.Lgs;
 using DevComponents.DotNetBar.Keyboard;
 
 #endregion
@@ -159,7 +132,7 @@ namespace Tea
         /// </summary>
         private void OnOrderItemNumChangeTouchClick(object sender, TouchEventArgs e)
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Paid)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(this.orderPanel, "当前订单已完成！");
                 return;
@@ -312,7 +285,7 @@ namespace Tea
         /// </summary>
         private void PayByCash()
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Paid)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(this.orderPanel, "当前订单已完成！");
                 return;
@@ -392,7 +365,7 @@ namespace Tea
 
         private void DelItem()
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Paid)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(this.orderPanel, "当前订单已完成！");
                 return;
@@ -421,12 +394,12 @@ namespace Tea
 
             // Deleting an item obtained with an exchange ticket also drops the first matching
             // ticket from the order, so PayByCash does not redeem it at checkout.
-            IEnumerable<PromotionItem> exchangeTickets = this.CurrentOrderItem.Promotions.Where(x => x.PromotionType == PromotionType.ExchangeTicket);
+            IEnumerable<PromotionItem> exchangeTickets = this.CurrentOrderItem.Promotions.Where(x => x.PromotionType == PromotionType.DzGiftExchangeTicket);
             if (exchangeTickets != null && exchangeTickets.Count() > 0)
             {
                 PromotionItem exchangeTicket = exchangeTickets.ToList()[0];
 
-                IEnumerable<OrderTicket> tickets = this.CurrentOrderObject.Tickets.Where(x => x.Code == exchangeTicket.DiscountId && x.Type == TicketType.EXCHANGE_TICKET);
+                IEnumerable<OrderTicket> tickets = this.CurrentOrderObject.Tickets.Where(x => x.Code == exchangeTicket.DiscountId && x.Type == TicketType.GIFT);
                 if (tickets != null && tickets.Count() > 0)
                 {
                     OrderTicket ticket = tickets.ToList()[0];
@@ -471,7 +444,7 @@ namespace Tea
 
         private void CancelOrder()
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Paid)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(this.orderPanel, "当前订单已完成！");
                 return;
@@ -598,16 +571,16 @@ namespace Tea
 
                 using (LiteDatabase db = new LiteDatabase(Tea.Core.Global.Instance.CacheFullPath, null))
                 {
-                    var pendingObjects = db.GetCollection<OrderObject>(Sync.Bill.ToString().ToLower())
+                    var pendingObjects = db.GetCollection<OrderObject>(Sync.TempOrder.ToString().ToLower())
                         .Find(x => x.StoreId == Global.Instance.Worker.StoreId).ToList();
 
                     int pendingNum = pendingObjects.Count();
                     MsgEvent.Send("msgCenter", new MsgEntity()
                     {
                         Subject = "menutitle:changed",
-                        SubSubject = ModuleKeyCode.PendOrder.ToString(),
-                        Operate = MsgEntityOperate.update,
-                        Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.PendOrder, MenuTileNotifyType.Title, pendingNum.ToString())
+                        SubSubject = ModuleKeyCode.挂单.ToString(),
+                        Operate = MsgEntityOperate.发布,
+                        Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.挂单, MenuTileNotifyType.数量, pendingNum.ToString())
                     });
                 }
             }));
@@ -675,7 +648,7 @@ namespace Tea
 
         private void OnLoadMemberCardTouchClick(object sender, TouchEventArgs e)
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Paid)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(this.orderPanel, "当前订单已完成！");
                 return;
@@ -692,7 +665,7 @@ namespace Tea
 
         private void OnCancelMemberCardTouchClick(object sender, TouchEventArgs e)
         {
-            if (this.CurrentOrderObject.Status == OrderStatus.Paid)
+            if (this.CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(this.orderPanel, "当前订单已完成！");
                 return;

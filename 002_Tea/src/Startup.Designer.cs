@@ -1301,14 +1301,14 @@ namespace Tea
             this.categoryControl1.MainCategoryBackColor2 = "DimGray";
             this.categoryControl1.MainCategoryCode = false;
             this.categoryControl1.MainCategoryColumns = 1;
-            this.categoryControl1.MainCategoryFont = Tea.Core.SystemFont.SmlFont;
+            this.categoryControl1.MainCategoryFont = Tea.Core.SystemFont.小字;
             this.categoryControl1.MainCategoryItemHeight = 45;
             this.categoryControl1.MainCategoryRows = 1;
             this.categoryControl1.MainCategorySelectedColor = "DimGray";
             this.categoryControl1.MainCategoryTextColor = "White";
             this.categoryControl1.MainCustomItemWidth = 80;
             this.categoryControl1.Name = "categoryControl1";
-            this.categoryControl1.ShowCagegoryType = Tea.Bean.CategoryShowType.Both;
+            this.categoryControl1.ShowCagegoryType = Tea.Bean.CategoryShowType.系统默认;
             this.categoryControl1.Size = new System.Drawing.Size(436, 90);
             this.categoryControl1.SubAutoItemWidth = true;
             this.categoryControl1.SubAutoPager = true;
@@ -1316,7 +1316,7 @@ namespace Tea
             this.categoryControl1.SubCategoryBackColor2 = "DimGray";
             this.categoryControl1.SubCategoryCode = false;
             this.categoryControl1.SubCategoryColumns = 4;
-            this.categoryControl1.SubCategoryFont = Tea.Core.SystemFont.SmlFont;
+            this.categoryControl1.SubCategoryFont = Tea.Core.SystemFont.小字;
             this.categoryControl1.SubCategoryItemHeight = 45;
             this.categoryControl1.SubCategoryRows = 2;
             this.categoryControl1.SubCategorySelectedColor = "DimGray";

@@ -22,7 +22,7 @@ namespace Tea
         {
             // Every edit method starts with this check, so an order marked Finished by
             // SavePayAndOrder cannot be changed.
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -57,7 +57,7 @@ namespace Tea
                     promotionItem.TradeNo = CurrentOrderObject.TradeNo;
                     promotionItem.ItemSequenceNo = CurrentOrderItem.SequenceNo;
                     promotionItem.ItemId = CurrentOrderItem.Id;
-                    promotionItem.PromotionType = PromotionType.SIMPLE_MINUS_ALIGNMENT;
+                    promotionItem.PromotionType = PromotionType.Lj;
                     promotionItem.DiscountMoney = lj;
                     promotionItem.DiscountRate = OrderUtils.ToDiscountRate(CurrentOrderItem.ShouldAmount - lj, CurrentOrderItem.ShouldAmount);
                     promotionItem.Info = string.Format("单品立减金额{0}", lj);
@@ -73,7 +73,7 @@ namespace Tea
         }
         void OrderLj(string amount)
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -128,7 +128,7 @@ namespace Tea
                         promotionItem.TradeNo = item.TradeNo;
                         promotionItem.ItemSequenceNo = item.SequenceNo;
                         promotionItem.ItemId = item.Id;
-                        promotionItem.PromotionType = PromotionType.SIMPLE_MINUS_ALIGNMENT;
+                        promotionItem.PromotionType = PromotionType.Lj;
                         promotionItem.DiscountMoney = pp;
                         promotionItem.DiscountRate = OrderUtils.ToDiscountRate(item.ShouldAmount - pp, item.ShouldAmount);
                         promotionItem.Info = string.Format("整单立减金额{0}", pa);
@@ -144,7 +144,7 @@ namespace Tea
         }
         void OrderMj(string amount)
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -193,7 +193,7 @@ namespace Tea
                         promotionItem.TradeNo = item.TradeNo;
                         promotionItem.ItemSequenceNo = item.SequenceNo;
                         promotionItem.ItemId = item.Id;
-                        promotionItem.PromotionType = PromotionType.FULL_MINUS;
+                        promotionItem.PromotionType = PromotionType.Mj;
                         promotionItem.DiscountMoney = pp;
                         promotionItem.DiscountRate = OrderUtils.ToDiscountRate(item.ShouldAmount - pp, item.ShouldAmount);
                         promotionItem.Info = string.Format("整单满减金额{0}", pa);
@@ -207,7 +207,7 @@ namespace Tea
         }
         void OrderItemMj(string amount)
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -239,7 +239,7 @@ namespace Tea
                     promotionItem.TradeNo = CurrentOrderObject.TradeNo;
                     promotionItem.ItemSequenceNo = CurrentOrderItem.SequenceNo;
                     promotionItem.ItemId = CurrentOrderItem.Id;
-                    promotionItem.PromotionType = PromotionType.FULL_MINUS;
+                    promotionItem.PromotionType = PromotionType.Mj;
                     promotionItem.DiscountMoney = mj;
                     promotionItem.DiscountRate = OrderUtils.ToDiscountRate(CurrentOrderItem.ShouldAmount - mj, CurrentOrderItem.ShouldAmount);
                     promotionItem.Info = string.Format("满减{0}元优惠", mj);
@@ -255,7 +255,7 @@ namespace Tea
         }
         void OrderItemMs()
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -297,7 +297,7 @@ namespace Tea
                     promotionItem.TradeNo = CurrentOrderObject.TradeNo;
                     promotionItem.ItemSequenceNo = CurrentOrderItem.SequenceNo;
                     promotionItem.ItemId = CurrentOrderItem.Id;
-                    promotionItem.PromotionType = PromotionType.FULL_GIFT;
+                    promotionItem.PromotionType = PromotionType.Ms;
                     promotionItem.DiscountMoney = finalMsAmount;
                     promotionItem.DiscountRate = OrderUtils.ToDiscountRate(CurrentOrderItem.ShouldAmount - finalMsAmount, CurrentOrderItem.ShouldAmount);
                     promotionItem.Info = string.Format("满{0}杯，送{1}元（含）商品，此商品满送金额{2}元", msCheckObj.Item3, msCheckObj.Item4, finalMsAmount);
@@ -380,7 +380,7 @@ namespace Tea
 
         void ChangeWdtc()
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -394,9 +394,9 @@ namespace Tea
                 MsgEvent.Send("msgCenter", new MsgEntity
                 {
                     Subject = "menutitle:changed",
-                    SubSubject = ModuleKeyCode.WDTC.ToString(),
-                    Operate = MsgEntityOperate.UPDATE,
-                    Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.WDTC, MenuTileNotifyType.NOTIFY_DESC, "堂吃")
+                    SubSubject = ModuleKeyCode.外带.ToString(),
+                    Operate = MsgEntityOperate.发布,
+                    Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.外带, MenuTileNotifyType.名称, "堂吃")
                 });
             }
             else
@@ -405,15 +405,15 @@ namespace Tea
                 MsgEvent.Send("msgCenter", new MsgEntity
                 {
                     Subject = "menutitle:changed",
-                    SubSubject = ModuleKeyCode.WDTC.ToString(),
-                    Operate = MsgEntityOperate.UPDATE,
-                    Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.WDTC, MenuTileNotifyType.NOTIFY_DESC, "外带")
+                    SubSubject = ModuleKeyCode.外带.ToString(),
+                    Operate = MsgEntityOperate.发布,
+                    Data = new Tuple<ModuleKeyCode, MenuTileNotifyType, string>(ModuleKeyCode.外带, MenuTileNotifyType.名称, "外带")
                 });
             }
         }
         void OpenDeskNoPage()
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -425,7 +425,7 @@ namespace Tea
         //取消所有优惠
         void OrderCancelDiscount()
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -445,7 +445,7 @@ namespace Tea
         //整单折扣
         void OrderAllDiscount(string discount)
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -478,7 +478,7 @@ namespace Tea
                     promotionItem.TradeNo = CurrentOrderObject.TradeNo;
                     promotionItem.ItemSequenceNo = item.SequenceNo;
                     promotionItem.ItemId = item.Id;
-                    promotionItem.PromotionType = PromotionType.DISCOUNT_WHOLE;
+                    promotionItem.PromotionType = PromotionType.Discount;
                     promotionItem.DiscountRate = dr;
                     promotionItem.DiscountMoney = StringUtils.Random(item.DishAmountOrg * (100 - dr) / 100);
                     promotionItem.Info = string.Format("整单折扣{0}%", dr);
@@ -495,7 +495,7 @@ namespace Tea
         //最后结账步骤
         void PayByWay(string way)
         {
-            if (CurrentOrderObject.Status == OrderStatus.Finished)
+            if (CurrentOrderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(orderPanel, "当前订单已完成！");
                 return;
@@ -649,7 +649,7 @@ namespace Tea
             // stored record is already complete. From here on every edit method refuses this
             // order.
             obj.SequenceNo = OrderUtils.Instance.GenerateOrderSequenceNumber();
-            obj.Status = OrderStatus.Finished;
+            obj.Status = OrderStatus.TRADE_FINISHED;
             obj.FinishedDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             //积分
             ChargeMemberCardPoint();

@@ -1,6 +1,7 @@
 using System.Drawing;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
+using Tea.Component;
 using Tea.Entity;
 
 namespace Tea.Core.Utils
@@ -79,6 +80,26 @@ namespace Tea.Core.Utils
             item.TileStyle.TextColor = Color.White;
             item.TileStyle.TextLineAlignment = eStyleTextAlignment.Center;
             return item;
+        }
+
+        /// <summary>
+        /// 分类按钮：KeyCode是分类编号，点击时带出；code不为空时显示在名称前
+        /// </summary>
+        public static TouchButtonX CreateCategoryTouchButton(string code, string name, string id, object tag)
+        {
+            TouchButtonX button = new TouchButtonX();
+            button.Name = id;
+            button.KeyCode = id;
+            button.Text = string.IsNullOrEmpty(code) ? name : code + " " + name;
+            button.Tag = tag;
+            button.Size = new Size(80, 45);
+            button.Font = new Font("微软雅黑", 10.5F, FontStyle.Bold);
+            button.BackColor1 = Color.DimGray;
+            button.BackColor2 = Color.DimGray;
+            button.BackColor3 = Color.FromArgb(253, 167, 100);
+            button.BackColor4 = Color.FromArgb(207, 123, 58);
+            button.ForeColor = Color.White;
+            return button;
         }
 
         private static Color ToColor(string rgb)

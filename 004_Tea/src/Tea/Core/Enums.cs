@@ -27,6 +27,10 @@ namespace Tea.Core
         /// 库存管理
         /// </summary>
         库存管理 = 100,
+        /// <summary>
+        /// 系统管理
+        /// </summary>
+        系统管理 = 200,
     }
 
     /// <summary>
@@ -50,6 +54,22 @@ namespace Tea.Core
         /// 原料库存查询
         /// </summary>
         原料库存查询 = 105,
+        /// <summary>
+        /// 上传引擎
+        /// </summary>
+        上传引擎 = 201,
+        /// <summary>
+        /// 下载引擎
+        /// </summary>
+        下载引擎 = 202,
+        /// <summary>
+        /// 打印机设置
+        /// </summary>
+        打印机设置 = 203,
+        /// <summary>
+        /// 参数设置
+        /// </summary>
+        参数设置 = 204,
     }
 
     /// <summary>
@@ -519,6 +539,15 @@ namespace Tea.Core
         /// 外送单
         /// </summary>
         外送单=82,
+        // 系统管理 (TeaManager pages)
+        上传引擎 = 83,
+        下载引擎 = 84,
+        打印机设置 = 85,
+        参数设置 = 86,
+        /// <summary>
+        /// 新单: the new-order notice to the menu tiles (no tile of its own)
+        /// </summary>
+        新单 = 87,
     }
 
     /// <summary>
