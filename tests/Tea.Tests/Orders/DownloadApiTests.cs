@@ -1,4 +1,6 @@
 using LiteDB;
+using Newtonsoft.Json.Linq;
+using System;
 using System.Collections.Concurrent;
 using System.Linq;
 using Tea.Core;
@@ -14,6 +16,50 @@ namespace Tea.Tests.Orders
     {
         public DownloadApiTests(GlobalDatabase db)
         {
+        }
+
+        private static void Replay()
+        {
+            var queue = new ConcurrentQueue<string>();
+            using (var lite = new LiteDatabase(Global.Instance.CacheFullPath))
+            {
+                foreach (var cache in lite.GetCollection<SqlCache>(DownloadApi.SQL_CACHE_NAME).FindAll())
+                {
+                    queue.Enqueue(cache.Sql);
+                }
+                lite.DropCollection(DownloadApi.SQL_CACHE_NAME);
+            }
+            SQLiteUtils.ExecuteTransaction(queue);
+        }
+
+        /// <summary>
+        /// The store's categories and its paged products come from the cloud stand-in
+        /// (CloudServer.exe, seed data, a signed-in session) and end up in the local tables, as
+        /// the download form runs them.
+        /// </summary>
+        [Fact]
+        public void StoreDataDownloadedFromTheCloudEndsUpInTheLocalTables()
+        {
+            using (var cloud = new CloudStandIn())
+            {
+                var seed = cloud.Seed;
+                var series = DownloadApi.DownloadFoodDishSeries();
+                Assert.True(series.Success, series.Message);
+                Assert.True(DownloadApi.SyncFoodDishSeries(series));
+                var dish = DownloadApi.DownloadFoodDish(0);
+                Assert.True(dish.Success, dish.Message);
+                for (int page = dish.PageNum + 1; page <= dish.PageCount; page++)
+                {
+                    Assert.True(DownloadApi.DownloadFoodDishNextPage(page, 0).Success);
+                }
+                Assert.True(DownloadApi.SyncFoodDish(dish));
+                Replay();
+
+                var names = SQLiteUtils.Query("select name from food_dish_series order by no", "data").Tables["data"].Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToList();
+                Assert.Equal(seed["dishSeries"].Select(x => (string)x["name"]).OrderBy(x => x), names.OrderBy(x => x));
+                int dishes = Convert.ToInt32(SQLiteUtils.Query("select count(1) from food_dish", "data").Tables["data"].Rows[0][0]);
+                Assert.Equal(((JArray)seed["dishes"]).Count, dishes);
+            }
         }
 
         /// <summary>
@@ -37,16 +83,7 @@ namespace Tea.Tests.Orders
             }
 
             Assert.True(DownloadApi.SyncFoodDishSeries(notify));
-
-            var queue = new ConcurrentQueue<string>();
-            using (var lite = new LiteDatabase(Global.Instance.CacheFullPath))
-            {
-                foreach (var cache in lite.GetCollection<SqlCache>(DownloadApi.SQL_CACHE_NAME).FindAll())
-                {
-                    queue.Enqueue(cache.Sql);
-                }
-            }
-            SQLiteUtils.ExecuteTransaction(queue);
+            Replay();
 
             var rows = SQLiteUtils.Query("select id, name, no from food_dish_series order by no", "data").Tables["data"].Rows.Cast<System.Data.DataRow>().ToList();
             Assert.Equal(new[] { "a1", "a2" }, rows.Select(r => r["id"].ToString()));
