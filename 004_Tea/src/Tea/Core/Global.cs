@@ -65,7 +65,9 @@ namespace Tea.Core
         {
             get
             {
-                return Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data\\teav1.s3db");
+                // The path reaches native SQLite, which takes a backslash as part of the name off
+                // Windows: the separator is the platform's.
+                return Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data\\teav1.s3db").Replace('\\', Path.DirectorySeparatorChar);
             }
         }
 
