@@ -4,9 +4,11 @@
 set -u
 cd "$(dirname "$0")"
 dotnet build Tea.sln -nologo -v q -clp:ErrorsOnly || { echo "build failed"; echo "0 passed, 1 failed"; exit 1; }
-runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner runs from the tests' folder: the code finds its data beside the running program.
+runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)
+cp "$runner"/xunit.console.exe* "$runner"/xunit.runner.*.dll bin/Test/
 export MONO_IOMAP=all
-run=(mono "$runner" bin/Debug/Tea.Tests.dll -noappdomain -xml bin/test-results.xml)
+run=(mono bin/Test/xunit.console.exe bin/Test/Tea.Tests.dll -noappdomain -xml bin/test-results.xml)
 if [ -z "${DISPLAY:-}" ] && command -v xvfb-run >/dev/null; then run=(xvfb-run -a "${run[@]}"); fi
 "${run[@]}"
 code=$?
