@@ -28,6 +28,9 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
             Columns = new GridColumnCollection(this);
             Rows = new GridItemsCollection(this);
+            Footer.ParentElement = this;
+            ColumnHeader.ParentElement = this;
+            Filter.ParentElement = this;
             Columns.Changed += (s, e) => InvalidateRender();
             Rows.Changed += (s, e) => OnRowsChanged();
         }
