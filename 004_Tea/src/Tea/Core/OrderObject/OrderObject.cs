@@ -148,7 +148,7 @@ namespace Tea.Core.OrderObject
                         {
                             foreach (var promItem in item.Promotions)
                             {
-                                if(promItem.PromotionType==PromotionType.Gift || promItem.PromotionType == PromotionType.Md)
+                                if(promItem.PromotionType==PromotionType.Give || promItem.PromotionType == PromotionType.Md)
                                 {
                                     _give += promItem.DiscountMoney;
                                 }
@@ -216,6 +216,7 @@ namespace Tea.Core.OrderObject
         [JsonProperty(PropertyName = "status")]
         public OrderStatus Status { get; set; }
         [JsonIgnore]
+        [NPoco.Ignore]
         public Tea.Core.Utils.ObservableDictionary<string, OrderItem> Maps { get; set; }
         [JsonIgnore]
         public List<OrderPay> Pays { get; set; }

@@ -10,7 +10,6 @@ using Tea.Core;
 using Tea.Core.MessageEvent;
 using Tea.Core.MsgCenter;
 using Tea.Core.OrderObject;
-using Tea.Core.Printer;
 using Tea.Core.Utils;
 using Tea.Core.Wm;
 using Tea.Entity;
@@ -45,7 +44,7 @@ namespace Tea.Core.Quartz
                 MeituanOrderResponse meituanOrderResponse = MeituanApi.QueryWaitDealOrder(1, 10);
                 if (meituanOrderResponse != null && meituanOrderResponse.IsSucc)
                 {
-                    List<MeituanOrderInfo> orderList = meituanOrderResponse.OrderList;
+                    List<MeituanOrder> orderList = meituanOrderResponse.OrderList;
                     // A successful reply with a null list leaves the tile unchanged rather than
                     // resetting it to zero.
                     if (orderList != null)
