@@ -78,7 +78,7 @@ namespace Tea.Component
             }
             // The buttons sit at the right of the bottom bar, OK left of Close.
             ButtonClose.Location = new Point(this.ClientSize.Width - 10 - ButtonClose.Width, 2);
-            ButtonOK.Location = new Point((ButtonClose.Visible ? ButtonClose.Left - 5 : this.ClientSize.Width - 10) - ButtonOK.Width, 2);
+            ButtonOK.Location = new Point((buttons == MessageBoxButtons.OK ? this.ClientSize.Width - 10 : ButtonClose.Left - 5) - ButtonOK.Width, 2);
         }
 
         private static ButtonX NewButton(string text, Color backColor)
