@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using Tea.Core;
+using Tea.Core.HttpApi;
+using Tea.Core.Utils;
+using Tea.Entity;
+using Xunit;
+
+namespace Tea.Tests.Cloud
+{
+    /// <summary>
+    /// Starts the cloud server stand-in (CloudServer.exe beside the tests) as a child process on a
+    /// free 127.0.0.1 port, from a fresh copy of its seed; points the program's host settings
+    /// (openApiHost, ssPayUrl) at it and signs a seeded worker in, as LoginForm does. Used by test
+    /// classes of the "Global database" collection, which gives the program its database.
+    /// </summary>
+    public sealed class CloudServerFixture : IDisposable
+    {
+        public const string WorkerNo = "001001";
+        public const string WorkerPassword = "123456";
+
+        private readonly Process _server;
+        private readonly string _dir;
+        private Worker _previousWorker;
+        private bool _workerTaken;
+
+        public int Port { get; private set; }
+
+        public CloudServerFixture()
+        {
+            string bin = Path.GetDirectoryName(typeof(CloudServerFixture).Assembly.Location);
+            _dir = Path.Combine(Path.GetTempPath(), "cloud-test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_dir);
+            string seed = Path.Combine(_dir, "seed.json");
+            File.Copy(Path.Combine(bin, "seed.json"), seed);
+
+            Port = FreePort();
+            _server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} --seed \"{2}\"", Path.Combine(bin, "CloudServer.exe"), Port, seed))
+            {
+                UseShellExecute = false,
+                CreateNoWindow = true,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            });
+            try
+            {
+                Start();
+            }
+            catch (Exception)
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        private void Start()
+        {
+            WaitUntilListening();
+
+            SetAppSetting("openApiHost", "127.0.0.1:" + Port);
+            SetAppSetting("ssPayUrl", string.Format("http://127.0.0.1:{0}/openGateway/openService/", Port));
+            // ApiUrl reads the host setting again, so calls made from here on go to the stand-in.
+            Assert.Contains(":" + Port + "/", OpenApiUtils.ApiUrl);
+
+            _previousWorker = Global.Instance.Worker;
+            _workerTaken = true;
+            Global.Instance.DeviceInfo = new DeviceInfo { ComputerName = "TEST-POS", Mac = "00-11-22-33-44-55", Disk = "TESTDISK" };
+            var login = LoginApi.OperatorLogin(WorkerNo, WorkerPassword);
+            Assert.True(login.Item1, login.Item2);
+            Global.Instance.Worker = login.Item3;
+        }
+
+        /// <summary>The test-only control of the billing stand-in: sets a payment (or a customer's code) paid.</summary>
+        public void SetPaid(string busNo, string authCode)
+        {
+            using (var client = new WebClient())
+            {
+                var form = new NameValueCollection();
+                if (busNo != null) form.Add("busNo", busNo);
+                if (authCode != null) form.Add("authCode", authCode);
+                client.UploadValues(string.Format("http://127.0.0.1:{0}/stand-in/pay", Port), form);
+            }
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private void WaitUntilListening()
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    using (var client = new WebClient())
+                    {
+                        client.DownloadString(string.Format("http://127.0.0.1:{0}/", Port));
+                        return;
+                    }
+                }
+                catch (WebException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+            throw new InvalidOperationException("CloudServer did not start on port " + Port);
+        }
+
+        /// <summary>
+        /// The program reads its host settings from appSettings, which are read-only once loaded:
+        /// under Mono the loaded section itself takes the value, under .NET the collection.
+        /// </summary>
+        private static void SetAppSetting(string key, string value)
+        {
+            NameValueCollection settings = ConfigurationManager.AppSettings;
+            object system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
+            FieldInfo loaded = system.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (loaded != null)
+            {
+                var config = (Configuration)loaded.GetValue(system);
+                config.AppSettings.Settings.Remove(key);
+                config.AppSettings.Settings.Add(key, value);
+            }
+            else
+            {
+                typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false, null);
+                settings.Set(key, value);
+            }
+            Assert.Equal(value, ConfigurationManager.AppSettings[key]);
+        }
+
+        public void Dispose()
+        {
+            if (_workerTaken)
+            {
+                Global.Instance.Worker = _previousWorker;
+            }
+            try
+            {
+                if (!_server.HasExited)
+                {
+                    _server.Kill();
+                }
+                _server.WaitForExit(5000);
+                Directory.Delete(_dir, true);
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}
