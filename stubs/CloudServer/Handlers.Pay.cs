@@ -8,14 +8,7 @@ using System.Security.Cryptography;
 using System.Text;
 using Newtonsoft.Json;
 using Tea.Entity;
-using Tea.Entity.Baidu;
-using Tea.Entity.Branch;
-using Tea.Entity.Eleme;
-using Tea.Entity.Material;
-using Tea.Entity.Meituan;
 using Tea.Entity.SSPay;
-using Tea.Entity.Stock;
-using Tea.Entity.Ws;
 
 namespace CloudServer
 {
