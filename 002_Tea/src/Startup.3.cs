@@ -543,19 +543,19 @@ namespace Tea
             this.makeDetailPanel.Invalidate();
             Action action = () =>
             {
-                ILiteCollection<FoodMakeType> makeType = null;
+                List<FoodMakeType> makeType = null;
                 lock (Globals.Instance.SyncLiteLock)
                 {
                     using (var db = new LiteDatabase(Globals.Instance.CacheFullPath))
                     {
-                        makeType = db.GetCollection<FoodMakeType>("foodmaketype");
+                        makeType = db.GetCollection<FoodMakeType>("foodmaketype").FindAll().ToList();
                     }
                 }
                 if (makeType != null && makeType.Count() > 0)
                 {
                     int count = makeType.Count();
                     int i = 1;
-                    foreach (var item in makeType.FindAll())
+                    foreach (var item in makeType)
                     {
                         string color = null;
                         string colorShadow = null;
