@@ -28,6 +28,9 @@ namespace DevComponents.DotNetBar.SuperGrid
         {
             Columns = new GridColumnCollection(this);
             Rows = new GridItemsCollection(this);
+            Footer.ParentElement = this;
+            ColumnHeader.ParentElement = this;
+            Filter.ParentElement = this;
             Columns.Changed += (s, e) => InvalidateRender();
             Rows.Changed += (s, e) => OnRowsChanged();
         }
@@ -166,23 +169,6 @@ namespace DevComponents.DotNetBar.SuperGrid
                 if (Owner != null)
                     Owner.OnSelectionChanged(this);
             }
-        }
-
-        public void ClearAll()
-        {
-            ClearSelectedRows();
-        }
-
-        public List<GridElement> GetSelectedRows()
-        {
-            List<GridElement> list = new List<GridElement>();
-            foreach (GridElement e in Rows)
-            {
-                GridContainer row = e as GridContainer;
-                if (row != null && row.SelectedFlag)
-                    list.Add(row);
-            }
-            return list;
         }
 
         /// <summary>A click (or arrow key) on a row: it becomes the active and only selected row.</summary>
