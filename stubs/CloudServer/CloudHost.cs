@@ -265,6 +265,11 @@ namespace CloudServer
             {
                 return ErrorBody(ex);
             }
+            catch (Exception ex)
+            {
+                // A request the method cannot read (a malformed JSON field and the like).
+                return ErrorBody(new ApiException("8", "业务逻辑发生异常或者错误", "isv.service-error:" + ex.GetType().Name));
+            }
         }
 
         private static string ErrorBody(ApiException ex)
