@@ -30,6 +30,9 @@ namespace Tea.Tests.Cloud
         private readonly string _dir;
         private Worker _previousWorker;
         private bool _workerTaken;
+        private string _previousHost;
+        private string _previousPayUrl;
+        private bool _settingsTaken;
 
         public int Port { get; private set; }
 
@@ -64,6 +67,9 @@ namespace Tea.Tests.Cloud
         {
             WaitUntilListening();
 
+            _previousHost = ConfigurationManager.AppSettings["openApiHost"];
+            _previousPayUrl = ConfigurationManager.AppSettings["ssPayUrl"];
+            _settingsTaken = true;
             SetAppSetting("openApiHost", "127.0.0.1:" + Port);
             SetAppSetting("ssPayUrl", string.Format("http://127.0.0.1:{0}/openGateway/openService/", Port));
             // ApiUrl reads the host setting again, so calls made from here on go to the stand-in.
@@ -124,6 +130,7 @@ namespace Tea.Tests.Cloud
         /// </summary>
         private static void SetAppSetting(string key, string value)
         {
+            // null takes the setting away again.
             NameValueCollection settings = ConfigurationManager.AppSettings;
             object system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null, null);
             FieldInfo loaded = system.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -131,12 +138,22 @@ namespace Tea.Tests.Cloud
             {
                 var config = (Configuration)loaded.GetValue(system);
                 config.AppSettings.Settings.Remove(key);
-                config.AppSettings.Settings.Add(key, value);
+                if (value != null)
+                {
+                    config.AppSettings.Settings.Add(key, value);
+                }
             }
             else
             {
                 typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false, null);
-                settings.Set(key, value);
+                if (value != null)
+                {
+                    settings.Set(key, value);
+                }
+                else
+                {
+                    settings.Remove(key);
+                }
             }
             Assert.Equal(value, ConfigurationManager.AppSettings[key]);
         }
@@ -146,6 +163,13 @@ namespace Tea.Tests.Cloud
             if (_workerTaken)
             {
                 Global.Instance.Worker = _previousWorker;
+            }
+            if (_settingsTaken)
+            {
+                SetAppSetting("openApiHost", _previousHost);
+                SetAppSetting("ssPayUrl", _previousPayUrl);
+                // Reading ApiUrl makes the program take its host setting again.
+                string url = OpenApiUtils.ApiUrl;
             }
             try
             {
