@@ -74,10 +74,12 @@ namespace CloudServer
             Add("ecard.back.busticket", true, "description,posNo", RefundConsume);
         }
 
-        // MemberCardFundFlow.Type / MemberCardPointFlow.Type
+        // MemberCardFundFlow.Type / MemberCardPointFlow.Type, as the card flow screen names them
+        // (充值 1, 消费 2, 赠送 3, 退款 4).
         private const int FlowRecharge = 1;
         private const int FlowConsume = 2;
-        private const int FlowRefund = 3;
+        private const int FlowGift = 3;
+        private const int FlowRefund = 4;
 
         private CardRecord CardOf(ApiCall call)
         {
@@ -198,17 +200,22 @@ namespace CloudServer
                 Status = 0, Message = "充值成功", CardNo = c.CardNo, BusNo = _data.NextId(),
                 Premoney = c.Qamount, Money = money, Givemoney = giveMoney, Prejf = c.Cjifen, Givejf = givePoint
             };
-            c.Qamount += money + giveMoney;
-            c.Zamount += giveMoney;
-            c.Cjifen += givePoint;
-            c.Zjifen += givePoint;
-            response.Aftmoney = c.Qamount;
-            response.Aftjf = c.Cjifen;
-            FundFlow(call, card, FlowRecharge, "充值", money + giveMoney, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
+            c.Qamount += money;
+            FundFlow(call, card, FlowRecharge, "充值", money, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
+            if (giveMoney != 0)
+            {
+                c.Qamount += giveMoney;
+                c.Zamount += giveMoney;
+                FundFlow(call, card, FlowGift, "充值赠送", giveMoney, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
+            }
             if (givePoint != 0)
             {
-                PointFlow(call, card, FlowRecharge, "充值赠送", givePoint, response.BusNo, call.Get("voucherNo"));
+                c.Cjifen += givePoint;
+                c.Zjifen += givePoint;
+                PointFlow(call, card, FlowGift, "充值赠送", givePoint, response.BusNo, call.Get("voucherNo"));
             }
+            response.Aftmoney = c.Qamount;
+            response.Aftjf = c.Cjifen;
             return response;
         }
 
@@ -288,7 +295,7 @@ namespace CloudServer
             FundFlow(call, card, FlowRefund, "消费退款", consume.Money, call.Get("backBusNo"), call.Get("backPayNo"), "储值卡");
             if (points != 0)
             {
-                PointFlow(call, card, FlowRefund, "退款扣减积分", -points, call.Get("backBusNo"), call.Get("backPayNo"));
+                PointFlow(call, card, FlowRefund, "消费退款", -points, call.Get("backBusNo"), call.Get("backPayNo"));
             }
             return response;
         }

@@ -66,8 +66,10 @@ namespace Tea.Tests.Cloud
             Assert.Equal(result.Premoney + 110m, result.Aftmoney);
             Assert.Equal(result.Prejf + 10m, result.Aftjf);
             Assert.Equal(result.Aftmoney, card.Qamount);
-            Assert.Equal(110m, funds.Single(f => f.VoucherNo == order.TradeNo).Money);
+            Assert.Equal(100m, funds.Single(f => f.VoucherNo == order.TradeNo && f.Type == 1).Money);
+            Assert.Equal(10m, funds.Single(f => f.VoucherNo == order.TradeNo && f.Type == 3).Money);
             Assert.Equal(10m, points.Single(f => f.VoucherNo == order.TradeNo).Jifen);
+            Assert.Equal(2, MemberCardApi.QueryCardFundFlow("0010000002", 1, 10, null, null, 1).Count + MemberCardApi.QueryCardFundFlow("0010000002", 1, 10, null, null, 3).Count);
             Assert.Equal("0", JsonUtils.Deserialize<Dictionary<string, string>>(MemberCardApi.QueryCardRechargeConsumeAmount("0010000002"))["cmoney"]);
         }
 
