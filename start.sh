@@ -46,6 +46,9 @@ if ! port_open 18081; then
     while ! port_open 18081 && [ $i -lt 50 ]; do sleep 0.2; i=$((i + 1)); done
 fi
 
+# Windows names the machine in COMPUTERNAME; the device fingerprint (Program.CollectDeviceInfo)
+# reads it as ComputerName.
+export ComputerName="${ComputerName:-$(hostname)}"
 # The program writes its paths with backslashes (data\..., AdResource\...).
 export MONO_IOMAP=all
 cd "$out"

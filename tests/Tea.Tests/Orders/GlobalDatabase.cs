@@ -68,7 +68,7 @@ namespace Tea.Tests.Orders
             if (_created)
             {
                 File.Delete(Global.Instance.DataBaseFullPath);
-                File.Delete(Global.Instance.CacheFullPath);
+                File.Delete(new LiteDB.ConnectionString(Global.Instance.CacheFullPath).Filename);
                 string dir = Path.GetDirectoryName(Global.Instance.DataBaseFullPath.Replace('\\', '/'));
                 if (Directory.Exists(dir) && Directory.GetFileSystemEntries(dir).Length == 0)
                 {

@@ -75,7 +75,9 @@ namespace Tea.Core
         {
             get
             {
-                return Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data\\teaCachev1.s3db");
+                // Opened from the UI, the download and the scheduled jobs at once: LiteDB 5 shares
+                // the file between open databases only in its shared mode (LiteDB 4's default).
+                return "Filename=" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data\\teaCachev1.s3db") + ";Connection=shared";
             }
         }
 

@@ -46,6 +46,12 @@ namespace Tea.Core.HWiNFO
         /// </summary>
         public static string[] WMI_DeviceQuery(int kind)
         {
+            // WMI is Windows only (Mono's System.Management throws): elsewhere the same identifiers
+            // are read from the system.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                return UnixDeviceQuery(kind);
+            }
             string query;
             string property;
             switch (kind)
@@ -90,6 +96,97 @@ namespace Tea.Core.HWiNFO
                 }
             }
             return result.ToArray();
+        }
+
+        /// <summary>
+        /// The identifiers of WMI_DeviceQuery on Linux: the network adapters' MAC and IP addresses
+        /// (up, not loopback), the disks' serial numbers (/sys/block), the board's serial number
+        /// (/sys/class/dmi/id, when readable) and the CPU's signature (/proc/cpuinfo).
+        /// </summary>
+        private static string[] UnixDeviceQuery(int kind)
+        {
+            List<string> result = new List<string>();
+            switch (kind)
+            {
+                case 0:
+                case 1:
+                    foreach (var ni in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
+                    {
+                        if (ni.OperationalStatus != System.Net.NetworkInformation.OperationalStatus.Up || ni.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Loopback)
+                        {
+                            continue;
+                        }
+                        if (kind == 0)
+                        {
+                            byte[] mac = ni.GetPhysicalAddress().GetAddressBytes();
+                            if (mac.Length > 0)
+                            {
+                                result.Add(BitConverter.ToString(mac).Replace('-', ':'));
+                            }
+                        }
+                        else
+                        {
+                            foreach (var ip in ni.GetIPProperties().UnicastAddresses)
+                            {
+                                result.Add(ip.Address.ToString());
+                            }
+                        }
+                    }
+                    break;
+                case 2:
+                    if (System.IO.Directory.Exists("/sys/block"))
+                    {
+                        foreach (string dir in System.IO.Directory.GetDirectories("/sys/block"))
+                        {
+                            AddFileValue(result, System.IO.Path.Combine(dir, "device/serial"));
+                        }
+                    }
+                    break;
+                case 3:
+                    AddFileValue(result, "/sys/class/dmi/id/board_serial");
+                    break;
+                case 4:
+                    if (System.IO.File.Exists("/proc/cpuinfo"))
+                    {
+                        foreach (string line in System.IO.File.ReadAllLines("/proc/cpuinfo"))
+                        {
+                            // The first processor's vendor and model lines, as CPUID gives them.
+                            int colon = line.IndexOf(':');
+                            string key = colon > 0 ? line.Substring(0, colon).Trim() : string.Empty;
+                            if (key == "processor" && result.Count > 0)
+                            {
+                                break;
+                            }
+                            if (key == "vendor_id" || key == "cpu family" || key == "model" || key == "stepping" || key == "CPU implementer" || key == "CPU part" || key == "CPU variant" || key == "CPU revision" || key == "Serial")
+                            {
+                                result.Add(line.Substring(colon + 1).Trim());
+                            }
+                        }
+                    }
+                    return result.Count > 0 ? new[] { string.Join("-", result) } : new string[0];
+                default:
+                    throw new ArgumentOutOfRangeException("kind");
+            }
+            return result.ToArray();
+        }
+
+        private static void AddFileValue(List<string> result, string file)
+        {
+            try
+            {
+                if (System.IO.File.Exists(file))
+                {
+                    string value = System.IO.File.ReadAllText(file).Trim();
+                    if (value.Length > 0)
+                    {
+                        result.Add(value);
+                    }
+                }
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // board_serial is readable by root only.
+            }
         }
 
         /// <summary>
