@@ -9,13 +9,10 @@ using Tea.Component;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
-using Tea.Entity.Enum;
 using Tea.Core.Utils;
 using Tea.Core.Pay;
 using Tea.Core.OrderObject;
-using Tea.Core.Printer;
 using System.Drawing.Printing;
-using Tea.Core.Back;
 
 namespace Tea.Business
 {
@@ -778,7 +775,7 @@ namespace Tea.Business
         //订单整单优惠
         private bool OrderAllDiscount(string ticketNo, decimal discount)
         {
-            if (_orderObject.Status == OrderStatus.Finished)
+            if (_orderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 this.ShowToast(this, "当前订单已完成！");
                 return false;
@@ -805,7 +802,7 @@ namespace Tea.Business
                     promotion.TradeNo = _orderObject.TradeNo;
                     promotion.ItemSequenceNo = item.SequenceNo;
                     promotion.ItemId = item.Id;
-                    promotion.PromotionType = PromotionType.DZQDISCOUNT;
+                    promotion.PromotionType = PromotionType.DzDiscountTicket;
                     promotion.DiscountRate = discount;
                     // DiscountMoney is DishAmountOrg × discount / 100. For example, an item of 40
                     // at 85 gives 34.

@@ -19,7 +19,7 @@ namespace Tea.Business
     {
         private bool OrderAllDiscountAmount(decimal amount)
         {
-            if (_orderObject.Status == OrderStatus.ToBeCompleted)
+            if (_orderObject.Status == OrderStatus.TRADE_FINISHED)
             {
                 ShowToast(this, "当前订单已完成！");
                 return false;
@@ -81,7 +81,7 @@ namespace Tea.Business
                         promotionItem.TradeNo = _orderObject.TradeNo;
                         promotionItem.ItemSequenceNo = item.SequenceNo;
                         promotionItem.ItemId = item.Id;
-                        promotionItem.PromotionType = PromotionType.ApplyOderDiscountAmount;
+                        promotionItem.PromotionType = PromotionType.Lj;
                         promotionItem.DiscountRate = OrderUtils.ToDiscountRate(item.Money - shareAmount, item.Money);
                         promotionItem.DiscountMoney = shareAmount;
                         promotionItem.Info = $"整单优惠金额[{amount}]，分摊金额[{shareAmount}]";
@@ -592,10 +592,10 @@ namespace Tea.Business
                         }
                         else
                         {
-                            QueryAlipayResult(queryClick: true);
+                            QueryAlipayResult(forceQuery: true);
                             return;
                         }
-                        QueryWxPayResult(queryClick: true);
+                        QueryWxPayResult(forceQuery: true);
                         return;
                     }
                 case AcceptButtonStatus.完成结账:

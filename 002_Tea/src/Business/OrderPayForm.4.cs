@@ -4,17 +4,13 @@ namespace Tea.Business
     using DevComponents.DotNetBar.Controls;
     using DevComponents.DotNetBar.Keyboard;
     using DevComponents.DotNetBar.Metro;
-    using Tea.Core.Extensions.MessageEvent;
     using System;
     using System.Threading;
     using System.Windows.Forms;
     using Tea.Component;
     using Tea.Core;
-    using Tea.Component.Models;
-    using Tea.CustomDialog;
-    using Tea.Core.Helper;
 
-    public partial class OrderPayForm : Tea.Business.BusinessForm
+    public partial class OrderPayForm : Tea.BusinessForm
     {
         public enum AcceptButtonStatus
         {
@@ -30,7 +26,7 @@ namespace Tea.Business
         }
     }
 
-    public partial class OrderRefundBauseForm : Tea.Business.BusinessForm
+    public partial class OrderRefundBauseForm : Tea.BusinessForm
     {
         private string tradeNo;
         private string currentCause;

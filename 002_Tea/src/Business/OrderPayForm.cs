@@ -12,10 +12,7 @@ using System.Windows.Forms;
 using Tea.Core.Utils;
 using System.Drawing;
 using Tea.Entity.SSPay;
-using Tea.ViewEntity;
-using Tea.Model.Base;
 using POSV1.Printer;
-using Tea.Model;
 using Timer = System.Timers.Timer;
 
 namespace Tea.Business

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Tea.Component;
 using Tea.Core;
+using MessageEvent = Tea.Core.MessageEvent;
 using Tea.Core.Utils;
 using Tea.Entity;
 

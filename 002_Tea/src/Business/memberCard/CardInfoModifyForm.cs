@@ -8,6 +8,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Tea.Entity;
 using Tea.Core;
+using MessageEvent = Tea.Core.MessageEvent;
 using Tea.Core.Utils;
 
 namespace Tea.Business.memberCard

@@ -265,7 +265,7 @@ namespace Tea.Business.memberCard
             var txt = sender as TextBoxX;
             // Each tap opens an on-screen keyboard that edits the tapped text box, starting from
             // its current text.
-            TransparentForm forms = new TransparentForm(this, 0.5D, new Manager.TxtKeyboardForm(txt, null, txt.Text), false);
+            TeaManager.TransparentForm forms = new TeaManager.TransparentForm(this, 0.5D, new Manager.TxtKeyboardForm(txt, null, txt.Text), false);
             forms.Show(this);
         }
 
@@ -394,7 +394,7 @@ namespace Tea.Business.memberCard
                 {
                     // Asks the main window to open the recharge module for the new card number.
                     // This form closes right after either way.
-                    MsgEvent.Send("main:openMenu", new Tuple<string, string>(ModuleKeyCode.memberRecharge.ToString(), member.CardNo), null);
+                    MsgEvent.Send("main:openMenu", new Tuple<string, string>(ModuleKeyCode.会员卡充值.ToString(), member.CardNo), null);
 
                 }
                 // Closing also closes the owner form, so a successful opening ends the whole flow.

@@ -14,7 +14,7 @@ namespace Tea.Business.memberCard {
     using System.Linq;
     using System.Windows.Forms;
 
-    public class CardRechargeForm : BusinessForm {
+    public class CardRechargeForm : Tea.BusinessForm {
         public CardRechargeForm(string cardNo) {
             this.InitializeComponent();
             KeyboardUtils.Instance.RegisterHook(this.AppHookKeyDown);

@@ -10,6 +10,7 @@ using DevComponents.DotNetBar.Controls;
 
 using Tea.Component;
 using Tea.Core;
+using MessageEvent = Tea.Core.MessageEvent;
 using Tea.Core.Pay;
 using Tea.Core.Utils;
 using Tea.Entity;
@@ -69,7 +70,7 @@ namespace Tea.Business.memberCard
             currentEcardOrder = args.Data as EcardOrder;
             if (currentEcardOrder != null)
             {
-                currentEcardOrder.Status = EcardOrderStatus.Payed;
+                currentEcardOrder.Status = EcardOrderStatus.TRADE_FINISHED;
                 // This must run before the fields are cleared below, because it reads the order's
                 // first pay line to show the paid and change amounts.
                 RefreshPayInfo();
@@ -112,7 +113,7 @@ namespace Tea.Business.memberCard
             currentEcardOrder.StoreName = Global.Instance.Worker.StoreName;
             currentEcardOrder.PosNo = Global.Instance.Worker.PosNo;
             currentEcardOrder.DeviceName = Global.Instance.DeviceInfo.ComputerName;
-            currentEcardOrder.Status = EcardOrderStatus.New;
+            currentEcardOrder.Status = EcardOrderStatus.NEW;
             currentEcardOrder.SyncStatus = 0;
             currentEcardOrder.Pays = new List<EcardOrderPay>();
             currentEcardOrder.HandoverId = Global.Instance.HandOverId;

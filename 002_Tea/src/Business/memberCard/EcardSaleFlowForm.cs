@@ -6,7 +6,6 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Tea.Component;
-using Tea.Component.ListDataSource;
 using Tea.Core.Utils;
 using DevComponents.DotNetBar.SuperGrid;
 using Tea.Core;
