@@ -464,7 +464,7 @@ namespace Tea.Business.memberCard
 
                 // Checks the status again from the stored order rather than trusting the grid
                 // text, since the grid may be stale by the time the lock is taken.
-                if (bookOrder.Status != EcardOrderStatus.OPENED)
+                if (bookOrder.Status != EcardOrderStatus.TRADE_FINISHED)
                 {
                     return new Tuple<bool, string>(false, "非正常状态，不能退款！");
                 }
@@ -483,7 +483,7 @@ namespace Tea.Business.memberCard
                 bookOrderReturn.Money = bookOrder.Money * new decimal(-1);
                 bookOrderReturn.PosNo = Global.Instance.Worker.PosNo;
                 bookOrderReturn.DeviceName = Global.Instance.DeviceInfo.ComputerName;
-                bookOrderReturn.Status = EcardOrderStatus.CANCELED;
+                bookOrderReturn.Status = EcardOrderStatus.TRADE_RETURN;
                 // Reset so the refund row is treated as a new record that has not yet been synced.
                 bookOrderReturn.SyncStatus = 0;
                 bookOrderReturn.UploadErrors = 0;
