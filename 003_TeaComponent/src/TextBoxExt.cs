@@ -50,6 +50,12 @@ namespace Tea.Component
             this.Height = this.FontHeight;
         }
 
+        /// <summary>
+        /// Grid steps in pixels for a design panel laid out in millimetres: the defaults above.
+        /// </summary>
+        public static class eXUnit { public const int mm = 2; }
+        public static class eYUnit { public const int mm = 18; }
+
         public int YUnit
         {
             get { return yUnit; }

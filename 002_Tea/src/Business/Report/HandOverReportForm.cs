@@ -4,17 +4,11 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using NPoco;
 using Tea.Component;
-using Tea.Component.Native;
 using Tea.Core;
-using Tea.Core.PaxSdk;
-using Tea.Core.Setting;
 using Tea.Core.Utils;
 using Tea.Entity;
 using Tea.Entity.HandOver;
-using Tea.Entity.Reportent;
-using Tea.Entity.Table;
 using Tea.Business.Utils;
-using Tea.Core.Machine.Printer;
 
 namespace Tea.Business.Report
 {

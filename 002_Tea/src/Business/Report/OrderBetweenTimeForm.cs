@@ -9,7 +9,6 @@ using Tea.Core;
 using Tea.Core.Utils;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using Tea.Model;
 
 namespace Tea.Business.Report
 {

@@ -1,10 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using POSV1.Printer.Label;
 using Tea.Component;
 using Tea.Core;
-using Tea.Core.ApiResponse;
-using Tea.Core.File;
 using Tea.Core.MessageEvent;
 using Tea.Core.OrderObject;
 using Tea.Core.Pay;

@@ -14,6 +14,7 @@ using Tea.Component;
 using Tea.Core;
 using Tea.Core.Utils;
 using Tea.Entity;
+using PrinterTemplate = Tea.Entity.PrinterTemplate;
 
 namespace Tea.Business.Setting
 {

@@ -7,12 +7,8 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Tea.Core;
 using Tea.Entity;
-using Tea.Entity.Manager;
 using Tea.Manager;
 using NLog;
-using Tea.Entity.Util;
-using Tea.Component.Tea.Component;
-using Tea.Business.PosControl;
 
 
 namespace Tea.Business.Setting {

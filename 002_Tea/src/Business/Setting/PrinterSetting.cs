@@ -11,11 +11,8 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Tea.Component;
-using Tea.Component.FormatConvert;
 using Tea.Core;
 using Tea.Core.MessageEvent;
-using Tea.Core.PrintEvent;
-using Tea.Core.Printer;
 using Tea.Core.Utils;
 using Tea.Entity;
 
@@ -761,7 +758,6 @@ namespace Tea.Business.Setting
 
 		private TouchButtonX touchButtonX13;
 
-		private static Logger logger;
 
 		public PrinterSetting()
 		{

@@ -5,7 +5,6 @@ using Tea.Component;
 using Tea.Core;
 using Tea.Core.MessageEvent;
 using Tea.Core.Utils;
-using Tea.Misc;
 using DialogForm = Tea.Component.DialogForm;
 
 namespace Tea.Business.Ws
