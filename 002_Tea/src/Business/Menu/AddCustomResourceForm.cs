@@ -13,7 +13,7 @@ using System.Collections.Generic;
 
 namespace Tea.Business.Menu
 {
-    public partial class AddCustomResourceForm : Tea.Component.BusinessForm
+    public partial class AddCustomResourceForm : BusinessForm
     {
         private Resources currentResources = null;
         private string currentItem;
@@ -124,16 +124,16 @@ namespace Tea.Business.Menu
                 ModuleKeyCode keyCode = (Tea.Core.ModuleKeyCode)Enum.Parse(typeof(Tea.Core.ModuleKeyCode), res.KeyCode);
                 switch (keyCode)
                 {
-                    case ModuleKeyCode.DISCOUNT_AMT:
+                    case ModuleKeyCode.单品定额优惠:
                         checkBoxX1.Checked = true;
                         break;
-                    case ModuleKeyCode.ORDER_DISCOUNT_AMT:
+                    case ModuleKeyCode.整单定额优惠:
                         checkBoxX2.Checked = true;
                         break;
-                    case ModuleKeyCode.DISCOUNT_RATE:
+                    case ModuleKeyCode.单品定率折扣:
                         checkBoxX3.Checked = true;
                         break;
-                    case ModuleKeyCode.ORDER_DISCOUNT_RATE:
+                    case ModuleKeyCode.整单定率折扣:
                         checkBoxX4.Checked = true;
                         break;
                 }
@@ -182,16 +182,16 @@ namespace Tea.Business.Menu
             ModuleKeyCode keyCode = (Tea.Core.ModuleKeyCode)Enum.Parse(typeof(Tea.Core.ModuleKeyCode), this.currentItem);
             switch (keyCode)
             {
-                case ModuleKeyCode.DISCOUNT_AMT:
+                case ModuleKeyCode.单品定额优惠:
                     authCode = "1018";
                     break;
-                case ModuleKeyCode.ORDER_DISCOUNT_AMT:
+                case ModuleKeyCode.整单定额优惠:
                     authCode = "1019";
                     break;
-                case ModuleKeyCode.DISCOUNT_RATE:
+                case ModuleKeyCode.单品定率折扣:
                     authCode = "1020";
                     break;
-                case ModuleKeyCode.ORDER_DISCOUNT_RATE:
+                case ModuleKeyCode.整单定率折扣:
                     authCode = "1021";
                     break;
             }
@@ -327,7 +327,7 @@ namespace Tea.Business.Menu
                 {
                     // An amount of 0, or text that does not parse (value stays 0), is flagged as
                     // invalid. A negative amount is a surcharge: -5 shows "单品加5元".
-                    case ModuleKeyCode.DISCOUNT_AMT:
+                    case ModuleKeyCode.单品定额优惠:
                         if (value == 0)
                         {
                             hint = "数值非法";
@@ -341,7 +341,7 @@ namespace Tea.Business.Menu
                             hint = string.Format("单品加{0}元", value * -1);
                         }
                         break;
-                    case ModuleKeyCode.ORDER_DISCOUNT_AMT:
+                    case ModuleKeyCode.整单定额优惠:
                         if (value == 0)
                         {
                             hint = "数值非法";
@@ -355,7 +355,7 @@ namespace Tea.Business.Menu
                             hint = string.Format("整单加{0}元", value * -1);
                         }
                         break;
-                    case ModuleKeyCode.DISCOUNT_RATE:
+                    case ModuleKeyCode.单品定率折扣:
                         // A rate must lie strictly between 0 and 100 and is shown in tenths. For
                         // example, 85 gives "单品打8.5折". Out-of-range or unparsable text clears the
                         // box, so a save attempt then stops at the empty check.
@@ -371,7 +371,7 @@ namespace Tea.Business.Menu
                             hint = "数值非法";
                         }
                         break;
-                    case ModuleKeyCode.ORDER_DISCOUNT_RATE:
+                    case ModuleKeyCode.整单定率折扣:
                         value = 0;
                         double.TryParse(num, out value);
                         if (value > 0 && value < 100)

@@ -9,6 +9,7 @@ using System.Data;
 using Tea.Core;
 using System.Drawing;
 using POSV1.Printer;
+using FontStyle = System.Drawing.FontStyle;
 
 namespace Tea.Business.Report {
   public partial class DaySaleReportForm : BusinessForm {

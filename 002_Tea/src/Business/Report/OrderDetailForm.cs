@@ -363,7 +363,7 @@ namespace Tea.Business.Report
                 OrderObject orderObject = OrderUtils.GetOrderObjectByTradeNo(tradeNo);
                 // The status is checked again from the database. The grid row may be stale, and
                 // another refund may have finished since the button check.
-                if (orderObject.Status != OrderStatus.已结账)
+                if (orderObject.Status != OrderStatus.TRADE_FINISHED)
                 {
                     return new Tuple<bool, string>(false, "非正常状态，不能退款！");
                 }
@@ -388,7 +388,7 @@ namespace Tea.Business.Report
                 nOrderObject.PosNo = Global.Instance.Worker.PosNo;
                 nOrderObject.DeviceName = Global.Instance.DeviceInfo.ComputerName;
                 nOrderObject.BackCause = reCause;
-                nOrderObject.Status = OrderStatus.已退单;
+                nOrderObject.Status = OrderStatus.TRADE_RETURN;
                 nOrderObject.SyncStatus = 0;
                 nOrderObject.UploadErrors = 0;
 

@@ -15,6 +15,7 @@ using Tea.Core;
 using Tea.Core.Utils;
 using Tea.Entity;
 using PrinterTemplate = Tea.Entity.PrinterTemplate;
+using PrinterUtils = Tea.Core.Utils.PrinterUtils;
 
 namespace Tea.Business.Setting
 {

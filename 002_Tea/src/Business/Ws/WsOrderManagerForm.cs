@@ -518,7 +518,7 @@ namespace Tea.Business.Ws
                 orderObject.PosNo = Global.Instance.Worker.PosNo;
                 orderObject.DeviceName = Global.Instance.DeviceInfo.ComputerName;
                 orderObject.BackCause = reCause;
-                orderObject.Status = OrderStatus.Charge_Back;
+                orderObject.Status = OrderStatus.TRADE_RETURN;
                 orderObject.SyncStatus = 0;
                 orderObject.UploadErrors = 0;
                 orderObject.HandOverId = Global.Instance.HandOverId;
