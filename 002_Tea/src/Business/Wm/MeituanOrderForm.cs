@@ -1,0 +1,59 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Tea.Component;
+using Tea.Core.Wm;
+using Tea.Entity.Meituan;
+
+namespace Tea.Business.Wm
+{
+    /// <summary>
+    /// 美团外卖订单
+    /// </summary>
+    public class MeituanOrderForm : WmOrderForm
+    {
+        protected override string FormTitle
+        {
+            get { return "美团外卖订单"; }
+        }
+
+        protected override List<KeyValuePair<string, string>> OrderTypes
+        {
+            get
+            {
+                return new List<KeyValuePair<string, string>>()
+                {
+                    new KeyValuePair<string, string>("全部订单", "0"),
+                    new KeyValuePair<string, string>("有效订单", "1"),
+                    new KeyValuePair<string, string>("无效订单", "2")
+                };
+            }
+        }
+
+        protected override Tuple<bool, string, List<Control>, int> QueryWaitDealOrder(int pageNum, int pageSize)
+        {
+            return ToResult(MeituanApi.QueryWaitDealOrder(pageNum, pageSize));
+        }
+
+        protected override Tuple<bool, string, List<Control>, int> QueryOrder(string orderDate, string type, int pageNum, int pageSize)
+        {
+            return ToResult(MeituanApi.QueryOrder(orderDate, int.Parse(type), pageNum, pageSize));
+        }
+
+        private static Tuple<bool, string, List<Control>, int> ToResult(MeituanOrderResponse response)
+        {
+            // 查询历史订单异常时返回null
+            if (response == null)
+            {
+                return new Tuple<bool, string, List<Control>, int>(false, "查询美团订单异常", null, 0);
+            }
+            if (!response.IsSucc)
+            {
+                return new Tuple<bool, string, List<Control>, int>(false, response.Message, null, 0);
+            }
+            List<Control> items = (response.OrderList ?? new List<MeituanOrder>()).Select(x => (Control)new MeituanOrderDetailItem(x)).ToList();
+            return new Tuple<bool, string, List<Control>, int>(true, response.Message, items, response.PageCount);
+        }
+    }
+}
