@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
+using System.Windows.Forms;
 using NLog;
 
 namespace Tea.Core.MessageEvent
 {
     /// <summary>
-    /// 按主题发布/订阅消息。处理函数在订阅时所在线程的同步上下文(界面线程)里执行，
+    /// 按主题发布/订阅消息。处理函数属于窗体或控件时，在该控件的界面线程上执行，
     /// 所以后台任务发出的消息可以直接更新界面。
     /// </summary>
     public static class MsgEvent
@@ -22,7 +23,6 @@ namespace Tea.Core.MessageEvent
             public EventHandler<MsgEventArgs> Handler;
             public object Sender;
             public bool Async;
-            public SynchronizationContext Context;
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Tea.Core.MessageEvent
                 {
                     _listeners[subject] = new List<Listener>();
                 }
-                _listeners[subject].Add(new Listener { Handler = handler, Sender = sender, Async = async, Context = SynchronizationContext.Current });
+                _listeners[subject].Add(new Listener { Handler = handler, Sender = sender, Async = async });
             }
         }
 
@@ -99,17 +99,18 @@ namespace Tea.Core.MessageEvent
                 };
                 try
                 {
-                    if (item.Context == null || item.Context == SynchronizationContext.Current)
+                    Control control = item.Handler.Target as Control;
+                    if (control == null || !control.InvokeRequired || !control.IsHandleCreated || control.IsDisposed)
                     {
                         call(null);
                     }
                     else if (item.Async)
                     {
-                        item.Context.Post(call, null);
+                        control.BeginInvoke(call, new object[] { null });
                     }
                     else
                     {
-                        item.Context.Send(call, null);
+                        control.Invoke(call, new object[] { null });
                     }
                 }
                 catch (Exception ex)
