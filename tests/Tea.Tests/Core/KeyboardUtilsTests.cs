@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Tea.Core.Utils;
@@ -11,31 +10,6 @@ namespace Tea.Tests.Core
     [Collection("WinForms")]
     public class KeyboardUtilsTests
     {
-        [DllImport("libX11.so.6")]
-        private static extern IntPtr XOpenDisplay(IntPtr name);
-
-        [DllImport("libX11.so.6")]
-        private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
-
-        [DllImport("libX11.so.6")]
-        private static extern int XCloseDisplay(IntPtr display);
-
-        /// <summary>
-        /// Under Xvfb no window manager hands the focus to the form, so the test does what a
-        /// click on the window would do.
-        /// </summary>
-        private static void FocusWindow(Form form)
-        {
-            if (Type.GetType("Mono.Runtime") == null)
-            {
-                form.Activate();
-                return;
-            }
-            IntPtr display = XOpenDisplay(IntPtr.Zero);
-            XSetInputFocus(display, form.Handle, 1, IntPtr.Zero);
-            XCloseDisplay(display);
-        }
-
         /// <summary>
         /// The forms' Enter/Esc handling: a key typed into a window of the program, here the
         /// on-screen keypad's "return", reaches the registered handler, and stops after
@@ -56,9 +30,8 @@ namespace Tea.Tests.Core
                 timer.Tick += (s, e) =>
                 {
                     step++;
-                    if (step == 1) { FocusWindow(form); }
-                    else if (step == 2) { box.Focus(); InputSimulatorUtils.SendKey(KeyCodes.Map["return"]); }
-                    else if (step == 3) { KeyboardUtils.Instance.UnRegisterHook(handler); InputSimulatorUtils.SendKey(KeyCodes.Map["return"]); }
+                    if (step == 1) { box.Focus(); InputSimulatorUtils.SendKey(KeyCodes.Map["return"]); }
+                    else if (step == 2) { KeyboardUtils.Instance.UnRegisterHook(handler); InputSimulatorUtils.SendKey(KeyCodes.Map["return"]); }
                     else { timer.Stop(); form.Close(); }
                 };
                 form.Load += (s, e) => { KeyboardUtils.Instance.RegisterHook(handler); timer.Start(); };
