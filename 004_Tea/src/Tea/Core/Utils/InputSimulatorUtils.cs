@@ -1,26 +1,20 @@
 using System;
-using System.Linq;
-using System.Runtime.InteropServices;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Tea.Core.Utils
 {
     /// <summary>
-    /// 向当前获得焦点的控件模拟键盘输入(屏幕键盘)
+    /// 向当前获得焦点的控件模拟键盘输入
     /// </summary>
     public static class InputSimulatorUtils
     {
-        [DllImport("libX11.so.6")]
-        private static extern IntPtr XOpenDisplay(IntPtr name);
-
-        [DllImport("libX11.so.6")]
-        private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
-
-        [DllImport("libX11.so.6")]
-        private static extern int XSync(IntPtr display, bool discard);
-
-        [DllImport("libX11.so.6")]
-        private static extern int XCloseDisplay(IntPtr display);
+        // Off Windows, SendKeys types nothing. There the keys are posted to the focused control through
+        // Mono's own message queue, as Windows' input injection would: the program's key filter
+        // (KeyboardUtils) and the control both see them.
+        private static readonly bool IsWindows = Environment.OSVersion.Platform == PlatformID.Win32NT;
+        private const int WM_KEYDOWN = 0x0100;
+        private const int WM_KEYUP = 0x0101;
 
         public static void SendKey(string keys)
         {
@@ -28,45 +22,84 @@ namespace Tea.Core.Utils
             {
                 return;
             }
-            if (Form.ActiveForm == null)
+            if (IsWindows)
             {
-                ActivateFocusedForm();
+                SendKeys.Send(keys);
+                return;
             }
-            SendKeys.Send(keys);
+            IntPtr focused = FocusedHandle();
+            if (focused == IntPtr.Zero)
+            {
+                return;
+            }
+            for (int i = 0; i < keys.Length; i++)
+            {
+                int close = keys[i] == '{' ? keys.IndexOf('}', i + 2) : -1;
+                string name = close < 0 ? keys[i].ToString() : keys.Substring(i + 1, close - i - 1);
+                i = close < 0 ? i : close;
+                Keys key = KeyOf(name);
+                if (key != Keys.None)
+                {
+                    Post(focused, WM_KEYDOWN, (int)key);
+                    Post(focused, WM_KEYUP, (int)key);
+                }
+            }
         }
 
         /// <summary>
-        /// SendKeys types into the active window only. Under Mono on an X display without a window
-        /// manager no window of the program ever becomes active, so the X input focus is given to
-        /// the form that holds the focused control, as a click on it would under a window manager.
+        /// The key that types one character or names one special key of the SendKeys format.
         /// </summary>
-        private static void ActivateFocusedForm()
+        private static Keys KeyOf(string name)
         {
-            if (Type.GetType("Mono.Runtime") == null)
+            Keys key;
+            if (name.Length == 1)
             {
-                return;
+                char c = char.ToUpperInvariant(name[0]);
+                if (c >= '0' && c <= '9') return Keys.D0 + (c - '0');
+                if (c >= 'A' && c <= 'Z') return Keys.A + (c - 'A');
+                switch (c)
+                {
+                    case '.': return Keys.OemPeriod;
+                    case ',': return Keys.Oemcomma;
+                    case '-': return Keys.OemMinus;
+                    case '+': return Keys.Add;
+                    default: return Keys.None;
+                }
             }
-            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.ContainsFocus);
+            return Enum.TryParse(name == "ENTER" ? "Return" : name == "BACKSPACE" ? "Back" : name, true, out key) ? key : Keys.None;
+        }
+
+        private static IntPtr FocusedHandle()
+        {
+            // Without a window manager no form is active: the focus is then in the newest open form that holds it.
+            Form form = Form.ActiveForm;
+            for (int i = Application.OpenForms.Count - 1; form == null && i >= 0; i--)
+            {
+                if (Application.OpenForms[i].ContainsFocus)
+                {
+                    form = Application.OpenForms[i];
+                }
+            }
             if (form == null)
             {
-                return;
+                return IntPtr.Zero;
             }
-            try
+            Control control = form;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
             {
-                IntPtr display = XOpenDisplay(IntPtr.Zero);
-                if (display == IntPtr.Zero)
-                {
-                    return;
-                }
-                XSetInputFocus(display, form.Handle, 1, IntPtr.Zero);
-                XSync(display, false);
-                XCloseDisplay(display);
-                Application.DoEvents();
+                control = ((ContainerControl)control).ActiveControl;
             }
-            catch (Exception)
-            {
-                // Not an X display: SendKeys goes to whatever is active.
-            }
+            return control.Handle;
+        }
+
+        private static void Post(IntPtr handle, int message, int wParam)
+        {
+            Assembly forms = typeof(Control).Assembly;
+            Type xplat = forms.GetType("System.Windows.Forms.XplatUI");
+            Type msg = forms.GetType("System.Windows.Forms.Msg");
+            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
+                new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            post.Invoke(null, new object[] { handle, Enum.ToObject(msg, message), (IntPtr)wParam, IntPtr.Zero });
         }
     }
 }
