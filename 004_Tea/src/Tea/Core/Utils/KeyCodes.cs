@@ -23,13 +23,17 @@ namespace Tea.Core.Utils
             map["00"] = "00";
             map["."] = ".";
             map["-"] = "-";
-            map["+"] = "{+}";
-            map["@"] = "@";
+            // Shifted keys of the US layout: Mono's SendKeys cannot send "{+}" or "@" as such.
+            map["+"] = "+=";
+            map["@"] = "+2";
             map["oem_comma"] = ",";
             map["oem_period"] = ".";
             map["back"] = "{BACKSPACE}";
-            map["delete"] = "{DELETE}";
+            map["delete"] = "{BACKSPACE}";
             map["return"] = "{ENTER}";
+            map["confirm"] = "{ENTER}";
+            map["submit"] = "{ENTER}";
+            map["cancel"] = "{ESC}";
             return map;
         }
     }
