@@ -1,20 +1,26 @@
 using System;
-using System.Reflection;
+using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace Tea.Core.Utils
 {
     /// <summary>
-    /// 向当前获得焦点的控件模拟键盘输入
+    /// 向当前获得焦点的控件模拟键盘输入(屏幕键盘)
     /// </summary>
     public static class InputSimulatorUtils
     {
-        // Off Windows, SendKeys types nothing. There the keys are posted to the focused control through
-        // Mono's own message queue, as Windows' input injection would: the program's key filter
-        // (KeyboardUtils) and the control both see them.
-        private static readonly bool IsWindows = Environment.OSVersion.Platform == PlatformID.Win32NT;
-        private const int WM_KEYDOWN = 0x0100;
-        private const int WM_KEYUP = 0x0101;
+        [DllImport("libX11.so.6")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XSync(IntPtr display, bool discard);
+
+        [DllImport("libX11.so.6")]
+        private static extern int XCloseDisplay(IntPtr display);
 
         public static void SendKey(string keys)
         {
@@ -22,84 +28,45 @@ namespace Tea.Core.Utils
             {
                 return;
             }
-            if (IsWindows)
+            if (Form.ActiveForm == null)
             {
-                SendKeys.Send(keys);
-                return;
+                ActivateFocusedForm();
             }
-            IntPtr focused = FocusedHandle();
-            if (focused == IntPtr.Zero)
-            {
-                return;
-            }
-            for (int i = 0; i < keys.Length; i++)
-            {
-                int close = keys[i] == '{' ? keys.IndexOf('}', i + 2) : -1;
-                string name = close < 0 ? keys[i].ToString() : keys.Substring(i + 1, close - i - 1);
-                i = close < 0 ? i : close;
-                Keys key = KeyOf(name);
-                if (key != Keys.None)
-                {
-                    Post(focused, WM_KEYDOWN, (int)key);
-                    Post(focused, WM_KEYUP, (int)key);
-                }
-            }
+            SendKeys.Send(keys);
         }
 
         /// <summary>
-        /// The key that types one character or names one special key of the SendKeys format.
+        /// SendKeys types into the active window only. Under Mono on an X display without a window
+        /// manager no window of the program ever becomes active, so the X input focus is given to
+        /// the form that holds the focused control, as a click on it would under a window manager.
         /// </summary>
-        private static Keys KeyOf(string name)
+        private static void ActivateFocusedForm()
         {
-            Keys key;
-            if (name.Length == 1)
+            if (Type.GetType("Mono.Runtime") == null)
             {
-                char c = char.ToUpperInvariant(name[0]);
-                if (c >= '0' && c <= '9') return Keys.D0 + (c - '0');
-                if (c >= 'A' && c <= 'Z') return Keys.A + (c - 'A');
-                switch (c)
-                {
-                    case '.': return Keys.OemPeriod;
-                    case ',': return Keys.Oemcomma;
-                    case '-': return Keys.OemMinus;
-                    case '+': return Keys.Add;
-                    default: return Keys.None;
-                }
+                return;
             }
-            return Enum.TryParse(name == "ENTER" ? "Return" : name == "BACKSPACE" ? "Back" : name, true, out key) ? key : Keys.None;
-        }
-
-        private static IntPtr FocusedHandle()
-        {
-            // Without a window manager no form is active: the focus is then in the newest open form that holds it.
-            Form form = Form.ActiveForm;
-            for (int i = Application.OpenForms.Count - 1; form == null && i >= 0; i--)
-            {
-                if (Application.OpenForms[i].ContainsFocus)
-                {
-                    form = Application.OpenForms[i];
-                }
-            }
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.ContainsFocus);
             if (form == null)
             {
-                return IntPtr.Zero;
+                return;
             }
-            Control control = form;
-            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+            try
             {
-                control = ((ContainerControl)control).ActiveControl;
+                IntPtr display = XOpenDisplay(IntPtr.Zero);
+                if (display == IntPtr.Zero)
+                {
+                    return;
+                }
+                XSetInputFocus(display, form.Handle, 1, IntPtr.Zero);
+                XSync(display, false);
+                XCloseDisplay(display);
+                Application.DoEvents();
             }
-            return control.Handle;
-        }
-
-        private static void Post(IntPtr handle, int message, int wParam)
-        {
-            Assembly forms = typeof(Control).Assembly;
-            Type xplat = forms.GetType("System.Windows.Forms.XplatUI");
-            Type msg = forms.GetType("System.Windows.Forms.Msg");
-            MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null,
-                new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
-            post.Invoke(null, new object[] { handle, Enum.ToObject(msg, message), (IntPtr)wParam, IntPtr.Zero });
+            catch (Exception)
+            {
+                // Not an X display: SendKeys goes to whatever is active.
+            }
         }
     }
 }
