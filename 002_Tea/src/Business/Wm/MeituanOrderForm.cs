@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Tea.Component;
+using Tea.Core.Utils;
 using Tea.Core.Wm;
 using Tea.Entity.Meituan;
 
@@ -52,7 +53,14 @@ namespace Tea.Business.Wm
             {
                 return new Tuple<bool, string, List<Control>, int>(false, response.Message, null, 0);
             }
-            List<Control> items = (response.OrderList ?? new List<MeituanOrder>()).Select(x => (Control)new MeituanOrderDetailItem(x)).ToList();
+            List<MeituanOrder> orders = response.OrderList ?? new List<MeituanOrder>();
+            foreach (MeituanOrder order in orders)
+            {
+                // 美团的菜品和扩展属性以JSON文本返回，订单卡片和外卖小票读解析后的列表
+                order.ItemList = (string.IsNullOrEmpty(order.Detail) ? null : JsonUtils.Deserialize<List<MeituanOrderItem>>(order.Detail)) ?? new List<MeituanOrderItem>();
+                order.OrderExtraList = (string.IsNullOrEmpty(order.Extras) ? null : JsonUtils.Deserialize<List<MeituanOrderExtra>>(order.Extras)) ?? new List<MeituanOrderExtra>();
+            }
+            List<Control> items = orders.Select(x => (Control)new MeituanOrderDetailItem(x)).ToList();
             return new Tuple<bool, string, List<Control>, int>(true, response.Message, items, response.PageCount);
         }
     }
