@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Tea.Business;
+using Tea.Business.memberCard;
+using Tea.Component;
+using Tea.Core;
+using Tea.Core.MessageEvent;
+using Tea.Core.OrderObject;
+using Tea.Core.Utils;
+using Tea.Entity;
+using Tea.Tests.Orders;
+using Xunit;
+
+namespace Tea.Tests.Business.Payment
+{
+    /// <summary>
+    /// The pay screens as the main screen opens them (OrderPayForm for an order, CardRechargeForm
+    /// with CardChangePayForm for a card recharge), driven through their own key handlers, with the
+    /// program's database and the cloud stand-in.
+    /// </summary>
+    [Collection("Global database")]
+    public class PaymentScreenTests
+    {
+        private readonly GlobalDatabase _db;
+
+        public PaymentScreenTests(GlobalDatabase db)
+        {
+            _db = db;
+        }
+
+        /// <summary>
+        /// Calls a form's own private handler, as its button or key pad does.
+        /// </summary>
+        private static void Call(object form, string handler, params object[] args)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>
+        /// Lets the forms handle their queued messages until the condition holds (or 10 s pass).
+        /// </summary>
+        private static void PumpUntil(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        private static void UsePayModes(CloudStandIn cloud)
+        {
+            Global.Instance.PayModeDic = cloud.Seed["payModes"].ToObject<List<FoodPayMode>>().ToDictionary(m => m.No);
+        }
+
+        /// <summary>
+        /// Cash with the mantissa cut off (CashierMantissa 3): an order of 23.45 is paid 23 in
+        /// cash, and on settling the 0.45 goes in as the rounding pay (06); the main screen is
+        /// told of the order with both pays.
+        /// </summary>
+        [Fact]
+        public void CashPaySettlesWithTheRoundingPay()
+        {
+            using (var cloud = new CloudStandIn())
+            {
+                UsePayModes(cloud);
+                _db.SetConfig("CashierMantissa", "3");
+                var order = new OrderObject { TradeNo = OrderUtils.Instance.GenerateOrderTicketNo(), Maps = new ObservableDictionary<string, OrderItem>(), Pays = new List<OrderPay>() };
+                var item = new OrderItem { RowId = "r1", TradeNo = order.TradeNo, SequenceNo = 1, DishId = "d1", DishNo = "001", DishName = "奶茶", Price = 23.45m, PriceOrg = 23.45m, Count = 1, Promotions = new List<PromotionItem>() };
+                order.Maps.Add(item.RowId, item);
+
+                OrderObject notified = null;
+                EventHandler<MsgEventArgs> onPaid = (s, a) => notified = (OrderObject)a.Data;
+                MsgEvent.Receive(Constant.ORDER_PAYMENT_NOTIFY, onPaid);
+                var main = new Form();
+                try
+                {
+                    main.Show();
+                    var form = new OrderPayForm(Tea.Core.Pay.PayApi.GetPayModeByNo("01"), order);
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+
+                    // The cash box is prefilled with what is owed after the cut.
+                    Assert.Equal("23.00", Field<TextBox>(form, "txtCashAmount").Text);
+                    Call(form, "OnCashKbClick", form, new KeyboardEventArgs("submit"));
+                    Call(form, "OnSubmitAllPaysTouchClick", form, null);
+                    PumpUntil(() => notified != null);
+                }
+                finally
+                {
+                    MsgEvent.RemoveListener(Constant.ORDER_PAYMENT_NOTIFY, onPaid);
+                    _db.SetConfig("CashierMantissa", "0");
+                    main.Dispose();
+                }
+
+                Assert.NotNull(notified);
+                Assert.Equal(23m, notified.Paid);
+                var cash = notified.Pays.Single(p => p.PayTypeNo == "01");
+                Assert.Equal(23m, cash.Money);
+                Assert.Equal(0m, cash.Change);
+                var maling = notified.Pays.Single(p => p.PayTypeNo == "06");
+                Assert.Equal(0.45m, maling.Money);
+                // The caller's order is left as it was: the screen pays a copy.
+                Assert.Empty(order.Pays);
+            }
+        }
+
+        /// <summary>
+        /// A recharge of 100 on the plan 充值送 (100 gives 10) paid 150 in cash: the change record
+        /// and its pay are kept locally, the card is topped up in the cloud, and the record then
+        /// carries the cloud's figures and is marked done.
+        /// </summary>
+        [Fact]
+        public void CashRechargeIsBookedAndToppedUp()
+        {
+            using (var cloud = new CloudStandIn())
+            {
+                UsePayModes(cloud);
+                string cardNo = (string)cloud.Seed["cards"][0]["card"]["cardNo"];
+                var main = new Form();
+                // The recharge result is reported in a message box; it is answered here.
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f.Text == "充值结果") f.Close();
+                    }
+                };
+                try
+                {
+                    main.Show();
+                    var form = new CardRechargeForm(cardNo);
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+                    Field<NumericTextBox>(form, "rechargeAmountCom").Text = "100";
+                    Assert.Equal("10.0", Field<TextBox>(form, "giftAmountCom").Text);
+
+                    Call(form, "OnPayTouchClick", form, null);
+                    CardChangePayForm pay = null;
+                    PumpUntil(() => (pay = Application.OpenForms.OfType<CardChangePayForm>().FirstOrDefault()) != null && pay.Visible);
+                    Field<TextBox>(pay, "txtCashAmount").Text = "150";
+                    answer.Start();
+                    Call(pay, "OnCashKbClick", pay, new KeyboardEventArgs("submit"));
+                    PumpUntil(() => form.IsDisposed);
+                }
+                finally
+                {
+                    answer.Dispose();
+                    main.Dispose();
+                }
+
+                var change = SQLiteUtils.Query("select changeMoney, giveMoney, aftMoney, status, payStatus, voucherNo, tradeNo from food_card_change where cardNo = '" + cardNo + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
+                Assert.Equal(100m, StringUtils.GetDecimal(change["changeMoney"]));
+                Assert.Equal(10m, StringUtils.GetDecimal(change["giveMoney"]));
+                Assert.Equal((int)MemberCardChangeStatus.成功, StringUtils.GetInt(change["status"]));
+                Assert.Equal((int)MemberCardChangePayStatus.成功, StringUtils.GetInt(change["payStatus"]));
+                Assert.False(string.IsNullOrEmpty(StringUtils.GetString(change["voucherNo"])));
+                var pays = SQLiteUtils.Query("select money, paid, change from food_card_change_pay where tradeNo = '" + change["tradeNo"] + "'", "t").Tables["t"].Rows;
+                Assert.Equal(1, pays.Count);
+                Assert.Equal(100m, StringUtils.GetDecimal(pays[0]["money"]));
+                Assert.Equal(150m, StringUtils.GetDecimal(pays[0]["paid"]));
+                Assert.Equal(50m, StringUtils.GetDecimal(pays[0]["change"]));
+                // The cloud's balance after the top-up (500 + 100 + 10) is what the record keeps.
+                Assert.Equal(610m, StringUtils.GetDecimal(change["aftMoney"]));
+            }
+        }
+    }
+}
