@@ -74,9 +74,7 @@ namespace Tea.Tests.Business.Payment
             {
                 UsePayModes(cloud);
                 _db.SetConfig("CashierMantissa", "3");
-                var order = new OrderObject { TradeNo = OrderUtils.Instance.GenerateOrderTicketNo(), Maps = new ObservableDictionary<string, OrderItem>(), Pays = new List<OrderPay>() };
-                var item = new OrderItem { RowId = "r1", TradeNo = order.TradeNo, SequenceNo = 1, DishId = "d1", DishNo = "001", DishName = "奶茶", Price = 23.45m, PriceOrg = 23.45m, Count = 1, Promotions = new List<PromotionItem>() };
-                order.Maps.Add(item.RowId, item);
+                var order = NewOrder(23.45m);
 
                 OrderObject notified = null;
                 EventHandler<MsgEventArgs> onPaid = (s, a) => notified = (OrderObject)a.Data;
@@ -112,6 +110,62 @@ namespace Tea.Tests.Business.Payment
                 // The caller's order is left as it was: the screen pays a copy.
                 Assert.Empty(order.Pays);
             }
+        }
+
+        /// <summary>
+        /// A member card already on the order (no password) pays the whole 23.45: the cloud
+        /// charges the card, the pay keeps the balances before and after, and the order carries
+        /// the card.
+        /// </summary>
+        [Fact]
+        public void MemberCardPayChargesTheCard()
+        {
+            using (var cloud = new CloudStandIn())
+            {
+                UsePayModes(cloud);
+                string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];
+                var order = NewOrder(23.45m);
+                order.MemberCardEntity = MemberCardApi.GetCardByCardNo(cardNo);
+                decimal before = order.MemberCardEntity.Qamount + order.MemberCardEntity.Zamount;
+
+                OrderObject notified = null;
+                EventHandler<MsgEventArgs> onPaid = (s, a) => notified = (OrderObject)a.Data;
+                MsgEvent.Receive(Constant.ORDER_PAYMENT_NOTIFY, onPaid);
+                var main = new Form();
+                try
+                {
+                    main.Show();
+                    var form = new OrderPayForm(Tea.Core.Pay.PayApi.GetPayModeByNo("03"), order);
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+
+                    Call(form, "OnCardAmountKbClick", form, new KeyboardEventArgs("submit"));
+                    Call(form, "OnSubmitAllPaysTouchClick", form, null);
+                    PumpUntil(() => notified != null);
+                }
+                finally
+                {
+                    MsgEvent.RemoveListener(Constant.ORDER_PAYMENT_NOTIFY, onPaid);
+                    main.Dispose();
+                }
+
+                Assert.NotNull(notified);
+                Assert.Equal(cardNo, notified.MemberCard);
+                var pay = Assert.Single(notified.Pays);
+                Assert.Equal("03", pay.PayTypeNo);
+                Assert.Equal(23.45m, pay.Money);
+                Assert.Equal(before - 23.45m, pay.CardAftYe);
+                var card = MemberCardApi.GetCardByCardNo(cardNo);
+                Assert.Equal(before - 23.45m, card.Qamount + card.Zamount);
+            }
+        }
+
+        private static OrderObject NewOrder(decimal price)
+        {
+            var order = new OrderObject { TradeNo = OrderUtils.Instance.GenerateOrderTicketNo(), Maps = new ObservableDictionary<string, OrderItem>(), Pays = new List<OrderPay>() };
+            var item = new OrderItem { RowId = "r1", TradeNo = order.TradeNo, SequenceNo = 1, DishId = "d1", DishNo = "001", DishName = "奶茶", Price = price, PriceOrg = price, Count = 1, Promotions = new List<PromotionItem>() };
+            order.Maps.Add(item.RowId, item);
+            return order;
         }
 
         /// <summary>
