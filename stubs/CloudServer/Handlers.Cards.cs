@@ -32,7 +32,7 @@ namespace CloudServer
             Add("ecard.amount.change", true, "pageNumber,pageSize,startDate,endDate,type", call =>
             {
                 var card = CardOf(call);
-                var flows = FilterFlows(card.FundFlows, call, f => f.Type, f => f.CreateDate);
+                var flows = FilterFlows(card.FundFlows, call, f => f.Type, f => FlowDate(f.CreateDate));
                 var response = new MemberCardFundFlowResponse();
                 response.List = Page(flows, call, response);
                 return response;
@@ -40,7 +40,7 @@ namespace CloudServer
             Add("ecard.jifen.change", true, "pageNumber,pageSize,startDate,endDate,type", call =>
             {
                 var card = CardOf(call);
-                var flows = FilterFlows(card.PointFlows, call, f => f.Type, f => f.CreateDate);
+                var flows = FilterFlows(card.PointFlows, call, f => f.Type, f => FlowDate(f.CreateDate));
                 var response = new MemberCardPointFlowResponse();
                 response.List = Page(flows, call, response);
                 return response;
@@ -150,10 +150,22 @@ namespace CloudServer
                 VoucherNo = voucherNo, Type = type, Status = 0, AmountTypeId = type.ToString(), AmountType = typeName,
                 Money = money, NAmount = card.Card.Qamount, WorkerNo = call.Worker != null ? call.Worker.No : null,
                 StoreNo = _data.Store.No, StoreName = _data.Store.Name, PosNo = call.Get("posNo"),
-                SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = Now()
+                SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = FlowNow()
             };
             card.FundFlows.Add(flow);
             return flow;
+        }
+
+        // A card flow's createDate is the Unix time in milliseconds (how the program reads it).
+        private static string FlowNow()
+        {
+            return ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString();
+        }
+
+        private static string FlowDate(string ms)
+        {
+            long t;
+            return long.TryParse(ms, out t) ? new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(t).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") : ms;
         }
 
         private void PointFlow(ApiCall call, CardRecord card, int type, string typeName, decimal points, string busNo, string voucherNo)
@@ -163,7 +175,7 @@ namespace CloudServer
                 Id = _data.NextId(), CardNo = card.Card.CardNo, Mobile = card.Card.PhoneNo, BusNo = busNo, VoucherNo = voucherNo,
                 Type = type, Status = 0, JifenTypeId = type.ToString(), JifenType = typeName, Jifen = points, NJifen = card.Card.Cjifen,
                 WorkerNo = call.Worker != null ? call.Worker.No : null, StoreNo = _data.Store.No, StoreName = _data.Store.Name,
-                PosNo = call.Get("posNo"), SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = Now()
+                PosNo = call.Get("posNo"), SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = FlowNow()
             });
         }
 
