@@ -65,9 +65,26 @@ namespace Tea.Business.Setting
         public static Dictionary<string, Config> Printer_DefaultValue()
         {
             Dictionary<string, Config> result = new Dictionary<string, Config>();
-            // 打印机未设置时为空，打印时提示未设置打印机
-            Add(result, "peripheral", "小票打印机", "PeripheralCashierTicket", "");
-            Add(result, "peripheral", "标签打印机", "PeripheralCashierLabel", "");
+            // 打印机默认为设置页的初始值：USB口的小票打印机和标签打印机
+            PrinterItem ticket = new PrinterItem();
+            ticket.Name = "爱普生T82";
+            ticket.Dpi = 203;
+            ticket.PaperType = "小票 80mm";
+            ticket.Data = new Dictionary<string, string>() { { "port", "USB" }, { "baud", "9600" }, { "pid", "0" }, { "vid", "0" }, { "ip", "" }, { "driver", "" }, { "ticketOpenCashboxAuto", "false" }, { "ticketCutPaperAuto", "false" } };
+            ticket.InitCommand = "27,64";
+            ticket.NormalCommand = "27,33,2,28,33,2";
+            ticket.CashboxCommand = "27,112,0,100,100";
+            ticket.DoubleHeightCommand = "27,33,16,28,33,8";
+            ticket.DoubleWidthCommand = "27,33,32,28,33,4";
+            ticket.DoubleWidthHeightCommand = "27,33,48,28,33,12";
+            ticket.CutPageCommand = "29,86,66";
+            Add(result, "peripheral", "小票打印机", "PeripheralCashierTicket", JsonUtils.Serialize(ticket));
+            PrinterItem label = new PrinterItem();
+            label.Name = "芯烨";
+            label.Dpi = 203;
+            label.PaperType = "条码标签";
+            label.Data = new Dictionary<string, string>() { { "port", "USB" }, { "baud", "9600" }, { "pid", "0" }, { "vid", "0" }, { "ip", "" }, { "driver", "" } };
+            Add(result, "peripheral", "标签打印机", "PeripheralCashierLabel", JsonUtils.Serialize(label));
             Add(result, "peripheral", "重打小票开钱箱", "RePrintOpenCashBox", "false");
             Add(result, "peripheral", "外卖接单打印", "WmAcceptPrint", "true");
             Add(result, "peripheral", "外卖打印标签", "WmPrintLabel", "false");
