@@ -22,7 +22,7 @@ namespace Tea.Core.Pay
         /// <summary>
         /// 网关地址，程序的.config中appSettings "ssPayUrl" 可以改写
         /// </summary>
-        private static string ssPayUrl = System.Configuration.ConfigurationManager.AppSettings["ssPayUrl"] ?? "http://www.sssyin.cn/openGateway/openService/";
+        private static string ssPayUrl { get { return System.Configuration.ConfigurationManager.AppSettings["ssPayUrl"] ?? "http://www.sssyin.cn/openGateway/openService/"; } }
 
         /// <summary>
         /// 搜搜产品入口地址
