@@ -32,7 +32,7 @@ namespace CloudServer
             Add("ecard.amount.change", true, "pageNumber,pageSize,startDate,endDate,type", call =>
             {
                 var card = CardOf(call);
-                var flows = FilterFlows(card.FundFlows, call, f => f.Type, f => f.CreateDate);
+                var flows = FilterFlows(card.FundFlows, call, f => f.Type, f => FlowDate(f.CreateDate));
                 var response = new MemberCardFundFlowResponse();
                 response.List = Page(flows, call, response);
                 return response;
@@ -40,7 +40,7 @@ namespace CloudServer
             Add("ecard.jifen.change", true, "pageNumber,pageSize,startDate,endDate,type", call =>
             {
                 var card = CardOf(call);
-                var flows = FilterFlows(card.PointFlows, call, f => f.Type, f => f.CreateDate);
+                var flows = FilterFlows(card.PointFlows, call, f => f.Type, f => FlowDate(f.CreateDate));
                 var response = new MemberCardPointFlowResponse();
                 response.List = Page(flows, call, response);
                 return response;
@@ -74,10 +74,12 @@ namespace CloudServer
             Add("ecard.back.busticket", true, "description,posNo", RefundConsume);
         }
 
-        // MemberCardFundFlow.Type / MemberCardPointFlow.Type
+        // MemberCardFundFlow.Type / MemberCardPointFlow.Type, as the card flow screen names them
+        // (充值 1, 消费 2, 赠送 3, 退款 4).
         private const int FlowRecharge = 1;
         private const int FlowConsume = 2;
-        private const int FlowRefund = 3;
+        private const int FlowGift = 3;
+        private const int FlowRefund = 4;
 
         private CardRecord CardOf(ApiCall call)
         {
@@ -148,10 +150,22 @@ namespace CloudServer
                 VoucherNo = voucherNo, Type = type, Status = 0, AmountTypeId = type.ToString(), AmountType = typeName,
                 Money = money, NAmount = card.Card.Qamount, WorkerNo = call.Worker != null ? call.Worker.No : null,
                 StoreNo = _data.Store.No, StoreName = _data.Store.Name, PosNo = call.Get("posNo"),
-                SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = Now()
+                SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = FlowNow()
             };
             card.FundFlows.Add(flow);
             return flow;
+        }
+
+        // A card flow's createDate is the Unix time in milliseconds (how the program reads it).
+        private static string FlowNow()
+        {
+            return ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString();
+        }
+
+        private static string FlowDate(string ms)
+        {
+            long t;
+            return long.TryParse(ms, out t) ? new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(t).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") : ms;
         }
 
         private void PointFlow(ApiCall call, CardRecord card, int type, string typeName, decimal points, string busNo, string voucherNo)
@@ -161,7 +175,7 @@ namespace CloudServer
                 Id = _data.NextId(), CardNo = card.Card.CardNo, Mobile = card.Card.PhoneNo, BusNo = busNo, VoucherNo = voucherNo,
                 Type = type, Status = 0, JifenTypeId = type.ToString(), JifenType = typeName, Jifen = points, NJifen = card.Card.Cjifen,
                 WorkerNo = call.Worker != null ? call.Worker.No : null, StoreNo = _data.Store.No, StoreName = _data.Store.Name,
-                PosNo = call.Get("posNo"), SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = Now()
+                PosNo = call.Get("posNo"), SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = FlowNow()
             });
         }
 
@@ -198,17 +212,22 @@ namespace CloudServer
                 Status = 0, Message = "充值成功", CardNo = c.CardNo, BusNo = _data.NextId(),
                 Premoney = c.Qamount, Money = money, Givemoney = giveMoney, Prejf = c.Cjifen, Givejf = givePoint
             };
-            c.Qamount += money + giveMoney;
-            c.Zamount += giveMoney;
-            c.Cjifen += givePoint;
-            c.Zjifen += givePoint;
-            response.Aftmoney = c.Qamount;
-            response.Aftjf = c.Cjifen;
-            FundFlow(call, card, FlowRecharge, "充值", money + giveMoney, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
+            c.Qamount += money;
+            FundFlow(call, card, FlowRecharge, "充值", money, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
+            if (giveMoney != 0)
+            {
+                c.Qamount += giveMoney;
+                c.Zamount += giveMoney;
+                FundFlow(call, card, FlowGift, "充值赠送", giveMoney, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
+            }
             if (givePoint != 0)
             {
-                PointFlow(call, card, FlowRecharge, "充值赠送", givePoint, response.BusNo, call.Get("voucherNo"));
+                c.Cjifen += givePoint;
+                c.Zjifen += givePoint;
+                PointFlow(call, card, FlowGift, "充值赠送", givePoint, response.BusNo, call.Get("voucherNo"));
             }
+            response.Aftmoney = c.Qamount;
+            response.Aftjf = c.Cjifen;
             return response;
         }
 
@@ -288,7 +307,7 @@ namespace CloudServer
             FundFlow(call, card, FlowRefund, "消费退款", consume.Money, call.Get("backBusNo"), call.Get("backPayNo"), "储值卡");
             if (points != 0)
             {
-                PointFlow(call, card, FlowRefund, "退款扣减积分", -points, call.Get("backBusNo"), call.Get("backPayNo"));
+                PointFlow(call, card, FlowRefund, "消费退款", -points, call.Get("backBusNo"), call.Get("backPayNo"));
             }
             return response;
         }
