@@ -153,7 +153,7 @@ namespace Tea.Business.Setting
             // PrinterSetting
             // 
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.superTabControl2);
             this.Name = "PrinterSetting";
             this.Size = new global::System.Drawing.Size(702, 471);
