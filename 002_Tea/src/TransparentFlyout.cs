@@ -71,6 +71,9 @@ namespace Tea
 
 
             this.HandleDestroyed += OnFormHandleDestroyed;
+            // Windows activates a form as it is shown; an X display without a window manager
+            // never does, so the popup is also placed when the overlay is first shown.
+            this.Shown += OnActivated;
         }
 
         public TransparentFlyout(Control overlay, double opacity, System.Drawing.Rectangle pointerBounds, System.Drawing.Rectangle contentBounds, Control content)
