@@ -112,7 +112,7 @@ namespace Tea.Business
             {
                 case @"CancelButton":
                     OnCancelButtonClick(new FlyoutEventArgs(FlyoutAction.Close, e.Value, null));
-                    break;
+                    return;
                 case @"AcceptButton":
                     // Rejects any total not below the amount due, so the reduction later is always
                     // greater than zero.
