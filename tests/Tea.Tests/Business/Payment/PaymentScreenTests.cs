@@ -228,5 +228,72 @@ namespace Tea.Tests.Business.Payment
                 Assert.Equal(610m, StringUtils.GetDecimal(change["aftMoney"]));
             }
         }
+            /// <summary>
+        /// A gift card worth 80 (the plan of face value 80 sells at 76) is sold for 100 in cash:
+        /// the sale and its pay are kept locally as paid; refunding it from the sales list keeps a
+        /// negative return order and marks the sale returned.
+        /// </summary>
+        [Fact]
+        public void GiftCardSaleIsBookedAndRefunded()
+        {
+            using (var cloud = new CloudStandIn())
+            {
+                UsePayModes(cloud);
+                string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from food_ecard_gift_plan");
+                    db.Insert(new EcardGiftPlan { Id = IdWorkerUtils.Instance.NextId(), TypeId = "2001", No = "80", Name = "80元礼品卡", FaceMoney = 80, Price = 76, Enable = 1 });
+                }
+                EcardOrder sold = null;
+                EventHandler<MsgEventArgs> onPaid = (s, a) => sold = (EcardOrder)a.Data;
+                MsgEvent.Receive(Constant.ECARD_ORDER_PAYMENT_NOTIFY, onPaid);
+                var main = new Form();
+                try
+                {
+                    main.Show();
+                    var form = new EcardGiftSaleForm();
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+                    Field<TextBox>(form, "cardNoInput").Text = cardNo;
+                    Call(form, "OnQueryTouchClick", form, null);
+                    Assert.Equal("76", StringUtils.GetDecimal(Field<TextBox>(form, "shouldPayCom").Text).ToString("0"));
+
+                    Call(form, "OnAcceptTouchClick", form, null);
+                    CardPayForm pay = null;
+                    PumpUntil(() => (pay = Application.OpenForms.OfType<CardPayForm>().FirstOrDefault()) != null && pay.Visible);
+                    Field<TextBox>(pay, "txtCashAmount").Text = "100";
+                    Call(pay, "OnCashKbClick", pay, new KeyboardEventArgs("submit"));
+                    PumpUntil(() => Field<Control>(form, "orderFinishStampPanel").Visible);
+                }
+                finally
+                {
+                    MsgEvent.RemoveListener(Constant.ECARD_ORDER_PAYMENT_NOTIFY, onPaid);
+                    main.Dispose();
+                }
+
+                Assert.NotNull(sold);
+                var sale = SQLiteUtils.Query("select id, tradeNo, money, status from food_ecard_order where tradeNo = '" + sold.TradeNo + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
+                Assert.Equal(76m, StringUtils.GetDecimal(sale["money"]));
+                Assert.Equal((int)EcardOrderStatus.TRADE_FINISHED, StringUtils.GetInt(sale["status"]));
+                var salePay = SQLiteUtils.Query("select money, paid, change from food_ecard_order_pay where tradeNo = '" + sale["tradeNo"] + "'", "t").Tables["t"].Rows[0];
+                Assert.Equal(24m, StringUtils.GetDecimal(salePay["change"]));
+
+                var flow = new EcardSaleFlowForm();
+                try
+                {
+                    var result = flow.GetType().GetMethod("DoOrderRefund", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(flow, new object[] { sale["id"].ToString() }) as Tuple<bool, string>;
+                    Assert.True(result.Item1, result.Item2);
+                }
+                finally
+                {
+                    flow.Dispose();
+                }
+                var back = SQLiteUtils.Query("select money, status from food_ecard_order where tradeNoOrg = '" + sale["tradeNo"] + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
+                Assert.Equal(-76m, StringUtils.GetDecimal(back["money"]));
+                Assert.Equal((int)EcardOrderStatus.TRADE_RETURN, StringUtils.GetInt(back["status"]));
+                Assert.Equal((int)EcardOrderStatus.TRADE_RETURN, StringUtils.GetInt(SQLiteUtils.Query("select status from food_ecard_order where id = '" + sale["id"] + "'", "t").Tables["t"].Rows[0][0]));
+            }
+        }
     }
 }
