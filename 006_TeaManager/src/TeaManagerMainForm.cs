@@ -19,9 +19,8 @@ namespace TeaManager
         /// </summary>
         private int DefaultPaddingLeftRight = -2;
         /// <summary>
-        /// Kept from construction; only the start sub-menu is used later, to choose which sub tile
-        /// is checked first. The start main menu is stored but the first main tile is always the
-        /// one checked.
+        /// Kept from construction to choose which main tile and which sub tile are checked first
+        /// (the first tile on the page when the menu is not there).
         /// </summary>
         private ManagerMainMenuEnum startMainMenu;
         private ManagerSubMenuEnum startSubMenu;
@@ -106,7 +105,7 @@ namespace TeaManager
             RefreshMain();
         }
         /// <summary>
-        /// Rebuilds the main tiles for the current page and checks the first one, which in turn
+        /// Rebuilds the main tiles for the current page and checks the start one (else the first), which in turn
         /// fills and shows the sub-menu row for it.
         /// </summary>
         private void RefreshMain()
@@ -141,6 +140,10 @@ namespace TeaManager
                     actionItem.TileStyle.PaddingLeft = DefaultPaddingLeftRight;
                     actionItem.TileStyle.PaddingRight = DefaultPaddingLeftRight;
                     actionItem.Tag = menu;
+                    if (menu == startMainMenu)
+                    {
+                        active = actionItem;
+                    }
                     if (active == null)
                     {
                         active = actionItem;

@@ -77,6 +77,59 @@ namespace Tea.Tests.Manager
         }
 
         /// <summary>
+        /// The manager opens on the main and sub menu it is asked for, each stock sub menu with its
+        /// screen, for a worker holding those menus.
+        /// </summary>
+        [Fact]
+        public void ManagerOpensEachStockSubMenuOnItsScreen()
+        {
+            using (IDatabase db = Global.Instance.OpenDataBase)
+            {
+                db.Execute("delete from food_worker_authc where workerId = @0", Global.Instance.Worker.WorkerId);
+                foreach (var code in new[] { "101", "102", "103", "105" })
+                {
+                    db.Execute("insert into food_worker_authc (id, workerId, moduleNo) values (@0, @1, @2)", "auth" + code, Global.Instance.Worker.WorkerId, code);
+                }
+            }
+            // The worker's menus are read once, at first use.
+            typeof(WorkerAuthcApi).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            var expected = new Dictionary<ManagerSubMenuEnum, Type>
+            {
+                { ManagerSubMenuEnum.要货单, typeof(RequireGoods) },
+                { ManagerSubMenuEnum.入库单, typeof(StockInOrder) },
+                { ManagerSubMenuEnum.配送验收单, typeof(DispatchOrder) },
+                { ManagerSubMenuEnum.原料库存查询, typeof(MaterialStockQuery) },
+            };
+            try
+            {
+                foreach (var pair in expected)
+                {
+                    TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.库存管理, pair.Key);
+                    var manager = Application.OpenForms["TeaManagerMainForm"];
+                    try
+                    {
+                        Application.DoEvents();
+                        var screen = Controls(manager, "contentPanel").Controls.Cast<Control>().Single();
+                        Assert.IsType(pair.Value, screen);
+                        var handler = pair.Value.GetMethod("RefreshEventNotify", Private);
+                        if (handler != null)
+                        {
+                            MsgEvent.RemoveListener("parentForm:refreshQuery", (EventHandler<MsgEventArgs>)Delegate.CreateDelegate(typeof(EventHandler<MsgEventArgs>), screen, handler));
+                        }
+                    }
+                    finally
+                    {
+                        manager.Close();
+                    }
+                }
+            }
+            finally
+            {
+                typeof(WorkerAuthcApi).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            }
+        }
+
+        /// <summary>
         /// A requisition line's money is price × amount and its freight weight × amount × the
         /// store's freight coefficient; the saved requisition carries goods plus freight as its
         /// money and the freight as its cost, line by line as the grid shows them.
