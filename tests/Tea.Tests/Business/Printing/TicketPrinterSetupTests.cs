@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using Tea.Business.Setting;
+using Tea.Core.OrderObject;
+using Tea.Core.Utils;
+using Tea.Entity;
+using Tea.Tests.Orders;
+using Xunit;
+
+namespace Tea.Tests.Business.Printing
+{
+    /// <summary>
+    /// The ticket printer as a user sets it up in 系统设置 (PrinterSetting: network port at
+    /// 127.0.0.1, open the cash drawer after printing, the 80mm layout saved from 小票模板设计),
+    /// then a cash-paid bill sent to it the way the main screen does after a payment.
+    /// </summary>
+    [Collection("Global database")]
+    public class TicketPrinterSetupTests
+    {
+        private readonly GlobalDatabase _db;
+
+        public TicketPrinterSetupTests(GlobalDatabase db)
+        {
+            _db = db;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)typeof(PrinterSetting).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void CashBillPrintsOnTheNetworkPrinterSavedInTheSettings()
+        {
+            _db.SetConfig("PrintInterval", "0");
+            SQLiteUtils.Execute("delete from pos_bq");
+            var form = new Form { ClientSize = new Size(1000, 700) };
+            try
+            {
+                var setting = new PrinterSetting { Dock = DockStyle.Fill };
+                form.Controls.Add(setting);
+                form.Show();
+                setting.LoadSetting();
+
+                // 打印机参数: port 网口, IP 127.0.0.1; 显示打印设置: 打印后自动打开钱箱; 应用.
+                Field<ComboBox>(setting, "printerPortCom").Text = "网口";
+                Field<TextBox>(setting, "printerIpAddressInput").Text = "127.0.0.1";
+                Field<CheckBox>(setting, "ticketOpenCashboxAuto").Checked = true;
+                SettingApi.UpdateSettings(setting.GetChange());
+                Tea.Core.Global.Instance.ReloadConfig();
+
+                // 小票模板设计: the layout is saved once the design panel has painted the paper.
+                var tabs = Field<SuperTabControl>(setting, "superTabControl2");
+                tabs.SelectedTab = Field<SuperTabItem>(setting, "superTabItem7");
+                Field<Control>(setting, "printerDesignPanel").Refresh();
+                Application.DoEvents();
+                typeof(PrinterSetting).GetMethod("OnSaveTemplateTouchClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(setting, new object[] { null, null });
+            }
+            finally
+            {
+                form.Dispose();
+            }
+
+            var order = new OrderObject { TradeNo = "B2026121300010002", SequenceNo = "8", Maps = new ObservableDictionary<string, OrderItem>() };
+            var item = new OrderItem { RowId = "r", SequenceNo = 1, DishName = "红豆奶茶", Price = 13, PriceOrg = 13, Count = 2, Makes = new Dictionary<string, OrderItemMake>(), Promotions = new List<PromotionItem>() };
+            order.Maps.Add(item.RowId, item);
+            order.Pays = new List<OrderPay> { new OrderPay { PayType = "现金", PayTypeNo = "01", Money = 26, Paid = 30, Change = 4 } };
+
+            var listener = new TcpListener(IPAddress.Loopback, 9100);
+            listener.Start();
+            try
+            {
+                var result = OrderUtils.SendOrder2TicketPrinter(order);
+                Assert.True(result.Item1, result.Item2);
+                var accept = listener.AcceptTcpClientAsync();
+                Assert.True(accept.Wait(10000), "nothing reached the printer");
+                using (var client = accept.Result)
+                using (var received = new MemoryStream())
+                {
+                    client.GetStream().CopyTo(received);
+                    byte[] bytes = received.ToArray();
+                    string text = Encoding.Default.GetString(bytes);
+                    Assert.Contains("票号:B2026121300010002", text);
+                    Assert.Contains("红豆奶茶", text);
+                    Assert.Contains("26.00", text);
+                    Assert.Contains("找零金额:4.00", text);
+                    Assert.Contains("现金:26.00", text);
+                    // The drawer kick (ESC p, the saved cashbox command 27,112,...) follows the ticket.
+                    string hex = BitConverter.ToString(bytes);
+                    Assert.Contains("1B-70-00-64-64", hex);
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+    }
+}
