@@ -52,8 +52,11 @@ export ComputerName="${ComputerName:-$(hostname)}"
 # The program writes its paths with backslashes (data\..., AdResource\...).
 export MONO_IOMAP=all
 cd "$out"
+# 交班 and the login screen's settings restart the program (Application.Restart, a new mono
+# process): the stand-ins stay up until the restarted program ends too.
+run='mono Tea.exe; while pgrep -f "mono '"$out"'/Tea[.]exe" >/dev/null; do sleep 1; done'
 if [ -n "$DISPLAY" ]; then
-    mono Tea.exe
+    sh -c "$run"
 else
-    xvfb-run -a -s "-screen 0 1280x800x24" mono Tea.exe
+    xvfb-run -a -s "-screen 0 1280x800x24" sh -c "$run"
 fi
