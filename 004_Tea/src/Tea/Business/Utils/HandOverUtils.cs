@@ -122,7 +122,7 @@ namespace Tea.Business.Utils
                 sb.AppendLine("赠送:" + handOver.Give);
                 sb.AppendLine("抹零:" + handOver.IgnoreDecimals);
                 sb.AppendLine("优惠券:" + handOver.CouponMoney);
-                sb.AppendLine("应收:" + handOver.Ys);
+                sb.AppendLine("赊帐:" + handOver.Ys);
                 sb.AppendLine("实收:" + handOver.RealMoney);
                 sb.AppendLine("会员卡充值:" + handOver.Card_realMoney);
                 sb.AppendLine("合计:" + handOver.Sum_realMoney);
