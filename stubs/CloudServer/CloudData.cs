@@ -60,6 +60,9 @@ namespace CloudServer
         [JsonProperty("reduceCost")] public int ReduceCost { get; set; }
         [JsonProperty("discount")] public decimal Discount { get; set; }
         [JsonProperty("gift")] public string Gift { get; set; }
+        /// <summary>A GIFT coupon: 0 when this store may exchange it, and its goods as the JSON text {"specId":"..","specCount":".."}.</summary>
+        [JsonProperty("giftType")] public int GiftType { get; set; }
+        [JsonProperty("product")] public string Product { get; set; }
         [JsonProperty("used")] public bool Used { get; set; }
         [JsonProperty("tradeNo")] public string TradeNo { get; set; }
     }

@@ -171,7 +171,8 @@ namespace CloudServer
         {
             return new EleccouponCheckData
             {
-                IsUse = !c.Used, Code = c.Code, ReduceCost = c.ReduceCost, Discount = c.Discount, CardType = c.CardType, Gift = c.Gift
+                IsUse = !c.Used, Code = c.Code, ReduceCost = c.ReduceCost, Discount = c.Discount, CardType = c.CardType, Gift = c.Gift,
+                GiftType = c.GiftType, Products = c.Product
             };
         }
 
