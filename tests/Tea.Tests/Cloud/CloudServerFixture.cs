@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
+using Newtonsoft.Json.Linq;
 using Tea.Core;
 using Tea.Core.HttpApi;
 using Tea.Core.Utils;
@@ -36,6 +37,9 @@ namespace Tea.Tests.Cloud
 
         public int Port { get; private set; }
 
+        /// <summary>The data the stand-in starts from (its seed.json).</summary>
+        public JObject Seed { get; }
+
         public CloudServerFixture()
         {
             string bin = Path.GetDirectoryName(typeof(CloudServerFixture).Assembly.Location);
@@ -43,6 +47,7 @@ namespace Tea.Tests.Cloud
             Directory.CreateDirectory(_dir);
             string seed = Path.Combine(_dir, "seed.json");
             File.Copy(Path.Combine(bin, "seed.json"), seed);
+            Seed = JObject.Parse(File.ReadAllText(seed));
 
             Port = FreePort();
             _server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} --seed \"{2}\"", Path.Combine(bin, "CloudServer.exe"), Port, seed))

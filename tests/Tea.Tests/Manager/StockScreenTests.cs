@@ -13,6 +13,7 @@ using Tea.Core.Utils;
 using Tea.Entity;
 using Tea.Entity.Material;
 using Tea.Entity.Stock;
+using Tea.Tests.Cloud;
 using Tea.Tests.Orders;
 using TeaManager.Business.Stock;
 using Xunit;
@@ -137,7 +138,7 @@ namespace Tea.Tests.Manager
         [Fact]
         public void RequisitionLinesComputeMoneyAndFreightAndTheSaveSendsTheirTotals()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             using (var form = new AddRequireGoodsForm(OperateType.ADD, null))
             {
                 // Opened as 添加 does: the header is filled and the store's info comes from the cloud;
@@ -185,7 +186,7 @@ namespace Tea.Tests.Manager
         [Fact]
         public void ApprovalShowsGoodsFreightAndTheChargeOnce()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             using (var list = new RequireGoods())
             {
                 var order = new AskGoodOrder { No = "YTEST0002", StoreId = Global.Instance.Worker.StoreId, Status = 0, MaterialMoney = 209.45m, MaterialCost = 9.45m, SetDate = DateUtils.GetTimeStamp(DateTime.UtcNow).ToString() };
@@ -213,7 +214,7 @@ namespace Tea.Tests.Manager
         [Fact]
         public void ReceivedAmountsGiveSubtotalsAndDifferencesAndTheReceiptClosesTheNote()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 using (IDatabase db = Global.Instance.OpenDataBase)
                 {

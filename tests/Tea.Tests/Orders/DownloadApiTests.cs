@@ -9,6 +9,8 @@ using Tea.Core.Utils;
 using Tea.Entity;
 using Xunit;
 
+using Tea.Tests.Cloud;
+
 namespace Tea.Tests.Orders
 {
     [Collection("Global database")]
@@ -40,7 +42,7 @@ namespace Tea.Tests.Orders
         [Fact]
         public void StoreDataDownloadedFromTheCloudEndsUpInTheLocalTables()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 var seed = cloud.Seed;
                 var series = DownloadApi.DownloadFoodDishSeries();

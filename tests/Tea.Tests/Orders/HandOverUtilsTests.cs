@@ -5,6 +5,8 @@ using Tea.Core.Utils;
 using Tea.Entity.HandOver;
 using Xunit;
 
+using Tea.Tests.Cloud;
+
 namespace Tea.Tests.Orders
 {
     [Collection("Global database")]
@@ -35,7 +37,7 @@ namespace Tea.Tests.Orders
                 db.Insert(new HandOverDetail { Id = IdWorkerUtils.Instance.NextId(), HandOverId = id, StoreId = "s1", PayModeNo = "01", PayModeName = "现金", Count = 3, Money = 100, Upflag = 0 });
             }
 
-            using (new CloudStandIn())
+            using (new CloudServerFixture())
             {
                 var result = HandOverUtils.UploadHandOver(id);
                 Assert.True(result.Item1, result.Item2);

@@ -46,7 +46,7 @@ namespace Tea.Tests.Orders
         {
             // The cloud is a closed local port here, so every upload fails at once.
             var api = OpenApiUtils.Instance;
-            CloudStandIn.SetHost("127.0.0.1:9");
+            typeof(OpenApiUtils).GetField("_url", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, "127.0.0.1:9");
             SQLiteUtils.Execute("update food_order set syncStatus = 1");
             string synced = SaveBill(new DateTime(2026, 1, 1), 0, 1);
             string newer = SaveBill(new DateTime(2026, 3, 1), 0, 0);

@@ -11,6 +11,7 @@ using Tea.Core.MessageEvent;
 using Tea.Core.OrderObject;
 using Tea.Core.Utils;
 using Tea.Entity;
+using Tea.Tests.Cloud;
 using Tea.Tests.Orders;
 using Xunit;
 
@@ -57,7 +58,7 @@ namespace Tea.Tests.Business.Payment
             }
         }
 
-        private static void UsePayModes(CloudStandIn cloud)
+        private static void UsePayModes(CloudServerFixture cloud)
         {
             Global.Instance.PayModeDic = cloud.Seed["payModes"].ToObject<List<FoodPayMode>>().ToDictionary(m => m.No);
         }
@@ -70,7 +71,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void CashPaySettlesWithTheRoundingPay()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 _db.SetConfig("CashierMantissa", "3");
@@ -120,7 +121,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void MemberCardPayChargesTheCard()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];
@@ -176,7 +177,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void CashRechargeIsBookedAndToppedUp()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 string cardNo = (string)cloud.Seed["cards"][0]["card"]["cardNo"];
@@ -236,7 +237,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void GiftCardSaleIsBookedAndRefunded()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];

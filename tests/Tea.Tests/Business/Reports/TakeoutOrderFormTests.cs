@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Tea.Business.Wm;
 using Tea.Component;
 using Tea.Entity.Meituan;
+using Tea.Tests.Cloud;
 using Tea.Tests.Orders;
 using Xunit;
 
@@ -25,7 +26,7 @@ namespace Tea.Tests.Business.Reports
         [Fact]
         public void MeituanPendingOrdersAreListedWithTheirDishes()
         {
-            using (new CloudStandIn())
+            using (new CloudServerFixture())
             using (var form = new MeituanOrderForm())
             {
                 form.Show();
