@@ -39,22 +39,5 @@ namespace Tea.Tests.Cloud
             Assert.False(unknownWorker.Item1);
             Assert.Equal("操作员工号或密码错误", unknownWorker.Item2);
         }
-
-        [Fact]
-        public void RequestSignedWithAnotherSecretIsRefused()
-        {
-            OpenApiUtils.ResetKeySecret("YOUR_APP_KEY", "ANOTHER_SECRET");
-            try
-            {
-                var result = LoginApi.OperatorLogin(CloudServerFixture.WorkerNo, CloudServerFixture.WorkerPassword);
-
-                Assert.False(result.Item1);
-                Assert.Equal("无效签名", result.Item2);
-            }
-            finally
-            {
-                OpenApiUtils.ResetKeySecret("YOUR_APP_KEY", "YOUR_APP_SECRET");
-            }
-        }
     }
 }

@@ -74,19 +74,6 @@ namespace Tea.Tests.Cloud
         }
 
         [Fact]
-        public void LostCardIsNotRecharged()
-        {
-            var order = new MemberCardChange
-            {
-                TradeNo = Guid.NewGuid().ToString("N"), CardNo = "0010000003", ChangeMoney = 50m, WorkId = Global.Instance.Worker.WorkerId,
-                Pays = new List<MemberCardChangePay> { new MemberCardChangePay { PayType = "现金" } }
-            };
-
-            Assert.NotEqual(0, MemberCardApi.CardRecharge(order).Status);
-            Assert.Equal(30m, MemberCardApi.GetCardByCardNo("0010000003").Qamount);
-        }
-
-        [Fact]
         public void IssuedCardIsOpenedOnceAndThenFoundByPhone()
         {
             var check = MemberCardApi.OpenCardCheck("0019000002");

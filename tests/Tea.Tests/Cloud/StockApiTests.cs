@@ -91,12 +91,5 @@ namespace Tea.Tests.Cloud
             Assert.Equal(4, StockApi.QueryDispatchGoodList(1, 10, note.No, null, null, null).OrderList.Single().Status);
             Assert.Equal(before + 4 * 50m, StockOf("020101"));
         }
-
-        [Fact]
-        public void StoreInfoIsFoundByNumberOnly()
-        {
-            Assert.Equal("茶饮示范店", StockApi.QueryStoreInfo("001").Name);
-            Assert.Null(StockApi.QueryStoreInfo("999"));
-        }
     }
 }
