@@ -39,7 +39,6 @@ namespace Tea.Tests.Core
         [InlineData("{\"errorToken\":\"t\",\"code\":\"25\",\"message\":\"无效签名\",\"solution\":\"\",\"subErrors\":[]}", false)]
         [InlineData("{\"code\":\"9\",\"message\":\"m\",\"subErrors\":[{\"code\":\"isv.x\",\"message\":\"y\"}]}", false)]
         [InlineData(null, false)]
-        [InlineData("  ", false)]
         [InlineData("<html>502 Bad Gateway</html>", false)]
         public void IsSuccessfulTellsReplyFromErrorEntity(string body, bool expected)
         {

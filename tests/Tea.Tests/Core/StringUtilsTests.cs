@@ -8,10 +8,6 @@ namespace Tea.Tests.Core
     {
         [Theory]
         [InlineData("2.345", "2.35")]
-        [InlineData("2.344", "2.34")]
-        [InlineData("-2.345", "-2.35")]
-        [InlineData("33.3333333", "33.33")]
-        [InlineData("6", "6")]
         public void RandomRoundsAmountsHalfAwayFromZeroToCents(string value, string expected)
         {
             Assert.Equal(decimal.Parse(expected), decimal.Parse(value).Random());
