@@ -64,6 +64,29 @@ namespace Tea.Tests.Core
         }
 
         /// <summary>
+        /// A screen subscribes when it is made and never unsubscribes; once it is closed
+        /// (disposed), only the screen opened after it gets the message (a recharge paid on the
+        /// second recharge screen must not be booked again by the first).
+        /// </summary>
+        [Fact]
+        public void ClosedFormGetsNoMoreMessages()
+        {
+            string subject = "test:payment:" + Guid.NewGuid();
+            var closed = new NetworkForm();
+            MsgEvent.Receive(subject, closed.NetworkEventNotify);
+            closed.Dispose();
+            var open = new NetworkForm();
+            MsgEvent.Receive(subject, open.NetworkEventNotify);
+
+            MsgEvent.Send(subject, 1);
+
+            Assert.Equal(0, closed.Calls);
+            Assert.Equal(1, open.Calls);
+            MsgEvent.RemoveListener(subject, open.NetworkEventNotify);
+            open.Dispose();
+        }
+
+        /// <summary>
         /// The message centre keeps the latest notice of each tile and sends them all to the menu
         /// on every publish, and again when a rebuilt menu asks.
         /// </summary>

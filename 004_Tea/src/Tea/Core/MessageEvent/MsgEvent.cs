@@ -100,7 +100,13 @@ namespace Tea.Core.MessageEvent
                 try
                 {
                     Control control = item.Handler.Target as Control;
-                    if (control == null || !control.InvokeRequired || !control.IsHandleCreated || control.IsDisposed)
+                    // A closed (disposed) form or control takes no more messages: a form that is
+                    // opened again subscribes its new instance.
+                    if (control != null && control.IsDisposed)
+                    {
+                        continue;
+                    }
+                    if (control == null || !control.InvokeRequired || !control.IsHandleCreated)
                     {
                         call(null);
                     }
