@@ -288,6 +288,9 @@ namespace Tea.Tests.Business.Payment
                 }
                 finally
                 {
+                    // The form lets go of its key hook as it closes; never shown, it is closed that way here,
+                    // or a later test's Enter reaches it.
+                    flow.GetType().GetMethod("OnFormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(flow, new object[] { new FormClosingEventArgs(CloseReason.UserClosing, false) });
                     flow.Dispose();
                 }
                 var back = SQLiteUtils.Query("select money, status from food_ecard_order where tradeNoOrg = '" + sale["tradeNo"] + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
