@@ -8,13 +8,15 @@ dotnet build Tea.sln -nologo -v q -clp:ErrorsOnly || { echo "build failed"; echo
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)
 cp "$runner"/xunit.console.exe* "$runner"/xunit.runner.*.dll bin/Test/
 export MONO_IOMAP=all
+# A run that crashes leaves no results: an old file must not stand in for them.
+rm -f bin/test-results.xml
 run=(mono bin/Test/xunit.console.exe bin/Test/Tea.Tests.dll -noappdomain -xml bin/test-results.xml)
 if [ -z "${DISPLAY:-}" ] && command -v xvfb-run >/dev/null; then run=(xvfb-run -a "${run[@]}"); fi
 "${run[@]}"
 code=$?
 # A cloud stand-in that a test fixture left running would hold this script's output open.
 pkill -f "bin/Test/CloudServer.exe" 2>/dev/null
-python3 - <<'PY'
+python3 - <<'PY' || code=1
 import xml.etree.ElementTree as ET, sys
 try:
     r = ET.parse("bin/test-results.xml").getroot()
@@ -23,6 +25,8 @@ try:
         p += int(a.get("passed", 0)); f += int(a.get("failed", 0)) + int(a.get("errors", 0))
     print(f"{p} passed, {f} failed")
 except Exception as e:
+    print("the test run ended without results")
     print("0 passed, 1 failed")
+    sys.exit(1)
 PY
 exit $code
