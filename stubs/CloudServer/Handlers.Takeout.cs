@@ -31,8 +31,8 @@ namespace CloudServer
                 o["cancelReasonCode"] = call.Get("reasonCode");
                 o["cancelReason"] = call.Get("reason");
             }));
-            Add("meituan.waimai.order.refund.agree", true, "reason", call => Change(call, Meituan, "refundApplied", "refunded", o => o["status"] = 9));
-            Add("meituan.waimai.order.refund.reject", true, "reason", call => Change(call, Meituan, "refundApplied", "refundRejected", o => { }));
+            Add("meituan.waimai.order.refund.agree", true, "reason", call => Change(call, Meituan, "refundApplied", "refunded", o => { o["status"] = 9; o["refundReasonCode"] = "agree"; }));
+            Add("meituan.waimai.order.refund.reject", true, "reason", call => Change(call, Meituan, "refundApplied", "refundRejected", o => o["refundReasonCode"] = "reject"));
             Add("meituan.waimai.poi.info", true, "", call => new MeituanBranchInfoResponse
             {
                 Status = 1, Message = "成功",
