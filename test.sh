@@ -15,7 +15,7 @@ if [ -z "${DISPLAY:-}" ] && command -v xvfb-run >/dev/null; then run=(xvfb-run -
 "${run[@]}"
 code=$?
 # A cloud stand-in that a test fixture left running would hold this script's output open.
-pkill -f "bin/Test/CloudServer.exe" 2>/dev/null
+pkill -f "$PWD/bin/Test/CloudServer.exe" 2>/dev/null
 python3 - <<'PY' || code=1
 import xml.etree.ElementTree as ET, sys
 try:

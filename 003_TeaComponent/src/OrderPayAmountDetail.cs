@@ -21,8 +21,8 @@ namespace Tea.Component
         {
             this.SuspendLayout();
             table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, BackColor = Color.Transparent };
-            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 40F));
-            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 60F));
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
+            table.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
             lblAmount = AddRow("消费金额");
             lblDiscount = AddRow("优惠金额");
             lblPaid = AddRow("应收金额");
@@ -37,8 +37,10 @@ namespace Tea.Component
         private Label AddRow(string title)
         {
             var font = new Font("微软雅黑", 14F);
+            // The rows share the height evenly; the title column takes the titles' width.
+            table.RowStyles.Add(new RowStyle(SizeType.Percent, 1F));
             var value = new Label { Dock = DockStyle.Fill, Font = font, TextAlign = ContentAlignment.MiddleRight, Text = "0.00" };
-            table.Controls.Add(new Label { Dock = DockStyle.Fill, Font = font, TextAlign = ContentAlignment.MiddleLeft, Text = title + "：" });
+            table.Controls.Add(new Label { Dock = DockStyle.Fill, AutoSize = true, Font = font, TextAlign = ContentAlignment.MiddleLeft, Text = title + "：" });
             table.Controls.Add(value);
             return value;
         }
