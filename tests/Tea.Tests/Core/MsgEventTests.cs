@@ -72,18 +72,27 @@ namespace Tea.Tests.Core
         public void ClosedFormGetsNoMoreMessages()
         {
             string subject = "test:payment:" + Guid.NewGuid();
-            var closed = new NetworkForm();
-            MsgEvent.Receive(subject, closed.NetworkEventNotify);
-            closed.Dispose();
-            var open = new NetworkForm();
-            MsgEvent.Receive(subject, open.NetworkEventNotify);
+            NetworkForm closed = null, open = null;
+            // The forms live on their own UI thread, as in the other test.
+            var ui = new Thread(() =>
+            {
+                closed = new NetworkForm();
+                MsgEvent.Receive(subject, closed.NetworkEventNotify);
+                closed.Dispose();
+                open = new NetworkForm();
+                MsgEvent.Receive(subject, open.NetworkEventNotify);
 
-            MsgEvent.Send(subject, 1);
+                MsgEvent.Send(subject, 1);
+
+                MsgEvent.RemoveListener(subject, open.NetworkEventNotify);
+                open.Dispose();
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(10000));
 
             Assert.Equal(0, closed.Calls);
             Assert.Equal(1, open.Calls);
-            MsgEvent.RemoveListener(subject, open.NetworkEventNotify);
-            open.Dispose();
         }
 
         /// <summary>
