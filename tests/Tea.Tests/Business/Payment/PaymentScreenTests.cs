@@ -11,6 +11,7 @@ using Tea.Core.MessageEvent;
 using Tea.Core.OrderObject;
 using Tea.Core.Utils;
 using Tea.Entity;
+using Tea.Tests.Cloud;
 using Tea.Tests.Orders;
 using Xunit;
 
@@ -57,7 +58,7 @@ namespace Tea.Tests.Business.Payment
             }
         }
 
-        private static void UsePayModes(CloudStandIn cloud)
+        private static void UsePayModes(CloudServerFixture cloud)
         {
             Global.Instance.PayModeDic = cloud.Seed["payModes"].ToObject<List<FoodPayMode>>().ToDictionary(m => m.No);
         }
@@ -70,7 +71,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void CashPaySettlesWithTheRoundingPay()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 _db.SetConfig("CashierMantissa", "3");
@@ -120,7 +121,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void MemberCardPayChargesTheCard()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];
@@ -176,7 +177,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void CashRechargeIsBookedAndToppedUp()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 string cardNo = (string)cloud.Seed["cards"][0]["card"]["cardNo"];
@@ -236,7 +237,7 @@ namespace Tea.Tests.Business.Payment
         [Fact]
         public void GiftCardSaleIsBookedAndRefunded()
         {
-            using (var cloud = new CloudStandIn())
+            using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
                 string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];
@@ -287,6 +288,9 @@ namespace Tea.Tests.Business.Payment
                 }
                 finally
                 {
+                    // The form lets go of its key hook as it closes; never shown, it is closed that way here,
+                    // or a later test's Enter reaches it.
+                    flow.GetType().GetMethod("OnFormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(flow, new object[] { new FormClosingEventArgs(CloseReason.UserClosing, false) });
                     flow.Dispose();
                 }
                 var back = SQLiteUtils.Query("select money, status from food_ecard_order where tradeNoOrg = '" + sale["tradeNo"] + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
