@@ -42,7 +42,7 @@ namespace Tea.Core.HWiNFO
         }
 
         /// <summary>
-        /// WMI查询：0 网卡MAC，1 网卡IP，2 硬盘序列号，3 主板序列号，4 CPU序列号
+        /// WMI查询：0 网卡MAC，2 硬盘序列号，3 主板序列号，4 CPU序列号
         /// </summary>
         public static string[] WMI_DeviceQuery(int kind)
         {
@@ -59,10 +59,6 @@ namespace Tea.Core.HWiNFO
                 case 0:
                     query = "SELECT MACAddress FROM Win32_NetworkAdapterConfiguration WHERE IPEnabled = TRUE";
                     property = "MACAddress";
-                    break;
-                case 1:
-                    query = "SELECT IPAddress FROM Win32_NetworkAdapterConfiguration WHERE IPEnabled = TRUE";
-                    property = "IPAddress";
                     break;
                 case 2:
                     query = "SELECT SerialNumber FROM Win32_DiskDrive";
@@ -99,7 +95,7 @@ namespace Tea.Core.HWiNFO
         }
 
         /// <summary>
-        /// The identifiers of WMI_DeviceQuery on Linux: the network adapters' MAC and IP addresses
+        /// The identifiers of WMI_DeviceQuery on Linux: the network adapters' MAC addresses
         /// (up, not loopback), the disks' serial numbers (/sys/block), the board's serial number
         /// (/sys/class/dmi/id, when readable) and the CPU's signature (/proc/cpuinfo).
         /// </summary>
@@ -109,27 +105,16 @@ namespace Tea.Core.HWiNFO
             switch (kind)
             {
                 case 0:
-                case 1:
                     foreach (var ni in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
                     {
                         if (ni.OperationalStatus != System.Net.NetworkInformation.OperationalStatus.Up || ni.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Loopback)
                         {
                             continue;
                         }
-                        if (kind == 0)
+                        byte[] mac = ni.GetPhysicalAddress().GetAddressBytes();
+                        if (mac.Length > 0)
                         {
-                            byte[] mac = ni.GetPhysicalAddress().GetAddressBytes();
-                            if (mac.Length > 0)
-                            {
-                                result.Add(BitConverter.ToString(mac).Replace('-', ':'));
-                            }
-                        }
-                        else
-                        {
-                            foreach (var ip in ni.GetIPProperties().UnicastAddresses)
-                            {
-                                result.Add(ip.Address.ToString());
-                            }
+                            result.Add(BitConverter.ToString(mac).Replace('-', ':'));
                         }
                     }
                     break;

@@ -1,26 +1,18 @@
-using Newtonsoft.Json;
-
 namespace Tea.Core.Utils
 {
     /// <summary>
-    /// JSON序列化工具
+    /// JSON序列化工具，交给POSV1.Printer.JSON完成
     /// </summary>
     public static class JsonUtils
     {
-        private static readonly JsonSerializerSettings _settings = new JsonSerializerSettings
-        {
-            NullValueHandling = NullValueHandling.Include,
-            MissingMemberHandling = MissingMemberHandling.Ignore
-        };
-
         public static string Serialize(object value)
         {
-            return JsonConvert.SerializeObject(value, _settings);
+            return POSV1.Printer.JSON.Serialize(value);
         }
 
         public static T Deserialize<T>(string json)
         {
-            return JsonConvert.DeserializeObject<T>(json, _settings);
+            return POSV1.Printer.JSON.Deserialize<T>(json);
         }
     }
 }
