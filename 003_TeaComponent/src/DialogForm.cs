@@ -7,9 +7,9 @@ namespace Tea.Component
     /// <summary>
     /// 消息对话框：标题栏、带图标的提示内容和按钮。与程序中的 Tea.DialogForm 相同的构造与结果：
     /// "确定"得 OK，"是"得 Yes，"取消/关闭"得 Cancel，"否"和标题栏关闭得 No；Enter 同确定按钮，Esc 同关闭按钮。
-    /// 管理模块(TeaManager)不能引用主程序，所以用这一个。
+    /// 管理模块(TeaManager)不能引用主程序，所以用这一个；同那个一样以 BusinessForm 为基类(这里是组件库的)。
     /// </summary>
-    public class DialogForm : Form
+    public class DialogForm : BusinessForm
     {
         private readonly TopControls controlBox;
         private readonly LabelX lblContent;
@@ -34,11 +34,9 @@ namespace Tea.Component
             mainContainer.Controls.Add(bottomPanel);
             mainContainer.Controls.Add(controlBox);
             this.Controls.Add(mainContainer);
-            this.AutoScaleMode = AutoScaleMode.None;
             this.FormBorderStyle = FormBorderStyle.None;
             this.ClientSize = new Size(415, 196);
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.ShowInTaskbar = false;
             this.ResumeLayout(false);
 
             Text = controlBox.Title = title;

@@ -161,13 +161,10 @@ namespace Tea.Component
             Release();
             bool tapped = _down && e.Button == MouseButtons.Left && this.ClientRectangle.Contains(e.Location);
             _down = false;
-            if (!tapped || this._lock)
+            if (tapped)
             {
-                return;
+                PerformClick();
             }
-            var args = new TouchEventArgs(this.KeyCode);
-            OnTouchBeforeClick(args);
-            OnTouchClick(args);
         }
 
         protected override void OnMouseLeave(System.EventArgs e)
