@@ -32,7 +32,7 @@ namespace CloudServer
             Add("ecard.amount.change", true, "pageNumber,pageSize,startDate,endDate,type", call =>
             {
                 var card = CardOf(call);
-                var flows = FilterFlows(card.FundFlows, call, f => f.Type, f => FlowDate(f.CreateDate));
+                var flows = FilterFlows(card.FundFlows, call, f => f.Type, f => TicketDate(f.CreateDate));
                 var response = new MemberCardFundFlowResponse();
                 response.List = Page(flows, call, response);
                 return response;
@@ -40,7 +40,7 @@ namespace CloudServer
             Add("ecard.jifen.change", true, "pageNumber,pageSize,startDate,endDate,type", call =>
             {
                 var card = CardOf(call);
-                var flows = FilterFlows(card.PointFlows, call, f => f.Type, f => FlowDate(f.CreateDate));
+                var flows = FilterFlows(card.PointFlows, call, f => f.Type, f => TicketDate(f.CreateDate));
                 var response = new MemberCardPointFlowResponse();
                 response.List = Page(flows, call, response);
                 return response;
@@ -160,12 +160,6 @@ namespace CloudServer
         private static string FlowNow()
         {
             return ((long)(DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds).ToString();
-        }
-
-        private static string FlowDate(string ms)
-        {
-            long t;
-            return long.TryParse(ms, out t) ? new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(t).ToLocalTime().ToString("yyyy-MM-dd HH:mm:ss") : ms;
         }
 
         private void PointFlow(ApiCall call, CardRecord card, int type, string typeName, decimal points, string busNo, string voucherNo)

@@ -107,7 +107,7 @@ namespace CloudServer
                 .OrderByDescending(t => TicketDate(date(t))).ToList();
         }
 
-        /// <summary>A making date as text: the program sends some as epoch milliseconds.</summary>
+        /// <summary>A making date (or a card flow's createDate) as text: some are epoch milliseconds.</summary>
         private static string TicketDate(string date)
         {
             long ms;
