@@ -64,5 +64,21 @@ namespace Tea.Tests.Component
         {
             typeof(Control).GetMethod("OnKeyDown", Protected).Invoke(control, new object[] { new KeyEventArgs(key) });
         }
+
+        /// <summary>
+        /// Calls a form's own private handler, as its button or key pad does.
+        /// </summary>
+        public static void Call(object form, string handler, params object[] args)
+        {
+            form.GetType().GetMethod(handler, Protected).Invoke(form, args);
+        }
+
+        /// <summary>
+        /// A form's own private field (a control its designer made, or its state).
+        /// </summary>
+        public static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Protected).GetValue(form);
+        }
     }
 }

@@ -15,6 +15,7 @@ using Tea.Entity.Material;
 using Tea.Entity.Stock;
 using Tea.Tests.Cloud;
 using Tea.Tests.Orders;
+using static Tea.Tests.Component.Touch;
 using TeaManager.Business.Stock;
 using Xunit;
 
@@ -31,11 +32,6 @@ namespace Tea.Tests.Manager
 
         public StockScreenTests(GlobalDatabase db)
         {
-        }
-
-        private static void Call(object target, string method, params object[] args)
-        {
-            target.GetType().GetMethod(method, Private).Invoke(target, args);
         }
 
         private static SuperGridControl Grid(Control root, string name)

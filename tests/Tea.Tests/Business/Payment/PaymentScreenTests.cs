@@ -13,6 +13,7 @@ using Tea.Core.Utils;
 using Tea.Entity;
 using Tea.Tests.Cloud;
 using Tea.Tests.Orders;
+using static Tea.Tests.Component.Touch;
 using Xunit;
 
 namespace Tea.Tests.Business.Payment
@@ -30,19 +31,6 @@ namespace Tea.Tests.Business.Payment
         public PaymentScreenTests(GlobalDatabase db)
         {
             _db = db;
-        }
-
-        /// <summary>
-        /// Calls a form's own private handler, as its button or key pad does.
-        /// </summary>
-        private static void Call(object form, string handler, params object[] args)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         /// <summary>
@@ -290,7 +278,7 @@ namespace Tea.Tests.Business.Payment
                 {
                     // The form lets go of its key hook as it closes; never shown, it is closed that way here,
                     // or a later test's Enter reaches it.
-                    flow.GetType().GetMethod("OnFormClosing", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(flow, new object[] { new FormClosingEventArgs(CloseReason.UserClosing, false) });
+                    Call(flow, "OnFormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false));
                     flow.Dispose();
                 }
                 var back = SQLiteUtils.Query("select money, status from food_ecard_order where tradeNoOrg = '" + sale["tradeNo"] + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();

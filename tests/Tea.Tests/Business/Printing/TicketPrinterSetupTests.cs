@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -14,6 +13,7 @@ using Tea.Core.OrderObject;
 using Tea.Core.Utils;
 using Tea.Entity;
 using Tea.Tests.Orders;
+using static Tea.Tests.Component.Touch;
 using Xunit;
 
 namespace Tea.Tests.Business.Printing
@@ -31,11 +31,6 @@ namespace Tea.Tests.Business.Printing
         public TicketPrinterSetupTests(GlobalDatabase db)
         {
             _db = db;
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)typeof(PrinterSetting).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         [Fact]
@@ -63,7 +58,7 @@ namespace Tea.Tests.Business.Printing
                 tabs.SelectedTab = Field<SuperTabItem>(setting, "superTabItem7");
                 Field<Control>(setting, "printerDesignPanel").Refresh();
                 Application.DoEvents();
-                typeof(PrinterSetting).GetMethod("OnSaveTemplateTouchClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(setting, new object[] { null, null });
+                Call(setting, "OnSaveTemplateTouchClick", null, null);
             }
             finally
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
@@ -15,6 +14,7 @@ using Tea.Core.Utils;
 using Tea.Entity;
 using Tea.Entity.HandOver;
 using Tea.Tests.Orders;
+using static Tea.Tests.Component.Touch;
 using Xunit;
 
 namespace Tea.Tests.Business.Reports
@@ -27,8 +27,6 @@ namespace Tea.Tests.Business.Reports
     [Collection("Global database")]
     public class ReportsTests : IDisposable
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
         private readonly Worker _worker;
         private readonly string _handOverId;
         private readonly Dictionary<string, FoodPayMode> _payModes;
@@ -49,11 +47,6 @@ namespace Tea.Tests.Business.Reports
             Global.Instance.Worker = _worker;
             Global.Instance.HandOverId = _handOverId;
             Global.Instance.PayModeDic = _payModes;
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, Private).GetValue(form);
         }
 
         private static void Execute(string sql, params object[] args)
@@ -192,7 +185,7 @@ namespace Tea.Tests.Business.Reports
                     }
                 };
                 answer.Start();
-                form.GetType().GetMethod("OnSubmitTouchClick", Private).Invoke(form, new object[] { form, null });
+                Call(form, "OnSubmitTouchClick", form, null);
                 answer.Stop();
             }
 
