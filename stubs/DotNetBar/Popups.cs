@@ -89,9 +89,7 @@ namespace DevComponents.DotNetBar.Controls
         public bool DropShadow { get; set; }
         public Control Parent { get; set; }
         public bool TopMost { get; set; }
-        public Control TargetControl { get; set; }
         public Size PointerSize { get; set; } = new Size(20, 10);
-        public bool IsOpen { get { return window != null && window.Visible; } }
 
         public event FlyoutShowingEventHandler FlyoutShowing;
         public event EventHandler FlyoutShown;
