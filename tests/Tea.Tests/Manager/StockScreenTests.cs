@@ -36,7 +36,7 @@ namespace Tea.Tests.Manager
 
         private static SuperGridControl Grid(Control root, string name)
         {
-            return (SuperGridControl)root.Controls.Find(name, true).Single();
+            return (SuperGridControl)Controls(root, name);
         }
 
         private static GridRow Row(SuperGridControl grid, int index)
