@@ -19,6 +19,7 @@ namespace Tea.Business
 {
     public class CardChangePayForm : BusinessForm
     {
+        private static Logger logger = LogManager.GetCurrentClassLogger();
         private const int TIMER_INTERVAL = 3000;
         private const int STEP_TIMER_INTERVAL = 1000;
         private FoodPayMode _payMode;
@@ -308,9 +309,9 @@ namespace Tea.Business
                     // Step 2 is set to half before the blocking call so the bar shows that a
                     // request is in progress.
                     ssPayStep2.Value = ssPayStep2.Maximum / 2;
-                    dg.Info("订单{0}发起搜搜支付[{1}]元请求", _orderObject.TradeNo, Convert.ToDouble(_orderObject.ChangeMoney));
+                    logger.Info("订单{0}发起搜搜支付[{1}]元请求", _orderObject.TradeNo, Convert.ToDouble(_orderObject.ChangeMoney));
                     Tuple<bool, String, SSPayResponse> response = SSPayApi.SSPay(Convert.ToDouble(_orderObject.ChangeMoney), 0, _orderObject.TradeNo, authCode);
-                    dg.Info("订单{0}收到搜搜支付[{1}]元响应", _orderObject.TradeNo, Convert.ToDouble(_orderObject.ChangeMoney));
+                    logger.Info("订单{0}收到搜搜支付[{1}]元响应", _orderObject.TradeNo, Convert.ToDouble(_orderObject.ChangeMoney));
                     ssPayStep2.Value = ssPayStep2.Maximum;
                     if (response.Item1)
                     {
@@ -359,7 +360,7 @@ namespace Tea.Business
             }
             catch (Exception ex)
             {
-                dg.Error(ex, "搜搜支付发生异常");
+                logger.Error(ex, "搜搜支付发生异常");
                 this.ShowMessage("搜搜支付发生异常", true);
                 _locked = false;
             }
@@ -386,7 +387,7 @@ namespace Tea.Business
                     alipayKeyboard.Lock();
                     this.ShowMessage("发起支付宝扣款请求", false);
                     OrderAlipayResponse alipayResponse = PayApi.PayByAlipay(_orderObject.TradeNo, StringUtils.GetDecimal(_orderObject.ChangeMoney), authCode);
-                    dg.Info(JsonUtils.Serialize(alipayResponse));
+                    logger.Info(JsonUtils.Serialize(alipayResponse));
                     if (alipayResponse.Status == 0)
                     {
                         alipayStep2.Value = alipayStep2.Maximum;
@@ -426,7 +427,7 @@ namespace Tea.Business
             }
             catch (Exception ex)
             {
-                dg.Error(ex, "支付宝支付发生异常");
+                logger.Error(ex, "支付宝支付发生异常");
                 this.ShowMessage("支付宝支付发生异常", true);
                 _locked = false;
             }
@@ -461,7 +462,7 @@ namespace Tea.Business
                     return;
                 }
                 var alipayResponse = PayApi.QueryAlipayResult(_orderObject.TradeNo);
-                dg.Info(JsonUtils.Serialize(alipayResponse));
+                logger.Info(JsonUtils.Serialize(alipayResponse));
                 if (alipayResponse.Status == 0)
                 {
                     // Any status other than TRADE_SUCCESS only shows the message and leaves the
@@ -500,7 +501,7 @@ namespace Tea.Business
                     wxpayKeyboard.Lock();
                     this.ShowMessage("发起微信扣款请求", false);
                     OrderWxPayResponse wxPayResponse = PayApi.PayByWx(_orderObject.TradeNo, StringUtils.GetDecimal(_orderObject.ChangeMoney), authCode);
-                    dg.Info(JsonUtils.Serialize(wxPayResponse));
+                    logger.Info(JsonUtils.Serialize(wxPayResponse));
                     if (wxPayResponse.Status == 0)
                     {
                         wxStep2.Value = wxStep2.Maximum;
@@ -528,7 +529,7 @@ namespace Tea.Business
                             }
                             else if (errCode == "ORDERPAID")
                             {
-                                dg.Info(string.Format("订单[{0}]微信返回已支付！", _orderObject.TradeNo));
+                                logger.Info(string.Format("订单[{0}]微信返回已支付！", _orderObject.TradeNo));
                                 this.ShowMessage("微信已支付", false);
                                 wxStep3.Value = wxStep3.Maximum;
                                 // The gateway says the order is already paid. A payment line is
@@ -536,7 +537,7 @@ namespace Tea.Business
                                 DialogForm dialogForm = new DialogForm("支付提醒", "当前订单已支付，不需要再次支付，确认顾客已支付了吗？", System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxButtons.OKCancel);
                                 if (dialogForm.ShowDialog() == DialogResult.OK)
                                 {
-                                    dg.Error(string.Format("订单[{0}]微信返回已支付，人工确认支付", _orderObject.TradeNo));
+                                    logger.Error(string.Format("订单[{0}]微信返回已支付，人工确认支付", _orderObject.TradeNo));
                                     FinishedPay("", "微信在线支付，微信已支付，人工确认");
                                 }
                             }
@@ -565,7 +566,7 @@ namespace Tea.Business
             }
             catch (Exception ex)
             {
-                dg.Error(ex, "微信支付发生异常");
+                logger.Error(ex, "微信支付发生异常");
                 this.ShowMessage("微信支付发生异常", true);
                 _locked = false;
             }
@@ -614,7 +615,7 @@ namespace Tea.Business
                     return;
                 }
                 var wxPayResponse = PayApi.QueryWxPayResult(_orderObject.TradeNo);
-                dg.Info(JsonUtils.Serialize(wxPayResponse));
+                logger.Info(JsonUtils.Serialize(wxPayResponse));
                 if (wxPayResponse.Status == 0)
                 {
                     if (wxPayResponse.Code == "SUCCESS")
@@ -961,7 +962,7 @@ namespace Tea.Business
             {
                 return;
             }
-            dg.Debug(message);
+            logger.Debug(message);
             this.Invoke(new Action(() =>
             {
                 noticelabel.Symbol = "\uF05A";
