@@ -68,8 +68,7 @@ namespace Tea.Business.Menu
             List<Resources> list;
             using (IDatabase database = Global.Instance.OpenDataBase)
             {
-                list = database.Fetch<Resources>("select [id], [tenantId], [group], [name], [keycode], [keydata], [enable]," +
-                    "[createUser], [createDate], [modifyUser], [modifyDate] from [pos_resources];");
+                list = database.Fetch<Resources>(SqlConstant.ResourcesQueryAll);
             }
             // Each function key is offered once; the custom presets may repeat a key with other values.
             var used = new HashSet<string>(list.Where(x => x.Group != ResourcesGroup.自定义.ToString()).Select(x => x.KeyCode));
