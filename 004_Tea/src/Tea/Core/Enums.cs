@@ -431,7 +431,7 @@ namespace Tea.Core
         /// </summary>
         DOT = 56,
         /// <summary>
-        /// Members run from 0 to 82 with no gaps or repeats; a new member should take the next free
+        /// Members run from 0 to 87 with no gaps or repeats; a new member should take the next free
         /// number rather than shift existing ones. Names such as 入库单 also appear in
         /// ManagerSubMenuEnum with other numbers (77 here, 102 there), so map between them by name.
         /// </summary>
@@ -539,10 +539,21 @@ namespace Tea.Core
         /// 外送单
         /// </summary>
         外送单=82,
-        // 系统管理 (TeaManager pages)
+        /// <summary>
+        /// 上传引擎 (系统管理)
+        /// </summary>
         上传引擎 = 83,
+        /// <summary>
+        /// 下载引擎 (系统管理)
+        /// </summary>
         下载引擎 = 84,
+        /// <summary>
+        /// 打印机设置 (系统管理)
+        /// </summary>
         打印机设置 = 85,
+        /// <summary>
+        /// 参数设置 (系统管理)
+        /// </summary>
         参数设置 = 86,
         /// <summary>
         /// 新单: the new-order notice to the menu tiles (no tile of its own)

@@ -27,7 +27,7 @@ namespace TeaManager.Business.Stock
 
         /// <summary>
         /// type selects the mode: Add starts a blank order, Edit loads askNo and allows saving,
-        /// VIEW loads it read-only with the material buttons hidden.
+        /// Delete loads it read-only with the material buttons hidden.
         /// </summary>
         public AddRequireGoodsForm(OperateType type, string askNo)
         {
@@ -42,7 +42,7 @@ namespace TeaManager.Business.Stock
             base.OnLoad(e);
 
             // Only Add and Edit load the store info. The freight coefficient comes from it, so a
-            // view never fetches it.
+            // Delete view never fetches it.
             switch (_type)
             {
                 case OperateType.ADD://添加
@@ -61,8 +61,8 @@ namespace TeaManager.Business.Stock
                     LoadAskOrder(_askNo);
                     LoadStoreInfo();
                     return;
-                case OperateType.VIEW://查看
-                    //查看不显示选择原料按钮
+                case OperateType.DELETE://删除
+                    //删除不显示选择原料按钮
                     doubleBufferPanelX1.Visible = false;
                     LoadAskOrder(_askNo);
                     return;

@@ -258,7 +258,7 @@ namespace TeaManager.Business.Stock
                 base.ShowToast(this, "请选择查看的要货单!");
                 return;
             }
-            TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddRequireGoodsForm(OperateType.VIEW, (String)row.Cells["no"].Value), false);
+            TransparentForm transparentForm = new TransparentForm(this.Parent.Parent, 0.5, new AddRequireGoodsForm(OperateType.DELETE, (String)row.Cells["no"].Value), false);
             transparentForm.Show(this);
         }
 
