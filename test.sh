@@ -14,8 +14,6 @@ run=(mono bin/Test/xunit.console.exe bin/Test/Tea.Tests.dll -noappdomain -xml bi
 if [ -z "${DISPLAY:-}" ] && command -v xvfb-run >/dev/null; then run=(xvfb-run -a "${run[@]}"); fi
 "${run[@]}"
 code=$?
-# A cloud stand-in that a test fixture left running would hold this script's output open.
-pkill -f "$PWD/bin/Test/CloudServer.exe" 2>/dev/null
 python3 - <<'PY' || code=1
 import xml.etree.ElementTree as ET, sys
 try:

@@ -74,7 +74,8 @@ namespace CloudServer
         [JsonProperty("busNo")] public string BusNo { get; set; }
         [JsonProperty("authCode")] public string AuthCode { get; set; }
         [JsonProperty("money")] public decimal Money { get; set; }
-        [JsonProperty("paid")] public bool Paid { get; set; }
+        /// <summary>Set only by a test's own call (CloudHost.SetPaid); never read from the seed or the state file.</summary>
+        [JsonIgnore] public bool Paid { get; set; }
         [JsonProperty("refunds")] public List<RefundRecord> Refunds { get; set; } = new List<RefundRecord>();
     }
 
@@ -149,7 +150,7 @@ namespace CloudServer
         [JsonProperty("appSecret")] public string AppSecret { get; set; }
         /// <summary>Key of the DES used for the login password (Tea.Core.Utils.DesUtils).</summary>
         [JsonProperty("desKey")] public string DesKey { get; set; }
-        /// <summary>Answered by check.term.version when Tea.exe is not found beside the server.</summary>
+        /// <summary>Answered by check.term.version.</summary>
         [JsonProperty("termVersion")] public string TermVersion { get; set; }
         [JsonProperty("tenantId")] public string TenantId { get; set; }
         [JsonProperty("store")] public FoodStoreInfo Store { get; set; }
@@ -199,8 +200,8 @@ namespace CloudServer
         [JsonProperty("takeoutShopOpen")] public Dictionary<string, bool> TakeoutShopOpen { get; set; } = new Dictionary<string, bool>();
 
         [JsonProperty("payments")] public List<PaymentRecord> Payments { get; set; } = new List<PaymentRecord>();
-        /// <summary>Customer codes a test has set paid (SSPay has no query, so the code is paid ahead).</summary>
-        [JsonProperty("paidCodes")] public List<string> PaidCodes { get; set; } = new List<string>();
+        /// <summary>Customer codes a test has set paid (SSPay has no query, so the code is paid ahead); never read from the seed or the state file.</summary>
+        [JsonIgnore] public List<string> PaidCodes { get; set; } = new List<string>();
         [JsonProperty("ssPayMerchants")] public List<SsMerchant> SsPayMerchants { get; set; } = new List<SsMerchant>();
 
         [JsonProperty("uploadedOrders")] public List<JObject> UploadedOrders { get; set; } = new List<JObject>();

@@ -1,7 +1,6 @@
 // Stand-in for the cloud API server: the HTTP side. Answers the open API's form POSTs to
 // /open-web/api (common fields, SHA1 sign, 'method'), the SSPay gateway's POSTs to
-// /openGateway/openService/{preOrder|refund}, and /stand-in/pay, the control a test uses to set a
-// payment paid (the program never calls it). Listens on 127.0.0.1 only.
+// /openGateway/openService/{preOrder|refund}. Listens on 127.0.0.1 only.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -175,10 +174,6 @@ namespace CloudServer
                 else if (path.StartsWith("/openGateway/openService/"))
                 {
                     body = AnswerSsPay(path.Substring("/openGateway/openService/".Length), ctx.Request.QueryString, text);
-                }
-                else if (path == "/stand-in/pay")
-                {
-                    body = AnswerPayControl(ParseForm(text));
                 }
                 else
                 {

@@ -1,8 +1,6 @@
 // Stand-in for the cloud API server: sign-in (user.login) and the version check. A plain sign-in
 // service: a seeded worker whose password matches gets a session, anyone else is refused.
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -17,7 +15,7 @@ namespace CloudServer
             Add("user.login", false, "deviceName,macAddress,password,serialNumber", UserLogin);
             Add("check.term.version", false, "", call => new System.Collections.Generic.Dictionary<string, string>
             {
-                { "version", TermVersion() }
+                { "version", _data.TermVersion }
             });
         }
 
@@ -48,24 +46,6 @@ namespace CloudServer
                 StoreName = _data.Store.Name,
                 PosNo = worker.PosNo
             };
-        }
-
-        /// <summary>
-        /// The program's own version: Tea.exe's product version when it sits beside the server
-        /// (so the program never sees a newer one), else the seed's termVersion.
-        /// </summary>
-        private string TermVersion()
-        {
-            string exe = Path.Combine(Path.GetDirectoryName(typeof(CloudHost).Assembly.Location), "Tea.exe");
-            if (File.Exists(exe))
-            {
-                string v = FileVersionInfo.GetVersionInfo(exe).ProductVersion;
-                if (!string.IsNullOrEmpty(v))
-                {
-                    return v;
-                }
-            }
-            return _data.TermVersion;
         }
 
         /// <summary>

@@ -1,6 +1,6 @@
 // Stand-in for the billing side of the cloud API (pay.wexinpay*, pay.alipay*, eleccoupon.*) and
 // for the SSPay gateway. A billing stand-in: every payment stays unpaid until a test's own call to
-// /stand-in/pay sets it paid (by trade number, or by the customer's code before it is scanned).
+// SetPaid sets it paid (by trade number, or by the customer's code before it is scanned).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -203,16 +203,13 @@ namespace CloudServer
         }
 
         /// <summary>
-        /// The test-only control (the program never calls it): busNo sets that payment paid,
-        /// authCode sets a customer's code paid before it is scanned.
+        /// For a test hosting the stand-in in its own process (no route reaches it): busNo sets
+        /// that payment paid, authCode sets a customer's code paid before it is scanned.
         /// </summary>
-        private string AnswerPayControl(Dictionary<string, string> form)
+        public bool SetPaid(string busNo, string authCode)
         {
             lock (_lock)
             {
-                string busNo, authCode;
-                form.TryGetValue("busNo", out busNo);
-                form.TryGetValue("authCode", out authCode);
                 bool done = false;
                 if (!string.IsNullOrEmpty(busNo))
                 {
@@ -227,8 +224,7 @@ namespace CloudServer
                     _data.PaidCodes.Add(authCode);
                     done = true;
                 }
-                _data.Save(_statePath);
-                return JsonConvert.SerializeObject(Status(done ? "1" : "0", done ? "已设为已支付" : "没有该支付"));
+                return done;
             }
         }
 

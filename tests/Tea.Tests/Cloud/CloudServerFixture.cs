@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Specialized;
 using System.Configuration;
-using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -17,8 +16,8 @@ using Xunit;
 namespace Tea.Tests.Cloud
 {
     /// <summary>
-    /// Starts the cloud server stand-in (CloudServer.exe beside the tests) as a child process on a
-    /// free 127.0.0.1 port, from a fresh copy of its seed; points the program's host settings
+    /// Hosts the cloud server stand-in (CloudServer.exe beside the tests) in the tests' own process on
+    /// a free 127.0.0.1 port, from its seed; points the program's host settings
     /// (openApiHost, ssPayUrl) at it and signs a seeded worker in, as LoginForm does. Used by test
     /// classes of the "Global database" collection, which gives the program its database.
     /// </summary>
@@ -27,8 +26,7 @@ namespace Tea.Tests.Cloud
         public const string WorkerNo = "001001";
         public const string WorkerPassword = "123456";
 
-        private readonly Process _server;
-        private readonly string _dir;
+        private readonly CloudServer.CloudHost _server;
         private Worker _previousWorker;
         private bool _workerTaken;
         private string _previousHost;
@@ -42,23 +40,15 @@ namespace Tea.Tests.Cloud
 
         public CloudServerFixture()
         {
-            string bin = Path.GetDirectoryName(typeof(CloudServerFixture).Assembly.Location);
-            _dir = Path.Combine(Path.GetTempPath(), "cloud-test-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(_dir);
-            string seed = Path.Combine(_dir, "seed.json");
-            File.Copy(Path.Combine(bin, "seed.json"), seed);
+            string seed = Path.Combine(Path.GetDirectoryName(typeof(CloudServerFixture).Assembly.Location), "seed.json");
             Seed = JObject.Parse(File.ReadAllText(seed));
 
             Port = FreePort();
-            _server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} --seed \"{2}\"", Path.Combine(bin, "CloudServer.exe"), Port, seed))
-            {
-                UseShellExecute = false,
-                CreateNoWindow = true,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            });
+            // No state file: what the stand-in is sent stays in this process.
+            _server = new CloudServer.CloudHost(Port, CloudServer.CloudData.Load(seed, null), null);
             try
             {
+                _server.Start();
                 Start();
             }
             catch (Exception)
@@ -88,16 +78,10 @@ namespace Tea.Tests.Cloud
             Global.Instance.Worker = login.Item3;
         }
 
-        /// <summary>The test-only control of the billing stand-in: sets a payment (or a customer's code) paid.</summary>
+        /// <summary>The test's own call into the billing stand-in: sets a payment (or a customer's code) paid.</summary>
         public void SetPaid(string busNo, string authCode)
         {
-            using (var client = new WebClient())
-            {
-                var form = new NameValueCollection();
-                if (busNo != null) form.Add("busNo", busNo);
-                if (authCode != null) form.Add("authCode", authCode);
-                client.UploadValues(string.Format("http://127.0.0.1:{0}/stand-in/pay", Port), form);
-            }
+            _server.SetPaid(busNo, authCode);
         }
 
         private static int FreePort()
@@ -176,18 +160,7 @@ namespace Tea.Tests.Cloud
                 // Reading ApiUrl makes the program take its host setting again.
                 string url = OpenApiUtils.ApiUrl;
             }
-            try
-            {
-                if (!_server.HasExited)
-                {
-                    _server.Kill();
-                }
-                _server.WaitForExit(5000);
-                Directory.Delete(_dir, true);
-            }
-            catch (Exception)
-            {
-            }
+            _server.Stop();
         }
     }
 }
