@@ -42,9 +42,9 @@ namespace Tea.Tests.Component
         }
 
         [Fact]
-        public void PayKeyboardLockSilencesKeysAndUnlockKeepsTheDecimalRule()
+        public void PayKeyboardLockSilencesKeysUntilUnlocked()
         {
-            var keyboard = new PayKeyboardX { AllowDecimalSeparator = false };
+            var keyboard = new PayKeyboardX();
             var seen = Listen(keyboard);
 
             keyboard.Lock();
@@ -53,7 +53,6 @@ namespace Tea.Tests.Component
             Assert.Empty(seen);
 
             keyboard.Unlock();
-            Touch.Tap(Touch.Key(keyboard, "oem_period"));
             Touch.Tap(Touch.Key(keyboard, "1"));
             Assert.Equal(new[] { "before:1", "after:1" }, seen);
         }

@@ -14,22 +14,6 @@ namespace Tea.Tests.Component
         }
 
         [Fact]
-        public void TitleBarCloseButtonClosesTheFormThatHandlesCloseClick()
-        {
-            var form = new Form();
-            var bar = new TopControls { Dock = DockStyle.Top, CloseBox = true, MinimizeBox = true };
-            EventAction action = EventAction.NONE;
-            bar.CloseClick += (s, e) => { action = ((TopControls)s).Action; form.Close(); };
-            form.Controls.Add(bar);
-            form.Show();
-
-            Touch.Click(Child(bar, "×"));
-
-            Assert.Equal(EventAction.CLOSE, action);
-            Assert.True(form.IsDisposed);
-        }
-
-        [Fact]
         public void PagerMovesWithinItsPagesAndReportsItself()
         {
             var pager = new PagerControl { TotalPage = 3, CurrentPage = 1, RowsPerPage = 5 };

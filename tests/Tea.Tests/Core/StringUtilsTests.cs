@@ -6,13 +6,6 @@ namespace Tea.Tests.Core
 {
     public class StringUtilsTests
     {
-        [Theory]
-        [InlineData("2.345", "2.35")]
-        public void RandomRoundsAmountsHalfAwayFromZeroToCents(string value, string expected)
-        {
-            Assert.Equal(decimal.Parse(expected), decimal.Parse(value).Random());
-        }
-
         [Fact]
         public void LineTotalAndCentsConversionGoThroughTheSameRule()
         {

@@ -18,7 +18,10 @@ namespace Tea.Tests.Orders
 
         private static int Upflag(string table, string column, string id)
         {
-            return StringUtils.GetInt(SQLiteUtils.Query("select upflag from " + table + " where " + column + " = '" + id + "'", "data").Tables["data"].Rows[0][0]);
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.ExecuteScalar<int>("select upflag from " + table + " where " + column + " = @0", id);
+            }
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Tea.Core;
 using Tea.Core.OrderObject;
 using Tea.Core.Quartz;
 using Tea.Core.Utils;
@@ -34,7 +35,10 @@ namespace Tea.Tests.Orders
 
         private static int UploadErrors(string tradeNo)
         {
-            return StringUtils.GetInt(SQLiteUtils.Query("select uploadErrors from food_order where tradeNo = '" + tradeNo + "'", "data").Tables["data"].Rows[0][0]);
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.ExecuteScalar<int>("select uploadErrors from food_order where tradeNo = @0", tradeNo);
+            }
         }
 
         /// <summary>

@@ -89,39 +89,27 @@ namespace Tea.Tests.Orders
             Assert.Single(OrderUtils.GetOrderObjectByTradeNo(order.TradeNo).Items);
             Assert.Single(OrderUtils.GetOrderPayListByTradeNo(order.TradeNo));
 
-            // The refund copy, as the sales detail form builds it.
-            var reversal = Tea.Utils.ObjectUtils.Copy(OrderUtils.GetOrderObjectByTradeNo(order.TradeNo));
-            reversal.TradeNo = OrderUtils.Instance.GenerateOrderTicketNo();
-            reversal.Id = IdWorkerUtils.Instance.NextId();
-            reversal.NoOrg = order.TradeNo;
-            reversal.Status = OrderStatus.TRADE_RETURN;
-            foreach (var item in reversal.Items)
+            // The refund (退单) of the sales detail form, which builds the reversal and saves it.
+            var form = new Tea.Business.Report.OrderDetailForm();
+            try
             {
-                item.Id = IdWorkerUtils.Instance.NextId();
-                item.Rcount = item.Count;
-                item.Count = 0;
-                foreach (var make in item.Makes.Values)
-                {
-                    make.Id = IdWorkerUtils.Instance.NextId();
-                    make.Rcount = make.Count;
-                    make.Count = 0;
-                }
-                foreach (var promotion in item.Promotions)
-                {
-                    promotion.Id = IdWorkerUtils.Instance.NextId();
-                    promotion.DiscountMoney = -promotion.DiscountMoney;
-                }
+                form.Show();
+                var result = (Tuple<bool, string>)form.GetType().GetMethod("DoOrderRefund", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { order.TradeNo, "test" });
+                Assert.True(result.Item1, result.Item2);
             }
-            foreach (var pay in reversal.Pays)
+            finally
             {
-                pay.Id = IdWorkerUtils.Instance.NextId();
-                pay.Money = -pay.Money;
+                form.Close();
             }
-            Assert.True(OrderUtils.Instance.SaveOrderObject2Db(reversal).Item1);
+            string reversalNo;
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                reversalNo = db.ExecuteScalar<string>("select tradeNo from food_order where noOrg = @0", order.TradeNo);
+            }
 
             Assert.Equal(OrderStatus.TRADE_RETURN, OrderUtils.GetOrderObjectByTradeNo(order.TradeNo).Status);
             // 24 + 3 - 5 sold, the same negated on the reversal.
-            Assert.Equal(-22m, OrderUtils.GetOrderObjectByTradeNo(reversal.TradeNo).Items.Sum(x => x.ShouldAmount));
+            Assert.Equal(-22m, OrderUtils.GetOrderObjectByTradeNo(reversalNo).Items.Sum(x => x.ShouldAmount));
         }
 
         [Fact]

@@ -95,7 +95,6 @@ namespace Tea.Tests.Printer
         {
             var args = new List<VariableValue> { Values("系统变量", new Dictionary<string, string> { { "@卡号@", "8800001" } }) };
             PrinterTemplate template = LoadLayout("memberCardOpenA").Parse(args);
-            EscPosCommand c = new EscPosCommand();
 
             string text = template.Parse(new PrinterObject { OpenCashbox = true, CutPager = true }, args, false).ToString();
 

@@ -46,6 +46,14 @@ namespace Tea.Tests.Business.Payment
             }
         }
 
+        private static List<Dictionary<string, object>> Rows(string sql, params object[] args)
+        {
+            using (var db = Global.Instance.OpenDataBase)
+            {
+                return db.Fetch<Dictionary<string, object>>(sql, args);
+            }
+        }
+
         private static void UsePayModes(CloudServerFixture cloud)
         {
             Global.Instance.PayModeDic = cloud.Seed["payModes"].ToObject<List<FoodPayMode>>().ToDictionary(m => m.No);
@@ -202,13 +210,13 @@ namespace Tea.Tests.Business.Payment
                     main.Dispose();
                 }
 
-                var change = SQLiteUtils.Query("select changeMoney, giveMoney, aftMoney, status, payStatus, voucherNo, tradeNo from food_card_change where cardNo = '" + cardNo + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
+                var change = Rows("select changeMoney, giveMoney, aftMoney, status, payStatus, voucherNo, tradeNo from food_card_change where cardNo = @0", cardNo).Single();
                 Assert.Equal(100m, StringUtils.GetDecimal(change["changeMoney"]));
                 Assert.Equal(10m, StringUtils.GetDecimal(change["giveMoney"]));
                 Assert.Equal((int)MemberCardChangeStatus.成功, StringUtils.GetInt(change["status"]));
                 Assert.Equal((int)MemberCardChangePayStatus.成功, StringUtils.GetInt(change["payStatus"]));
                 Assert.False(string.IsNullOrEmpty(StringUtils.GetString(change["voucherNo"])));
-                var pays = SQLiteUtils.Query("select money, paid, change from food_card_change_pay where tradeNo = '" + change["tradeNo"] + "'", "t").Tables["t"].Rows;
+                var pays = Rows("select money, paid, change from food_card_change_pay where tradeNo = @0", change["tradeNo"]);
                 Assert.Equal(1, pays.Count);
                 Assert.Equal(100m, StringUtils.GetDecimal(pays[0]["money"]));
                 Assert.Equal(150m, StringUtils.GetDecimal(pays[0]["paid"]));
@@ -217,7 +225,8 @@ namespace Tea.Tests.Business.Payment
                 Assert.Equal(610m, StringUtils.GetDecimal(change["aftMoney"]));
             }
         }
-            /// <summary>
+
+        /// <summary>
         /// A gift card worth 80 (the plan of face value 80 sells at 76) is sold for 100 in cash:
         /// the sale and its pay are kept locally as paid; refunding it from the sales list keeps a
         /// negative return order and marks the sale returned.
@@ -262,10 +271,10 @@ namespace Tea.Tests.Business.Payment
                 }
 
                 Assert.NotNull(sold);
-                var sale = SQLiteUtils.Query("select id, tradeNo, money, status from food_ecard_order where tradeNo = '" + sold.TradeNo + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
+                var sale = Rows("select id, tradeNo, money, status from food_ecard_order where tradeNo = @0", sold.TradeNo).Single();
                 Assert.Equal(76m, StringUtils.GetDecimal(sale["money"]));
                 Assert.Equal((int)EcardOrderStatus.TRADE_FINISHED, StringUtils.GetInt(sale["status"]));
-                var salePay = SQLiteUtils.Query("select money, paid, change from food_ecard_order_pay where tradeNo = '" + sale["tradeNo"] + "'", "t").Tables["t"].Rows[0];
+                var salePay = Rows("select money, paid, change from food_ecard_order_pay where tradeNo = @0", sale["tradeNo"])[0];
                 Assert.Equal(24m, StringUtils.GetDecimal(salePay["change"]));
 
                 var flow = new EcardSaleFlowForm();
@@ -281,10 +290,10 @@ namespace Tea.Tests.Business.Payment
                     Call(flow, "OnFormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false));
                     flow.Dispose();
                 }
-                var back = SQLiteUtils.Query("select money, status from food_ecard_order where tradeNoOrg = '" + sale["tradeNo"] + "'", "t").Tables["t"].Rows.Cast<System.Data.DataRow>().Single();
+                var back = Rows("select money, status from food_ecard_order where tradeNoOrg = @0", sale["tradeNo"]).Single();
                 Assert.Equal(-76m, StringUtils.GetDecimal(back["money"]));
                 Assert.Equal((int)EcardOrderStatus.TRADE_RETURN, StringUtils.GetInt(back["status"]));
-                Assert.Equal((int)EcardOrderStatus.TRADE_RETURN, StringUtils.GetInt(SQLiteUtils.Query("select status from food_ecard_order where id = '" + sale["id"] + "'", "t").Tables["t"].Rows[0][0]));
+                Assert.Equal((int)EcardOrderStatus.TRADE_RETURN, StringUtils.GetInt(Rows("select status from food_ecard_order where id = @0", sale["id"])[0]["status"]));
             }
         }
     }

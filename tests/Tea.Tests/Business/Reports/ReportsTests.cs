@@ -191,10 +191,13 @@ namespace Tea.Tests.Business.Reports
 
             foreach (var tradeNo in tradeNos)
             {
-                Assert.Equal("2", StringUtils.GetString(SQLiteUtils.Query("select status from food_store_take_out where no = '" + tradeNo + "'", "data").Tables["data"].Rows[0][0]));
-                var pay = SQLiteUtils.Query("select payTypeNo, payType from food_order_pay where tradeNo = '" + tradeNo + "'", "data").Tables["data"].Rows[0];
-                Assert.Equal("01", pay["payTypeNo"].ToString());
-                Assert.Equal("人民币", pay["payType"].ToString());
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    Assert.Equal("2", StringUtils.GetString(db.ExecuteScalar<object>("select status from food_store_take_out where no = @0", tradeNo)));
+                    var pay = db.Fetch<Dictionary<string, object>>("select payTypeNo, payType from food_order_pay where tradeNo = @0", tradeNo)[0];
+                    Assert.Equal("01", pay["payTypeNo"].ToString());
+                    Assert.Equal("人民币", pay["payType"].ToString());
+                }
             }
         }
     }
