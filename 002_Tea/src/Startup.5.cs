@@ -680,11 +680,11 @@ namespace Tea
                 {
                     foreach (PromotionItem item1 in item.Promotions)
                     {
-                        // Only items carrying a Discount-type promotion are reset. All of that
+                        // Only items carrying a Member-type promotion are reset. All of that
                         // item's promotions are dropped and its price returns to PriceOrg. The
                         // break is required because Promotions is replaced while it is being
                         // enumerated.
-                        if (item1.PromotionType == PromotionType.Discount)
+                        if (item1.PromotionType == PromotionType.Member)
                         {
                             //优惠数值
                             //会员价
