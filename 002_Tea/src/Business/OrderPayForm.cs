@@ -276,9 +276,8 @@ namespace Tea.Business
                         {
                             sTabitem.Visible = true;
                             // With the aggregated service enabled, an Alipay ("12") request is
-                            // rerouted to "99", so Enter goes to PayBySSPay. payModeNoPre keeps
-                            // the original number, so GetSelectTabIndex still looks for the "12"
-                            // tab.
+                            // rerouted to "99", so Enter goes to PayBySSPay and GetSelectTabIndex
+                            // picks the "99" tab.
                             if (_payMode.No.Equals("12"))
                                 _payMode.No = "99";
                         }
@@ -358,7 +357,7 @@ namespace Tea.Business
                 SuperTabItem superTabitem = tabitem as SuperTabItem;
                 // Tag.Equals compares against the string number, so only tabs whose Tag holds that
                 // exact string match. If none matches, index 0 is used.
-                if (superTabitem.Tag != null && superTabitem.Tag.Equals(payModeNoPre))
+                if (superTabitem.Tag != null && superTabitem.Tag.Equals(_payMode.No))
                 {
                     index = PayTypeTabControl.Tabs.IndexOf(superTabitem);
                     break;
