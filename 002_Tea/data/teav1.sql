@@ -14,6 +14,10 @@ BEGIN TRANSACTION;
 CREATE TABLE food_config (
     id TEXT, tenantId TEXT, [group] TEXT, name TEXT, keys TEXT, [values] TEXT, createUser TEXT,
     createDate TEXT, modifyUser TEXT, modifyDate TEXT, PRIMARY KEY (id, keys));
+-- The pay forms show the Alipay/WeChat tabs by enableAliWxPay; 收银参数设置 shows it checked
+-- until saved (ConfigConstant's default), so a new database holds that default.
+INSERT INTO food_config (id, [group], name, keys, [values], createUser, createDate)
+    VALUES ('1', 'payParameter', '启用支付宝微信支付', 'enableAliWxPay', 'true', 'sync', '2024-01-01 00:00:00');
 
 -- Products, categories, units and makes (downloaded)
 CREATE TABLE food_dish_series (
