@@ -204,24 +204,22 @@ namespace CloudServer
             var response = new MemberCardRechargeResponse
             {
                 Status = 0, Message = "充值成功", CardNo = c.CardNo, BusNo = _data.NextId(),
-                Premoney = c.Qamount, Money = money, Givemoney = giveMoney, Prejf = c.Cjifen, Givejf = givePoint
+                Premoney = c.Qamount + c.Zamount, Money = money, Givemoney = giveMoney, Prejf = c.Cjifen + c.Zjifen, Givejf = givePoint
             };
             c.Qamount += money;
             FundFlow(call, card, FlowRecharge, "充值", money, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
             if (giveMoney != 0)
             {
-                c.Qamount += giveMoney;
                 c.Zamount += giveMoney;
                 FundFlow(call, card, FlowGift, "充值赠送", giveMoney, response.BusNo, call.Get("voucherNo"), call.Get("payType"));
             }
             if (givePoint != 0)
             {
-                c.Cjifen += givePoint;
                 c.Zjifen += givePoint;
                 PointFlow(call, card, FlowGift, "充值赠送", givePoint, response.BusNo, call.Get("voucherNo"));
             }
-            response.Aftmoney = c.Qamount;
-            response.Aftjf = c.Cjifen;
+            response.Aftmoney = c.Qamount + c.Zamount;
+            response.Aftjf = c.Cjifen + c.Zjifen;
             return response;
         }
 

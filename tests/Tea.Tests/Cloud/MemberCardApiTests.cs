@@ -65,7 +65,7 @@ namespace Tea.Tests.Cloud
             Assert.Equal(10m, result.Givemoney);
             Assert.Equal(result.Premoney + 110m, result.Aftmoney);
             Assert.Equal(result.Prejf + 10m, result.Aftjf);
-            Assert.Equal(result.Aftmoney, card.Qamount);
+            Assert.Equal(result.Aftmoney, card.Qamount + card.Zamount);
             Assert.Equal(100m, funds.Single(f => f.VoucherNo == order.TradeNo && f.Type == 1).Money);
             Assert.Equal(10m, funds.Single(f => f.VoucherNo == order.TradeNo && f.Type == 3).Money);
             Assert.Equal(10m, points.Single(f => f.VoucherNo == order.TradeNo).Jifen);

@@ -213,8 +213,8 @@ namespace Tea.Tests.Business.Payment
                 Assert.Equal(100m, StringUtils.GetDecimal(pays[0]["money"]));
                 Assert.Equal(150m, StringUtils.GetDecimal(pays[0]["paid"]));
                 Assert.Equal(50m, StringUtils.GetDecimal(pays[0]["change"]));
-                // The cloud's balance after the top-up (500 + 100 + 10) is what the record keeps.
-                Assert.Equal(610m, StringUtils.GetDecimal(change["aftMoney"]));
+                // The cloud's balance after the top-up (550 + 100 + 10) is what the record keeps.
+                Assert.Equal(660m, StringUtils.GetDecimal(change["aftMoney"]));
             }
         }
             /// <summary>
