@@ -251,6 +251,9 @@ namespace Tea
                     form.Show(this);
                 }
                     break;
+                case ModuleKeyCode.现金核验:
+                    OnCashCheckTouchClick(sender, null);
+                    break;
                 case ModuleKeyCode.外送单:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new WsOrderManagerForm(), false);

@@ -548,6 +548,10 @@ namespace Tea.Core
         /// 新单: the new-order notice to the menu tiles (no tile of its own)
         /// </summary>
         新单 = 87,
+        /// <summary>
+        /// 现金核验
+        /// </summary>
+        现金核验 = 88,
     }
 
     /// <summary>
