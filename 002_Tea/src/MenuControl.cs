@@ -411,6 +411,8 @@ namespace Tea
                 item.TileStyle.PaddingLeft = DefaultPaddingLeftRight;
                 item.TileStyle.PaddingRight = DefaultPaddingLeftRight;
                 item.Tag = x;
+                // A tile the layout designer locked (enable 0) shows greyed and takes no press.
+                item.Enabled = x.Enable != 0;
                 item.MouseDown += new MouseEventHandler(OnMainControlMouseDown);
                 if (module != null && module.Id.Equals(x.Id))
                 {
@@ -471,6 +473,7 @@ namespace Tea
                 item.TileStyle.PaddingLeft = DefaultPaddingLeftRight;
                 item.TileStyle.PaddingRight = DefaultPaddingLeftRight;
                 item.Tag = x;
+                item.Enabled = x.Enable != 0;
                 item.MouseDown += new MouseEventHandler(OnMainControlMouseDown);
                 ic.SubItems.Add(item);
             }
@@ -510,6 +513,7 @@ namespace Tea
                 item.TileStyle.PaddingLeft = DefaultPaddingLeftRight;
                 item.TileStyle.PaddingRight = DefaultPaddingLeftRight;
                 item.Tag = x;
+                item.Enabled = x.Enable != 0;
                 item.MouseDown += new MouseEventHandler(OnMainControlMouseDown);
                 ic.SubItems.Add(item);
                 if (module != null && module.Id.Equals(x.Id))
@@ -560,6 +564,7 @@ namespace Tea
                 // padding.
                 item.TileSize = new Size(ToolsItemWidth, DefaultHeight);
                 item.Tag = x;
+                item.Enabled = x.Enable != 0;
                 item.MouseDown += new MouseEventHandler(OnMainControlMouseDown);
                 ic.SubItems.Add(item);
                 if (module != null && module.Id.Equals(x.Id))
@@ -603,6 +608,7 @@ namespace Tea
                 item.TileStyle.PaddingLeft = DefaultPaddingLeftRight;
                 item.TileStyle.PaddingRight = DefaultPaddingLeftRight;
                 item.Tag = x;
+                item.Enabled = x.Enable != 0;
                 item.MouseDown += new MouseEventHandler(OnMainControlMouseDown);
                 ic.SubItems.Add(item);
                 if (module != null && module.Id.Equals(x.Id))

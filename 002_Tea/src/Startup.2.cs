@@ -410,6 +410,12 @@ namespace Tea
                     TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.系统管理, ManagerSubMenuEnum.参数设置);
                 }
                     break;
+                case ModuleKeyCode.菜单设计:
+                {
+                    TransparentForm form = new TransparentForm(mainContainer, 0.5, new Business.Menu.MenuDesignerForm(), false);
+                    form.Show(this);
+                }
+                    break;
                 case ModuleKeyCode.单品定额优惠:
                 {
                     // The function keys pass the menu's key data instead of the typed amount, and

@@ -1,8 +1,13 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.Metro;
 using Tea.Business;
+using Tea.Business.Menu;
 using Tea.Core;
+using Tea.Entity;
 using Tea.Tests.Orders;
 using static Tea.Tests.Component.Touch;
 using Xunit;
@@ -10,7 +15,8 @@ using Xunit;
 namespace Tea.Tests.Start
 {
     /// <summary>
-    /// The main screen's menu: a tile's key through Startup's dispatch.
+    /// The main screen's menu: a tile's key through Startup's dispatch, and the layout designer's
+    /// save read back by the main screen's menu.
     /// </summary>
     [Collection("Global database")]
     public class MainMenuTests
@@ -51,6 +57,48 @@ namespace Tea.Tests.Start
             {
                 startup.Dispose();
                 Global.Instance.Worker.WorkerId = workerId;
+            }
+        }
+
+        /// <summary>
+        /// The designer's 保存 writes the first main tile's new alias and lock to pos_module, and a
+        /// main screen menu built afterwards shows the alias on a tile that takes no press.
+        /// </summary>
+        [Fact]
+        public void DesignerSaveShowsOnTheNextMainScreenMenu()
+        {
+            var host = new MenuDesignerForm();
+            var main = new Form();
+            Module first = null;
+            string alias = null;
+            try
+            {
+                host.Show();
+                var designer = Field<MenuControlDesigner>(host, "menuControlDesigner1");
+                first = (Module)Field<MetroTileItem>(designer, "_selectedItem").Tag;
+                alias = first.Alias;
+                Field<TextBoxX>(designer, "txtAlias").Text = "收银台";
+                Field<CheckBoxX>(designer, "checkBoxEnabled").Checked = true;
+                Call(designer, "OnButtonSave", designer, EventArgs.Empty);
+
+                var menu = new MenuControl();
+                main.Controls.Add(menu);
+                main.Show();
+                var tile = Field<ItemPanel>(menu, "menuItemPanel").Items[0].SubItems.OfType<MetroTileItem>().Single(t => ((Module)t.Tag).Id == first.Id);
+                Assert.Equal("收银台", tile.Text);
+                Assert.False(tile.Enabled);
+            }
+            finally
+            {
+                host.Dispose();
+                main.Dispose();
+                if (first != null)
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        db.Execute("update pos_module set alias = @0, enable = 1 where id = @1", alias, first.Id);
+                    }
+                }
             }
         }
     }

@@ -552,6 +552,10 @@ namespace Tea.Core
         /// 现金核验
         /// </summary>
         现金核验 = 88,
+        /// <summary>
+        /// 菜单设计
+        /// </summary>
+        菜单设计 = 89,
     }
 
     /// <summary>
