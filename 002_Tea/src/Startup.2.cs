@@ -251,6 +251,9 @@ namespace Tea
                     form.Show(this);
                 }
                     break;
+                case ModuleKeyCode.现金核验:
+                    OnCashCheckTouchClick(sender, null);
+                    break;
                 case ModuleKeyCode.外送单:
                 {
                     TransparentForm form = new TransparentForm(this, 0.5, new WsOrderManagerForm(), false);
@@ -405,6 +408,12 @@ namespace Tea
                 case ModuleKeyCode.参数设置:
                 {
                     TeaManager.TeaManagerMainForm.ShowManager(ManagerMainMenuEnum.系统管理, ManagerSubMenuEnum.参数设置);
+                }
+                    break;
+                case ModuleKeyCode.菜单设计:
+                {
+                    TransparentForm form = new TransparentForm(mainContainer, 0.5, new Business.Menu.MenuDesignerForm(), false);
+                    form.Show(this);
                 }
                     break;
                 case ModuleKeyCode.单品定额优惠:

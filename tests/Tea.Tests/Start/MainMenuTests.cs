@@ -1,0 +1,105 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using DevComponents.DotNetBar.Metro;
+using Tea.Business;
+using Tea.Business.Menu;
+using Tea.Core;
+using Tea.Entity;
+using Tea.Tests.Orders;
+using static Tea.Tests.Component.Touch;
+using Xunit;
+
+namespace Tea.Tests.Start
+{
+    /// <summary>
+    /// The main screen's menu: a tile's key through Startup's dispatch, and the layout designer's
+    /// save read back by the main screen's menu.
+    /// </summary>
+    [Collection("Global database")]
+    public class MainMenuTests
+    {
+        public MainMenuTests(GlobalDatabase db)
+        {
+        }
+
+        private static void PumpUntil(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// The 现金核验 tile's key opens the cash check over the main screen.
+        /// </summary>
+        [Fact]
+        public void CashCheckKeyOpensTheCashCheck()
+        {
+            // Startup looks the signed-in worker's id up in the store's workers.
+            string workerId = Global.Instance.Worker.WorkerId;
+            var startup = new Startup();
+            try
+            {
+                Call(startup, "OnMenuMouseDown", startup, new MenuEventArgs(ModuleKeyCode.现金核验.ToString(), null));
+                PumpUntil(() => Application.OpenForms.OfType<CashCheckForm>().Any());
+                var form = Application.OpenForms.OfType<CashCheckForm>().SingleOrDefault();
+                Assert.NotNull(form);
+                Assert.IsType<TransparentForm>(form.Owner);
+                Call(form, "OnCloseClick", form, EventArgs.Empty);
+            }
+            finally
+            {
+                startup.Dispose();
+                Global.Instance.Worker.WorkerId = workerId;
+            }
+        }
+
+        /// <summary>
+        /// The designer's 保存 writes the first main tile's new alias and lock to pos_module, and a
+        /// main screen menu built afterwards shows the alias on a tile that takes no press.
+        /// </summary>
+        [Fact]
+        public void DesignerSaveShowsOnTheNextMainScreenMenu()
+        {
+            var host = new MenuDesignerForm();
+            var main = new Form();
+            Module first = null;
+            string alias = null;
+            try
+            {
+                host.Show();
+                var designer = Field<MenuControlDesigner>(host, "menuControlDesigner1");
+                first = (Module)Field<MetroTileItem>(designer, "_selectedItem").Tag;
+                alias = first.Alias;
+                Field<TextBoxX>(designer, "txtAlias").Text = "收银台";
+                Field<CheckBoxX>(designer, "checkBoxEnabled").Checked = true;
+                Call(designer, "OnButtonSave", designer, EventArgs.Empty);
+
+                var menu = new MenuControl();
+                main.Controls.Add(menu);
+                main.Show();
+                var tile = Field<ItemPanel>(menu, "menuItemPanel").Items[0].SubItems.OfType<MetroTileItem>().Single(t => ((Module)t.Tag).Id == first.Id);
+                Assert.Equal("收银台", tile.Text);
+                Assert.False(tile.Enabled);
+            }
+            finally
+            {
+                host.Dispose();
+                main.Dispose();
+                if (first != null)
+                {
+                    using (var db = Global.Instance.OpenDataBase)
+                    {
+                        db.Execute("update pos_module set alias = @0, enable = 1 where id = @1", alias, first.Id);
+                    }
+                }
+            }
+        }
+    }
+}
