@@ -431,7 +431,7 @@ namespace Tea.Core
         /// </summary>
         DOT = 56,
         /// <summary>
-        /// Members run from 0 to 87 with no gaps or repeats; a new member should take the next free
+        /// Members run from 0 to 89 with no gaps or repeats; a new member should take the next free
         /// number rather than shift existing ones. Names such as 入库单 also appear in
         /// ManagerSubMenuEnum with other numbers (77 here, 102 there), so map between them by name.
         /// </summary>
