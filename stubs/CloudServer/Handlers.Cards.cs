@@ -148,7 +148,7 @@ namespace CloudServer
             {
                 Id = _data.NextId(), CardNo = card.Card.CardNo, Mobile = card.Card.PhoneNo, BusNo = busNo, PayType = payType,
                 VoucherNo = voucherNo, Type = type, Status = 0, AmountTypeId = type.ToString(), AmountType = typeName,
-                Money = money, NAmount = card.Card.Qamount, WorkerNo = call.Worker != null ? call.Worker.No : null,
+                Money = money, NAmount = card.Card.Qamount + card.Card.Zamount, WorkerNo = call.Worker != null ? call.Worker.No : null,
                 StoreNo = _data.Store.No, StoreName = _data.Store.Name, PosNo = call.Get("posNo"),
                 SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = FlowNow()
             };
@@ -167,7 +167,7 @@ namespace CloudServer
             card.PointFlows.Add(new MemberCardPointFlow
             {
                 Id = _data.NextId(), CardNo = card.Card.CardNo, Mobile = card.Card.PhoneNo, BusNo = busNo, VoucherNo = voucherNo,
-                Type = type, Status = 0, JifenTypeId = type.ToString(), JifenType = typeName, Jifen = points, NJifen = card.Card.Cjifen,
+                Type = type, Status = 0, JifenTypeId = type.ToString(), JifenType = typeName, Jifen = points, NJifen = card.Card.Cjifen + card.Card.Zjifen,
                 WorkerNo = call.Worker != null ? call.Worker.No : null, StoreNo = _data.Store.No, StoreName = _data.Store.Name,
                 PosNo = call.Get("posNo"), SourceSign = call.Get("sourceSign"), Description = call.Get("description"), CreateDate = FlowNow()
             });
@@ -243,7 +243,7 @@ namespace CloudServer
             {
                 return new OrderMemberCardPayResponse { Status = 3, Message = "该支付单已扣款", CardNo = c.CardNo };
             }
-            if (money < 0 || money > c.Qamount)
+            if (money < 0 || money > c.Qamount + c.Zamount)
             {
                 return new OrderMemberCardPayResponse { Status = 4, Message = "会员卡余额不足", CardNo = c.CardNo };
             }
@@ -251,15 +251,16 @@ namespace CloudServer
             var response = new OrderMemberCardPayResponse
             {
                 Status = 0, Message = "扣款成功", BusNo = busNo, PayNo = payNo, CardNo = c.CardNo,
-                Premoney = c.Qamount, Money = money, Prejf = c.Cjifen, Givejf = points,
-                StorePremoney = c.Qamount, StorePrejf = c.Cjifen
+                Premoney = c.Qamount + c.Zamount, Money = money, Prejf = c.Cjifen + c.Zjifen, Givejf = points,
+                StorePremoney = c.Qamount + c.Zamount, StorePrejf = c.Cjifen + c.Zjifen
             };
-            c.Qamount -= money;
-            c.Zamount = Math.Min(c.Zamount, c.Qamount);
+            // The money comes from Qamount first and the rest from Zamount; points earned go to Cjifen.
+            decimal fromQamount = Math.Min(money, c.Qamount);
+            c.Qamount -= fromQamount;
+            c.Zamount -= money - fromQamount;
             c.Cjifen += points;
-            c.Zjifen += points;
-            response.Aftmoney = response.StoreAftmoney = c.Qamount;
-            response.Aftjf = response.StoreAftjf = c.Cjifen;
+            response.Aftmoney = response.StoreAftmoney = c.Qamount + c.Zamount;
+            response.Aftjf = response.StoreAftjf = c.Cjifen + c.Zjifen;
             FundFlow(call, card, FlowConsume, "消费", money, busNo, payNo, "储值卡");
             if (points != 0)
             {
@@ -268,7 +269,7 @@ namespace CloudServer
             return response;
         }
 
-        /// <summary>Gives back a card payment: the money returns and the points it earned go.</summary>
+        /// <summary>Gives back a card payment: the money returns to Qamount and the points it earned leave Cjifen.</summary>
         private object RefundConsume(ApiCall call)
         {
             var card = CardOf(call);
@@ -288,14 +289,13 @@ namespace CloudServer
             var response = new OrderMemberCardRefundResponse
             {
                 Status = 0, Message = "退款成功", BusNo = busNo, PayNo = payNo, BackBusNo = call.Get("backBusNo"), BackPayNo = call.Get("backPayNo"),
-                CardNo = c.CardNo, Premoney = c.Qamount, Money = consume.Money, Prejf = c.Cjifen, Jifen = points
+                CardNo = c.CardNo, Premoney = c.Qamount + c.Zamount, Money = consume.Money, Prejf = c.Cjifen + c.Zjifen, Jifen = points
             };
             consume.Status = 1;
             c.Qamount += consume.Money;
             c.Cjifen -= points;
-            c.Zjifen -= points;
-            response.Aftmoney = c.Qamount;
-            response.Aftjf = c.Cjifen;
+            response.Aftmoney = c.Qamount + c.Zamount;
+            response.Aftjf = c.Cjifen + c.Zjifen;
             FundFlow(call, card, FlowRefund, "消费退款", consume.Money, call.Get("backBusNo"), call.Get("backPayNo"), "储值卡");
             if (points != 0)
             {

@@ -110,9 +110,9 @@ namespace Tea.Tests.Business.Payment
         }
 
         /// <summary>
-        /// A member card already on the order (no password) pays the whole 23.45: the cloud
-        /// charges the card, the pay keeps the balances before and after, and the order carries
-        /// the card.
+        /// A member card already on the order, its password checked as the card form does, pays
+        /// the whole 23.45 (more than its gift balance): the cloud charges the card, the pay keeps
+        /// the balances before and after, and the order carries the card.
         /// </summary>
         [Fact]
         public void MemberCardPayChargesTheCard()
@@ -120,9 +120,10 @@ namespace Tea.Tests.Business.Payment
             using (var cloud = new CloudServerFixture())
             {
                 UsePayModes(cloud);
-                string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];
+                string cardNo = (string)cloud.Seed["cards"][0]["card"]["cardNo"];
                 var order = NewOrder(23.45m);
                 order.MemberCardEntity = MemberCardApi.GetCardByCardNo(cardNo);
+                order.MemberCardEntity.Pwd = (string)cloud.Seed["cards"][0]["password"];
                 decimal before = order.MemberCardEntity.Qamount + order.MemberCardEntity.Zamount;
 
                 OrderObject notified = null;
