@@ -66,6 +66,19 @@ namespace Tea.Tests.Component
         }
 
         /// <summary>
+        /// Lets the forms handle their queued messages until the condition holds (or 10 s pass).
+        /// </summary>
+        public static void PumpUntil(Func<bool> done)
+        {
+            var end = DateTime.Now.AddSeconds(10);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
         /// Calls a form's own private handler, as its button or key pad does.
         /// </summary>
         public static void Call(object form, string handler, params object[] args)

@@ -25,16 +25,6 @@ namespace Tea.Tests.Start
         {
         }
 
-        private static void PumpUntil(Func<bool> done)
-        {
-            var end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
         /// <summary>
         /// The 现金核验 tile's key opens the cash check over the main screen.
         /// </summary>

@@ -29,16 +29,6 @@ namespace Tea.Tests.Business.Ordering
         {
         }
 
-        private static void PumpUntil(Func<bool> done)
-        {
-            var end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
         /// <summary>
         /// An unknown code is refused and adds nothing; the seeded gift voucher, its 兑换提醒
         /// confirmed, adds its tea to the order at no charge and closes the exchange.

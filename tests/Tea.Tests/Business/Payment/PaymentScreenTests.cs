@@ -33,19 +33,6 @@ namespace Tea.Tests.Business.Payment
             _db = db;
         }
 
-        /// <summary>
-        /// Lets the forms handle their queued messages until the condition holds (or 10 s pass).
-        /// </summary>
-        private static void PumpUntil(Func<bool> done)
-        {
-            var end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
         private static List<Dictionary<string, object>> Rows(string sql, params object[] args)
         {
             using (var db = Global.Instance.OpenDataBase)
