@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -6,6 +7,7 @@ using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.Metro;
 using Tea.Business;
 using Tea.Business.Menu;
+using Tea.Component;
 using Tea.Core;
 using Tea.Entity;
 using Tea.Tests.Orders;
@@ -88,6 +90,55 @@ namespace Tea.Tests.Start
                     {
                         db.Execute("update pos_module set alias = @0, enable = 1 where id = @1", alias, first.Id);
                     }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A preset saved in 新增资源 shows in the open designer's 自定义 tab; checked under the
+        /// selected main tile and saved, it is a pos_module row under that tile with the preset's
+        /// keycode, keydata and resourceId.
+        /// </summary>
+        [Fact]
+        public void CustomResourceCheckedUnderAMainTileIsSaved()
+        {
+            var host = new MenuDesignerForm();
+            var form = new AddCustomResourceForm();
+            Resources preset = null;
+            try
+            {
+                host.Show();
+                var designer = Field<MenuControlDesigner>(host, "menuControlDesigner1");
+                var parent = (Module)Field<MetroTileItem>(designer, "_selectedItem").Tag;
+                form.Show();
+                Field<TextBoxX>(form, "txtName").Text = "单品减2元";
+                Field<NumericTextBox>(form, "txtKeyData").Text = "2";
+                Call(form, "OnSaveTouchClick", form, null);
+
+                // The save's refresh message rebuilt the designer's resource tabs.
+                var panel = Field<Dictionary<ResourcesGroup, ItemPanel>>(designer, "_resourceItemPanel")[ResourcesGroup.自定义];
+                var tile = panel.Items[0].SubItems.OfType<MetroTileItem>().Single(t => ((Resources)t.Tag).Name == "单品减2元");
+                preset = (Resources)tile.Tag;
+                tile.Checked = true;
+                Call(designer, "OnButtonSave", designer, EventArgs.Empty);
+
+                Module row;
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    row = db.Fetch<Module>("select * from pos_module where resourceId = @0", preset.Id).Single();
+                }
+                Assert.Equal(parent.Id, row.ParentId);
+                Assert.Equal(ModuleKeyCode.单品定额优惠.ToString(), row.KeyCode);
+                Assert.Equal("2", row.KeyData);
+            }
+            finally
+            {
+                form.Dispose();
+                host.Dispose();
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from pos_module where resourceId in (select id from pos_resources where [group] = '自定义')");
+                    db.Execute("delete from pos_resources where [group] = '自定义'");
                 }
             }
         }
