@@ -30,8 +30,9 @@ namespace Tea.Tests.Business.Ordering
         }
 
         /// <summary>
-        /// An unknown code is refused and adds nothing; the seeded gift voucher, its 兑换提醒
-        /// confirmed, adds its tea to the order at no charge and closes the exchange.
+        /// An unknown code typed on the keypad is refused and adds nothing; the seeded gift
+        /// voucher, its 兑换提醒 confirmed, adds its tea to the order at no charge and closes the
+        /// exchange.
         /// </summary>
         [Fact]
         public void VoucherAddsItsItemAtNoCharge()
@@ -75,7 +76,12 @@ namespace Tea.Tests.Business.Ordering
                     PumpUntil(() => (form = Application.OpenForms.OfType<GiftExchangeForm>().FirstOrDefault()) != null && form.Visible);
                     var order = Field<OrderObject>(main, "CurrentOrderObject");
 
-                    Field<NumericTextBox>(form, "codeInput").Text = "99999999";
+                    // Typed on its keypad at once, without a tap on the box: every digit lands.
+                    var box = Field<NumericTextBox>(form, "codeInput");
+                    foreach (char digit in "99999999")
+                        Call(form, "OnKeyboardAfter", form, new KeyboardEventArgs(digit.ToString()));
+                    PumpUntil(() => box.Text.Length == 8);
+                    Assert.Equal("99999999", box.Text);
                     form.OnEnterClick(form, EventArgs.Empty);
                     Assert.NotEmpty(Field<LabelX>(form, "labelInfo").Text);
                     Assert.False(form.IsDisposed);
