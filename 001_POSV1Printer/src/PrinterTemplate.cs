@@ -715,8 +715,13 @@ namespace POSV1.Printer
                             break;
                     }
                 }
+                if (!fullLine && cache.Length > 0 && GetPrintStringLength(cache + s, fontStyle) > maxLength)
+                {
+                    multiple.Add(cache);
+                    cache = "";
+                }
                 cache += s;
-                if (!fullLine && length % maxLength == 0)
+                if (!fullLine && GetPrintStringLength(cache, fontStyle) >= maxLength)
                 {
                     multiple.Add(cache);
                     cache = "";
@@ -778,8 +783,13 @@ namespace POSV1.Printer
                             break;
                     }
                 }
+                if (cache.Length > 0 && GetPrintStringLength(cache + s, fontStyle) > maxLength)
+                {
+                    multiple.Add(cache);
+                    cache = "";
+                }
                 cache += s;
-                if (length % maxLength == 0)
+                if (GetPrintStringLength(cache, fontStyle) >= maxLength)
                 {
                     multiple.Add(cache);
                     cache = "";
