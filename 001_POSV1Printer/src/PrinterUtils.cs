@@ -17,12 +17,13 @@ namespace POSV1.Printer
         /// <returns>第一个量是true/false，第二个是返回的信息</returns>
         public static Tuple<bool, string> PrintString(PrinterObject pobj, StringBuilder content)
         {
-            // True only means no exception escaped: the return codes of the open, print and
-            // StartDoc calls are not checked, and an unhandled port type also reports success.
+            // True means the device opened (and, for the Bypos library, StartDoc succeeded); the
+            // return codes of the print and write calls are not checked. Unhandled port types fail.
             Tuple<bool, string> tuple = null;
             try
             {
                 IntPtr pdev = IntPtr.Zero;
+                bool ok = true;
                 var m = pobj.DynamicLibrary;
                 switch (pobj.PortType)
                 {
@@ -38,8 +39,11 @@ namespace POSV1.Printer
                         int baud = 0;
                         // The default "19200" gives 19200; an unparsable baud becomes 0.
                         Int32.TryParse(baudname, out baud);
-                        YkPosDll.YkOpenDevice(port, baud);
-                        YkPosDll.YkPrintStr(content);
+                        ok = YkPosDll.YkOpenDevice(port, baud) == 0;
+                        if (ok)
+                        {
+                            YkPosDll.YkPrintStr(content);
+                        }
                         break;
 
                     case PortType.并口:
@@ -61,15 +65,19 @@ namespace POSV1.Printer
                                 lptport = 12;
                                 break;
                         }
-                        YkPosDll.YkOpenDevice(lptport, lptbaud);
-                        YkPosDll.YkPrintStr(content);
+                        ok = YkPosDll.YkOpenDevice(lptport, lptbaud) == 0;
+                        if (ok)
+                        {
+                            YkPosDll.YkPrintStr(content);
+                        }
                         break;
 
                     case PortType.驱动:
                         // The last argument differs by port type: 20 here, 21 for network, 19 for
                         // USB.
                         pdev = ByPosDll.POS_Open(pobj.Data[PrinterObject.DRIVE_NAME], 0, 0, 0, 0, 20);
-                        if (ByPosDll.POS_StartDoc())
+                        ok = pdev != new IntPtr(-1) && ByPosDll.POS_StartDoc();
+                        if (ok)
                         {
                             // Encoding.Default is the machine's ANSI code page, so the bytes sent
                             // depend on the system locale.
@@ -83,7 +91,8 @@ namespace POSV1.Printer
 
                     case PortType.网口:
                         pdev = ByPosDll.POS_Open(pobj.Data[PrinterObject.NET_IP_ADDRESS], 0, 0, 0, 0, 21);
-                        if (ByPosDll.POS_StartDoc())
+                        ok = pdev != new IntPtr(-1) && ByPosDll.POS_StartDoc();
+                        if (ok)
                         {
                             var data1 = Encoding.Default.GetBytes(content.ToString());
                             ByPosDll.POS_WriteFile(pdev, data1, (uint)data1.Length);
@@ -98,13 +107,17 @@ namespace POSV1.Printer
                         if (m != DynamicLibrary.北洋打印机专用)
                         {
                             //当选用的动态库为通用打印模式的时候使用
-                            YkPosDll.YkOpenDevice(13, 0);
-                            YkPosDll.YkPrintStr(content);
+                            ok = YkPosDll.YkOpenDevice(13, 0) == 0;
+                            if (ok)
+                            {
+                                YkPosDll.YkPrintStr(content);
+                            }
                         }
                         else
                         {
                             pdev = ByPosDll.POS_Open("BYUSB-0", 0, 0, 0, 0, 19);
-                            if (ByPosDll.POS_StartDoc())
+                            ok = pdev != new IntPtr(-1) && ByPosDll.POS_StartDoc();
+                            if (ok)
                             {
                                 var contentToBytes = Encoding.Default.GetBytes(content.ToString());
                                 ByPosDll.POS_WriteFile(pdev, contentToBytes, (uint)contentToBytes.Length);
@@ -115,9 +128,10 @@ namespace POSV1.Printer
                         break;
 
                     default:
+                        ok = false;
                         break;
                 }
-                tuple = new Tuple<bool, string>(true, "打印成功");
+                tuple = ok ? new Tuple<bool, string>(true, "打印成功") : new Tuple<bool, string>(false, "打印出现错误，请检查配置");
             }
             catch (Exception)
             {
