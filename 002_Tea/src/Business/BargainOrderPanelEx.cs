@@ -121,6 +121,11 @@ namespace Tea.Business
                         ShowMessage("议价金额不能大于或等于应收金额", true);
                         return;
                     }
+                    if (NewAmount <= 0)
+                    {
+                        ShowMessage("议价金额必须大于零", true);
+                        return;
+                    }
                     break;
                 default:
                     // Digit, dot and backspace keys are replayed as keystrokes into the focused
