@@ -117,6 +117,11 @@ namespace Tea.Business
                     {
                         // The entry must be strictly below the current price; an equal or higher
                         // value only shows an error and leaves the line unchanged.
+                        if (NewPrice <= 0)
+                        {
+                            ShowMessage("议价金额必须大于0", true);
+                            return;
+                        }
                         if (NewPrice >= _orderItem.Price)
                         {
                             ShowMessage("议价金额不能大于或等于销售价", true);
@@ -127,6 +132,11 @@ namespace Tea.Business
                     {
                         // The typed total is compared with ShouldAmount, not with Price times
                         // Count.
+                        if (NewAmount <= 0)
+                        {
+                            ShowMessage("议价金额必须大于0", true);
+                            return;
+                        }
                         if (NewAmount >= _orderItem.ShouldAmount)
                         {
                             ShowMessage("议价金额不能大于或等于原始金额", true);
