@@ -443,6 +443,10 @@ namespace Tea.Business
         {
             this.Invoke(new Action(() =>
             {
+                if (!forceQuery && !this.alipayTimer.Enabled)
+                {
+                    return;
+                }
                 int maximum = this.alipayStep3.Maximum;
                 this.timeout += 3;
                 this.alipayStep3.Value = timeout;
@@ -560,6 +564,10 @@ namespace Tea.Business
                         this.ShowMessage(wxPayResponse.Message, false);
                         wxStep2.ProgressColors = new Color[] { Color.Red, Color.Red };
                         wxStep2.Value = wxStep2.Maximum;
+                        txtWxpayCode.Enabled = true;
+                        txtWxpayCode.SelectAll();
+                        txtWxpayCode.Focus();
+                        wxpayKeyboard.Unlock();
                         _locked = false;
                     }
                 }
@@ -598,6 +606,10 @@ namespace Tea.Business
         {
             this.Invoke(new Action(() =>
             {
+                if (!forceQuery && !this.wxTimer.Enabled)
+                {
+                    return;
+                }
                 int maximum = this.wxStep3.Maximum;
                 this.initValue += 3;
                 this.wxStep3.Value = initValue;
@@ -750,6 +762,8 @@ namespace Tea.Business
                             orderPay.PayTypeId = payMode.Id;
                             orderPay.PayType = payMode.Name;
                             orderPay.PayTypeNo = payMode.No;
+                            orderPay.VoucherNo = txtOtherPayVoucher.Text;
+                            orderPay.Memo = txtOtherPayMemo.Text;
                             orderPay.DeviceName = Global.Instance.DeviceInfo.ComputerName;
                             orderPay.WorkNo = Global.Instance.Worker.WorkerNo;
                             orderPay.SequenceNo = 1;
