@@ -288,14 +288,14 @@ namespace Tea.Business
             // returns.
             try
             {
-                // The lock and disabled inputs are set before the empty-code check. An empty code
-                // leaves them locked.
-                _locked = true;
-                this.txtSSpayCode.Enabled = false;
-                this.alipayKeyboard.Lock();
+                // The lock and disabled inputs are set after the empty-code check. An empty code
+                // leaves them unlocked.
                 var authCode = this.txtSSpayCode.Text;
                 if (!string.IsNullOrEmpty(authCode))
                 {
+                    _locked = true;
+                    this.txtSSpayCode.Enabled = false;
+                    this.alipayKeyboard.Lock();
                     this.ShowMessage("发起搜搜扣款请求", false);
                     // Shows the request as half done while the blocking call runs.
                     this.ssPayStep2.Value = this.ssPayStep2.Maximum / 2;
@@ -378,7 +378,7 @@ namespace Tea.Business
         /// </summary>
         private void PayByAlipay()
         {
-            // Unlike PayBySSPay, an empty code here returns without locking anything.
+            // As in PayBySSPay, an empty code here returns without locking anything.
             try
             {
                 var authCode = this.txtAlipayCode.Text;
