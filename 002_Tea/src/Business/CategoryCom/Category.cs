@@ -161,11 +161,16 @@ namespace Tea.Business.CategoryCom
                 itemPanel.Items.Clear();
                 itemPanel.Font = GetFont(_fontSize);
                 List<FoodDishType> data = ListPager(dataSource);
-                // With isRefresh true the previous MetroTileItem stays selected, but the rebuilt
-                // tiles are new objects. The old one is no longer in the panel, and it is the one
-                // re-checked below.
+                // With isRefresh true the previously selected category is kept, and its rebuilt
+                // tile on this page becomes the one re-checked below.
+                FoodDishType previous = null;
                 if (!isRefresh)
                 {
+                    _selectedItem = null;
+                }
+                else if (_selectedItem != null)
+                {
+                    previous = _selectedItem.Tag as FoodDishType;
                     _selectedItem = null;
                 }
                 ItemContainer ic = new ItemContainer();
@@ -185,9 +190,10 @@ namespace Tea.Business.CategoryCom
                     }
                     itemTemplate.Text = item.Name;
                     // The first tile on the page becomes the selection whenever no selection is
-                    // held. Binding without refresh clears the selection, so a page change always
+                    // held, unless a refresh finds the previously selected category on this page.
+                    // Binding without refresh clears the selection, so a page change always
                     // selects its first category and notifies listeners.
-                    if (_selectedItem == null)
+                    if (_selectedItem == null || (previous != null && object.Equals(item, previous)))
                     {
                         _selectedItem = itemTemplate;
                     }
