@@ -75,7 +75,7 @@ namespace Tea.Business.HandOver
                                          group by f.specName";
                             // ToDictionary here throws if the grouping ever yields the same
                             // SpecName twice.
-                            var orderSpec = db.Query<OrderItem>(sql, id).ToDictionary(x => x.SpecName, x => x.Count);
+                            var orderSpec = db.Query<OrderItem>(sql, id).Where(x => x.SpecName != null).ToDictionary(x => x.SpecName, x => x.Count);
 
                             if (orderSpec != null && orderSpec.Count() > 0)
                             {
