@@ -164,19 +164,25 @@ namespace Tea.Business.Menu
         /// </summary>
         private void OnSaveTouchClick(object sender, TouchEventArgs e)
         {
-            // Only emptiness is checked here. Range checks live in the hint logic, which clears
-            // bad rate input.
+            // Empty, unparsable and zero values are rejected here. Rate range checks live in the
+            // hint logic, which clears bad rate input.
             if (string.IsNullOrEmpty(this.txtKeyData.Text))
             {
                 this.ShowToast(this.doubleBufferPanelX1, "数值不能为空！");
                 return;
             }
 
-            string previousKeyCode = null;
+            double keyValue = 0;
+            if (!double.TryParse(this.txtKeyData.Text, out keyValue) || keyValue == 0)
+            {
+                this.ShowToast(this.doubleBufferPanelX1, "数值非法");
+                return;
+            }
+
             Resources newResources = null;
 
             string authCode = string.Empty;
-            // currentItem holds the caption of the last radio option that raised CheckedChanged,
+            // currentItem holds the caption of the last radio option to become checked,
             // and Enum.Parse reads it as a ModuleKeyCode member name. It throws if the caption
             // names no member or if no option has fired yet.
             ModuleKeyCode keyCode = (Tea.Core.ModuleKeyCode)Enum.Parse(typeof(Tea.Core.ModuleKeyCode), this.currentItem);
@@ -212,10 +218,6 @@ namespace Tea.Business.Menu
             }
             else
             {
-                // The old key code must be captured before the next lines overwrite it, because
-                // the pos_module update below matches rows on this previous value.
-                previousKeyCode = this.currentResources.KeyCode;
-
                 this.currentResources.TenantId = Global.Instance.TenantId;
                 this.currentResources.Group = "自定义";
                 this.currentResources.Name = this.txtName.Text;
@@ -247,15 +249,14 @@ namespace Tea.Business.Menu
                         {
                             resName = this.currentResources.Name;
                             database.Save<Resources>(this.currentResources);
-                            // This re-points every pos_module row that used the old key code to
-                            // the new code and value, so function keys follow the edited preset.
-                            // It matches on key code only, so all rows sharing that code change
-                            // together.
-                            string updateSql = "update [pos_module] set [keycode] = @0, [keydata] = @1 where [keycode] = @2;";
+                            // This re-points every pos_module row bound to this preset to the new
+                            // code and value, so function keys follow the edited preset.
+                            // It matches on the preset's id, so rows of other presets stay.
+                            string updateSql = "update [pos_module] set [keycode] = @0, [keydata] = @1 where [resourceId] = @2;";
                             database.Execute(updateSql,
                                 this.currentResources.KeyCode,
                                 this.currentResources.KeyData,
-                                previousKeyCode);
+                                this.currentResources.Id);
                         }
 
                         // Without Complete, disposing the transaction rolls back both the save and
@@ -296,12 +297,17 @@ namespace Tea.Business.Menu
 
         /// <summary>
         /// This handler fires for every state change, both check and uncheck, and copies the
-        /// sender's caption whatever its Checked state. It also refreshes the hint for the new
+        /// sender's caption only when it is checked. It also refreshes the hint for the new
         /// preset kind.
         /// </summary>
         private void OnItemCheckedChanged(object sender, EventArgs e)
         {
             CheckBoxX checkBoxX = sender as CheckBoxX;
+
+            if (!checkBoxX.Checked)
+            {
+                return;
+            }
 
             this.currentItem = checkBoxX.Text;
 
