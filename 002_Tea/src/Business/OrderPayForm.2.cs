@@ -422,7 +422,7 @@ namespace Tea.Business
         /// </summary>
         public void CloseCardReader()
         {
-            this.memberCard_timer.Close();
+            this.memberCard_timer.Stop();
             CardOperateUtils.CloseCardReader(mifare_handle);
             // Resetting the handle to 0 makes the next timer tick open the reader again.
             this.mifare_handle = 0;
@@ -804,9 +804,9 @@ namespace Tea.Business
                     promotion.ItemId = item.Id;
                     promotion.PromotionType = PromotionType.DzDiscountTicket;
                     promotion.DiscountRate = discount;
-                    // DiscountMoney is DishAmountOrg × discount / 100. For example, an item of 40
-                    // at 85 gives 34.
-                    promotion.DiscountMoney = StringUtils.Random(item.DishAmountOrg * discount / 100);
+                    // DiscountMoney is DishAmountOrg × (100 - discount) / 100. For example, an item of 40
+                    // at 85 gives 6.
+                    promotion.DiscountMoney = StringUtils.Random(item.DishAmountOrg * (100 - discount) / 100);
                     promotion.Info = string.Format("折扣券号[{0}]，折扣券数值[{1}]，优惠金额[{2}]", ticketNo, discount, promotion.DiscountMoney);
                     item.Promotions.Add(promotion);
                 }
