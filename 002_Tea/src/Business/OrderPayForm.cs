@@ -517,10 +517,10 @@ namespace Tea.Business
             }
             catch (Exception ex)
             {
-                // Only _locked is released here. The code box and keypad keep the state they had
-                // when the exception was thrown.
                 dg.Error(ex, "搜搜支付发生异常");
                 ShowMessage("搜搜支付发生异常", true);
+                txtSSpayCode.Enabled = true;
+                alipayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -565,6 +565,7 @@ namespace Tea.Business
                         ShowMessage("确认支付宝扣款结果", false);
 
                         //继续轮询查询结果
+                        this.timeout = 120;
                         alipayTimer.Start();
                     }
                     else
@@ -602,6 +603,8 @@ namespace Tea.Business
             {
                 dg.Error(ex, "支付宝支付发生异常");
                 ShowMessage("支付宝支付发生异常", true);
+                txtAlipayCode.Enabled = true;
+                alipayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -612,6 +615,8 @@ namespace Tea.Business
             // Invoke. The query request itself also runs inside this delegate, on the UI thread.
             this.Invoke(new Action(() =>
             {
+                if (forceQuery == false && !alipayTimer.Enabled)
+                    return;
                 int all_time_out = alipayStep3.Maximum;
                 //每次设置增长3
 
@@ -731,6 +736,9 @@ namespace Tea.Business
                                 }
                                 else
                                 {
+                                    txtWxpayCode.Enabled = true;
+                                    wxpayKeyboard.Unlock();
+                                    _locked = false;
                                     return;
                                 }
                                 break;
@@ -764,6 +772,8 @@ namespace Tea.Business
                     wxStep2.ProgressColors = new Color[] { Color.Red, Color.Red };
                     wxStep2.Value = wxStep2.Maximum;
 
+                    txtWxpayCode.Enabled = true;
+                    wxpayKeyboard.Unlock();
                     _locked = false;
                 }
 
@@ -772,6 +782,8 @@ namespace Tea.Business
             {
                 dg.Error(ex, "微信支付发生异常");
                 ShowMessage("微信支付发生异常", true);
+                txtWxpayCode.Enabled = true;
+                wxpayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -799,6 +811,8 @@ namespace Tea.Business
         {
             this.Invoke(new Action(() =>
             {
+                if (forceQuery == false && !wxTimer.Enabled)
+                    return;
                 int all_time_out = wxStep3.Maximum;
                 //每次设置增长3
                 initValue = initValue + 3;
