@@ -118,12 +118,11 @@ namespace Tea.Business.Report {
       if (itemTable.Rows.Count > 0) {
         foreach (DataRow row in itemTable.Rows) {
           // A null or missing istaple reads as "-1", so every group other than "1" lands in the
-          // snack total; if several such groups come back, the last one read overwrites the
-          // earlier ones instead of adding to them.
+          // snack total; if several such groups come back, their totals are added together.
           if (StringUtils.GetString(row["istaple"], "-1") == "1") {
-            saleMoney1 = StringUtils.GetDecimal(row["moneyActual"]);
+            saleMoney1 += StringUtils.GetDecimal(row["moneyActual"]);
           } else {
-            saleMoney2 = StringUtils.GetDecimal(row["moneyActual"]);
+            saleMoney2 += StringUtils.GetDecimal(row["moneyActual"]);
           }
         }
       }
