@@ -272,9 +272,13 @@ namespace Tea.Business.Report
                         var saleDate = StringUtils.GetString(r["saleDate"]);
                         if (!string.IsNullOrEmpty(saleDate) && day.Equals(saleDate.Substring(0, 10)))
                         {
-                            // payTypeNo is used directly as a column name. It must match the No of
-                            // a pay mode with frontFlag = 1, because only those modes get columns.
+                            // payTypeNo is used directly as a column name. Only pay modes with
+                            // frontFlag = 1 get columns, so payments of any other mode are skipped.
                             var payTypeNo = StringUtils.GetString(r["payTypeNo"]);
+                            if (!userPayModeTable.Columns.Contains(payTypeNo))
+                            {
+                                continue;
+                            }
                             var mold = StringUtils.GetDecimal(row[payTypeNo]);
                             row[payTypeNo] = mold + StringUtils.GetDecimal(r["money"]);
                         }
