@@ -212,6 +212,7 @@ namespace Tea.Business.Setting
                 PrinterItem printerItem = JsonUtils.Deserialize<PrinterItem>(settings);
                 
                 this.labelTypeCom.Text = printerItem.PaperType;
+                this.labelPrinterTypeCom.Text = printerItem.PaperType;
                 this.labelPrinterNameCom.Text = printerItem.Name;
                 this.labelPrinterDpiCom.Text = printerItem.Dpi.ToString();
                 // A missing port, baud, ip or driver entry throws here. The catch logs it, and the
