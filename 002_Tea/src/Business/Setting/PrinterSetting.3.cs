@@ -798,6 +798,7 @@ namespace Tea.Business.Setting
                         {
                             case "小票 80mm":
                             case "小票 72mm":
+                            case "小票 76mm":
                             case "小票 58mm":
                                 paperTypeCom.Text = sign;
                                 DrawTicketTemplate(template.Content);
@@ -817,6 +818,11 @@ namespace Tea.Business.Setting
                             case "门店外送单模板-80mm":
                             case "门店外送单模板-72mm":
                             case "门店外送单模板-58mm":
+                            case "外卖通用模板-76mm":
+                            case "美团外卖模板-76mm":
+                            case "饿了么外卖模板-76mm":
+                            case "百度外卖模板-76mm":
+                            case "门店外送单模板-76mm":
                                 // Splits at "-", for example "美团外卖模板-80mm" gives type "美团外卖模板" and
                                 // paper "80mm". The combo texts are set before drawing.
                                 var ss = sign.Split('-');
