@@ -191,9 +191,12 @@ namespace Tea.Business {
                     break;
                 case ViceNotifyType.CLEARALLITEMS:
                     this.ClearOrderRow();
-                    // Counts down from whatever fullScreenSecond holds now. NoRowShowFullScreen
-                    // below then resets it to the configured value.
-                    this.fullScreenTimer.Start();
+                    // Counts down from the configured value. A configured value of 0 keeps the
+                    // order panel visible.
+                    this.fullScreenSecond = this.GetFullScreenSecond();
+                    if(this.fullScreenSecond != 0) {
+                        this.fullScreenTimer.Start();
+                    }
                     break;
                 case ViceNotifyType.DELETESINGLEITEM:
                     this.DeleteSingleItem(data);
