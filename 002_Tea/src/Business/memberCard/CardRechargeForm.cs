@@ -131,6 +131,7 @@ namespace Tea.Business.memberCard {
         private void OnReadCardTouchClick(object sender, TouchEventArgs e) {
             // The card is cleared first, so a failed read does not leave the previous card active.
             this.CurrentMemberCard = null;
+            this.RefreshMemberCardInfo();
             var ret = CardOperateUtils.ReadCardNo();
             if (ret.Item1) {
                 var cardNo = ret.Item2;
@@ -190,7 +191,9 @@ namespace Tea.Business.memberCard {
                 // even when the index was already 0. That refreshes the limits and gifts for the
                 // new plan list.
                 this.rechargePlanCom.SelectedIndex = -1;
-                this.rechargePlanCom.SelectedIndex = 0;
+                if (this.planList.Count > 0) {
+                    this.rechargePlanCom.SelectedIndex = 0;
+                }
             }
             else {
                 this.ShowToast(this, "获取充值方案失败，不能充值！");
