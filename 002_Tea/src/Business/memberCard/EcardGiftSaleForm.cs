@@ -329,6 +329,7 @@ namespace Tea.Business.memberCard
             // An empty card number does nothing, and the current card stays as it is.
             if (!string.IsNullOrEmpty(cardNoInputValue))
             {
+                this.currentGiftPlan = null;
                 this.currentMemberCard = MemberCardApi.GetCardByCardNo(cardNoInputValue);
                 RefreshMemberCardInfo();
                 RefreshPayInfo();
