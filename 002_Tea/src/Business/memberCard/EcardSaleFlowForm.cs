@@ -411,9 +411,16 @@ namespace Tea.Business.memberCard
                     {
                         if (task.IsFaulted)
                         {
-                            // A faulted task only logs; no dialog is shown and the grid is not
-                            // requeried, so the screen keeps the old row state.
+                            // A faulted task is logged, then the toast is closed, a dialog is shown
+                            // and the grid is requeried so the screen shows the stored state.
                             dg.Error(task.Exception.GetBaseException(), "订单退单异常");
+                            Invoke(new Action(() =>
+                            {
+                                CloseToast(this);
+                                tempDialog = new DialogForm("退款提醒", "退款异常，请核实退款状态！", MessageBoxIcon.Error, MessageBoxButtons.OK);
+                                tempDialog.ShowDialog();
+                                OnQueryTouchClick(null, null);
+                            }));
                         }
                         else
                         {
