@@ -85,7 +85,10 @@ namespace Tea
             switch (e.KeyCode)
             {
                 case Keys.Return:
-                    OnEnterClick(this.ButtonOK, e);
+                    if (this.ButtonOK.Visible)
+                    {
+                        OnEnterClick(this.ButtonOK, e);
+                    }
                     break;
                 case Keys.Escape:
                     OnEscapeClick(this.ButtonClose, e);
@@ -124,7 +127,7 @@ namespace Tea
         protected override void OnEnterClick(object sender, EventArgs e)
         {
             ButtonX button = (ButtonX)sender;
-            // Enter always goes through ButtonOK, even when it is hidden for RetryCancel, so its
+            // Enter goes through ButtonOK only while it is shown, so its
             // caption "是" is what separates Yes from OK.
             if ("是".Equals(button.Text.Trim()))
             {
