@@ -608,7 +608,7 @@ namespace Tea
                     _dataSource.RemoveAll(x => x.ParentId == module.Id && x.ResourceId == resources.Id);
                     break;
                 case ModuleAction.Replace:
-                    if (!resources.Id.Equals(module.Id))
+                    if (!resources.Id.Equals(module.ResourceId))
                     {
                         // Rebinding replaces the name and overwrites any custom alias with the
                         // resource name.
@@ -1156,6 +1156,7 @@ namespace Tea
         private void OnFontSelectedIndexChanged(object sender, EventArgs e)
         {
             var comboBox = sender as DevComponents.DotNetBar.Controls.ComboBoxEx;
+            if (null == _selectedItem) return;
             Module module = _selectedItem.Tag as Module;
             ModuleArea moduleArea = (ModuleArea)Enum.Parse(typeof(ModuleArea), module.Area);
             var subItemsCollection = _itemPanel[moduleArea].Items;
