@@ -499,10 +499,9 @@ namespace Tea
                         // failed script leaves the recorded level unchanged and the step is
                         // retried next start.
                         sqls.Enqueue("delete from [pos_version];");
-                        // Each step records the final appSqlVer rather than i; a failure after
-                        // this commit in a later step still leaves the database marked as fully
-                        // upgraded.
-                        sqls.Enqueue($"insert into [pos_version]([id],[appVersion],[dbVersion],[createDate],[createUser]) values ('{IdWorkerUtils.Instance.NextId()}','{Application.ProductVersion}','{appSqlVer}','{DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")}','sync');");
+                        // Each step records its own level i, so a failure in a later step leaves
+                        // the database marked at the last committed level.
+                        sqls.Enqueue($"insert into [pos_version]([id],[appVersion],[dbVersion],[createDate],[createUser]) values ('{IdWorkerUtils.Instance.NextId()}','{Application.ProductVersion}','{i}','{DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")}','sync');");
                         SQLiteUtils.ExecuteTransaction(sqls);
                         VersionUpdateScript.StartUpdateScript(i);
                         LogManager.GetCurrentClassLogger().Info("{0}升级{1}成功", i-1, appSqlVer);
