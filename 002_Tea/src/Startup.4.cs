@@ -899,7 +899,10 @@ namespace Tea
             }
             else
             {
-                decimal.TryParse(discount, out dis);
+                if (!decimal.TryParse(discount, out dis))
+                {
+                    dis = 100;
+                }
             }
 
             // The accepted range is 0 up to but not including 100.
