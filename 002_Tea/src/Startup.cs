@@ -261,7 +261,7 @@ namespace Tea
 
                 Screen[] screens = Screen.AllScreens;
                 // The customer screen opens only when Windows reports more than one screen. It is
-                // always placed on the second entry of AllScreens.
+                // placed on the first screen of AllScreens that is not the primary one.
                 if (screens.Count() > 1) //多屏
                 {
                     // StartPosition must be Manual, or Location is ignored. Placing the form at
@@ -274,7 +274,8 @@ namespace Tea
                         StartPosition = FormStartPosition.Manual
                     };
 
-                    var position = new Point(screens[1].Bounds.Location.X, screens[1].Bounds.Location.Y);
+                    var viceScreen = screens.FirstOrDefault(s => !s.Primary) ?? screens[1];
+                    var position = new Point(viceScreen.Bounds.Location.X, viceScreen.Bounds.Location.Y);
                     viceSrceenForm.Location = position;
 
                     viceSrceenForm.WindowState = FormWindowState.Maximized;
