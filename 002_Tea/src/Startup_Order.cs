@@ -466,7 +466,7 @@ namespace Tea
                 return;
             }
             decimal dr = 100;
-            decimal.TryParse(discount, out dr);
+            if (!decimal.TryParse(discount, out dr)) dr = 100;
             // dr is the percentage still paid. E.g. 80 on an item with DishAmountOrg 25 gives a
             // discount of 25 * 20 / 100 = 5. Values of 100 and above, or below 0, are refused. The
             // rate is stored as entered rather than worked out by ToDiscountRate.
