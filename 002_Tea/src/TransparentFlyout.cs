@@ -155,8 +155,8 @@ namespace Tea
         }
 
         /// <summary>
-        /// Runs on every activation and places the popup again. For a starting side other than Top
-        /// or Left, bounds stay empty and offset stays 10.
+        /// Runs on every activation and places the popup again. For a side other than Top, Bottom,
+        /// Left or Right, bounds stay empty and offset stays 10.
         /// </summary>
         private void OnActivated(object sender, EventArgs e)
         {
@@ -164,12 +164,12 @@ namespace Tea
             Rectangle bounds = new Rectangle();
             int offset = 10;
 
-            if (_PointerSide == ePointerSide.Top)
+            if (_PointerSide == ePointerSide.Top || _PointerSide == ePointerSide.Bottom)
             {
                 bounds.Size = GetContentSize();
 
                 // If there is no room below within the screen working area, the popup goes above
-                // instead. _PointerSide stays flipped, so later activations start from Bottom.
+                // instead. _PointerSide is set to match, and later activations check the room again.
                 if (_ContentBounds.Bottom + bounds.Height > info.WorkingArea.Bottom)
                 {
                     _PointerSide = ePointerSide.Bottom;
@@ -177,6 +177,7 @@ namespace Tea
                 }
                 else
                 {
+                    _PointerSide = ePointerSide.Top;
                     bounds.Location = new Point(_ContentBounds.X, _PointerBounds.Bottom);
                 }
 
@@ -184,12 +185,12 @@ namespace Tea
                 // right edge. With pointer X 100, width 60, content X 80: (160 - 80) / 2 = 40.
                 offset = (_PointerBounds.X + _PointerBounds.Width - _ContentBounds.X) / 2;
             }
-            else if (_PointerSide == ePointerSide.Left)
+            else if (_PointerSide == ePointerSide.Left || _PointerSide == ePointerSide.Right)
             {
                 bounds.Size = GetContentSize();
 
                 // If there is no room to the right, the popup goes to the left and the pointer
-                // side stays flipped to Right.
+                // side is set to Right.
                 if (_ContentBounds.Right + bounds.Width > info.WorkingArea.Right)
                 {
                     _PointerSide = ePointerSide.Right;
@@ -197,6 +198,7 @@ namespace Tea
                 }
                 else
                 {
+                    _PointerSide = ePointerSide.Left;
                     bounds.Location = new Point(_ContentBounds.Right, _ContentBounds.Y);
                 }
 
