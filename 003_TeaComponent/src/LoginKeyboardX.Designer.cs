@@ -124,6 +124,7 @@ namespace Tea.Component
             this.touchButtonX11.SymbolSize = 0F;
             this.touchButtonX11.TabIndex = 13;
             this.touchButtonX11.Text = ".";
+            this.touchButtonX11.TouchClick += new Tea.Component.TouchButtonX.EventHandler(this.OnKeyClick);
             // 
             // touchButtonX13
             // 
