@@ -51,6 +51,8 @@ namespace Tea.Component
         protected override void OnTextChanged(EventArgs e)
         {
             var str = this.Text.ToString();
+            var caret = this.SelectionStart;
+            base.OnTextChanged(e);
             var index = str.IndexOf(".");//取小数点的位置
             // Cuts the text once the part from the point onward reaches maxDecimalDigit + 1
             // characters. With 2 places, "12.345" becomes "12.34". Assigning Text raises this
@@ -61,12 +63,22 @@ namespace Tea.Component
                 this.Text = str.Substring(0, index + maxDecimalDigit + 1);
 
             }
-            // Uses the length from before the cut, so after a cut the caret offset can be past the
-            // end of the shorter text.
-            this.SelectionStart = str.Length;//指定插入符号的位置
+            // Keeps the caret where it was, limited to the length of the text after any cut.
+            this.SelectionStart = Math.Min(caret, this.Text.Length);//指定插入符号的位置
             if (this.OnValueChanged != null)
             {
                 this.OnValueChanged(this, new EnterEventArg(this.Text.Trim()));
+            }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                base.Text = value;
+                // Text set from code puts the caret at the end, so keys typed next are added there.
+                this.SelectionStart = this.Text.Length;
             }
         }
 
@@ -185,7 +197,7 @@ namespace Tea.Component
             {
                 decimal num;
                 // Empty or unparsable text gives 0.
-                decimal.TryParse(this.Text, out num);
+                decimal.TryParse(this.Text, NumberStyles.Number, CultureInfo.GetCultureInfo("zh-CN"), out num);
                 return num;
             }
         }
@@ -230,7 +242,7 @@ namespace Tea.Component
                 else
                 {
                     double num;
-                    double.TryParse(this.Text, out num);
+                    double.TryParse(this.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.GetCultureInfo("zh-CN"), out num);
                     return num;
                 }
             }
