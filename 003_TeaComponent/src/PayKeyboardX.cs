@@ -60,8 +60,8 @@ namespace Tea.Component
             set
             {
                 allowDecimalSeparator = value;
-                // Takes effect on the decimal key at once; Lock and Unlock reapply it after they
-                // set every key.
+                // Takes effect on the decimal key at once; Unlock reapplies it after it sets every
+                // key, and Lock leaves every key locked.
                 touchButtonX11.Lock = !allowDecimalSeparator;
             }
             get { return allowDecimalSeparator; }
@@ -85,7 +85,7 @@ namespace Tea.Component
                     btn.Lock = true;
                 }
             }
-            touchButtonX11.Lock = !allowDecimalSeparator;
+            touchButtonX11.Lock = true;
         }
 
         /// <summary>
