@@ -458,8 +458,7 @@ namespace Tea.Core
 
 		/// <summary>
 		/// Prints the recharge receipt with balance, points and gift fields, then saves the
-		/// increased print count. A null gift text field throws inside ToString and is caught and
-		/// logged, so nothing prints.
+		/// increased print count. A null gift text field prints as an empty value.
 		/// </summary>
 		public void PrintMemberCardRechargeTicket(MemberCardChange order, bool async = true)
 		{
@@ -485,10 +484,10 @@ namespace Tea.Core
 					keyValues.Add("@充值前积分@", order.PrePoint.ToString());
 					keyValues.Add("@赠送积分@", order.GivePoint.ToString());
 					keyValues.Add("@充值后积分@", order.AftPoint.ToString());
-					keyValues.Add("@礼品名称@", order.GiftName.ToString());
+					keyValues.Add("@礼品名称@", order.GiftName == null ? "" : order.GiftName.ToString());
 					keyValues.Add("@礼品数量@", order.GiftQuantity.ToString());
-					keyValues.Add("@礼品单位@", order.GiftUnit.ToString());
-					keyValues.Add("@礼品规格@", order.GiftSpec.ToString());
+					keyValues.Add("@礼品单位@", order.GiftUnit == null ? "" : order.GiftUnit.ToString());
+					keyValues.Add("@礼品规格@", order.GiftSpec == null ? "" : order.GiftSpec.ToString());
 					// Lets the template hide the gift block when no gift was given.
 					keyValues.Add("@打印礼品@", order.GiftQuantity > 0 ? "true" : "false");
 					vars.Add(new POSV1.Printer.VariableValue() { Key = "系统变量", Value = JsonUtils.Serialize(keyValues), DataType = POSV1.Printer.DataType.Simple });
