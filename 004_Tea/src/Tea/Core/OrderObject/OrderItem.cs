@@ -177,7 +177,7 @@ namespace Tea.Core.OrderObject
         private decimal _defaultPriceOrg = -999999999;
 
         [JsonProperty(PropertyName = "priceOrg")]
-        public decimal PriceOrg { get { return _defaultPriceOrg != -999999999 ? _defaultPriceOrg : FoodDishEx?.DefaultSpec.Price ?? 0; } set { _defaultPriceOrg = value; } }
+        public decimal PriceOrg { get { return _defaultPriceOrg != -999999999 ? _defaultPriceOrg : FoodDishEx?.DefaultSpec?.Price ?? 0; } set { _defaultPriceOrg = value; } }
 
         [JsonProperty(PropertyName = "addPrice")]
         public decimal AddPrice
