@@ -41,9 +41,12 @@ namespace Tea.Core.Utils {
                     PrinterItem item = JsonUtils.Deserialize<PrinterItem>(configJson);
 
                     PrinterObject pobject = new PrinterObject();
-                    // Enum.Parse throws when TransformPort returns an empty string for a port not
-                    // in its list.
-                    pobject.PortType = (PortType)Enum.Parse(typeof(PortType), TransformPort(item.Data["port"].ToString()));
+                    // A port that TransformPort does not know, such as 不打印, prints nothing.
+                    string portType = TransformPort(item.Data["port"].ToString());
+                    if (String.IsNullOrEmpty(portType)) {
+                        return;
+                    }
+                    pobject.PortType = (PortType)Enum.Parse(typeof(PortType), portType);
                     pobject.Data["port"] = item.Data["port"];//端口
                     pobject.Data["baud"] = item.Data["baud"].ToString();
                     // lpt takes the same configured port name as port.
@@ -105,8 +108,8 @@ namespace Tea.Core.Utils {
         }
 
         /// <summary>
-        /// Maps a configured port name to the PortType member name; unlisted names give an empty
-        /// string.
+        /// Maps a configured port name to the PortType member name; any COM port maps to the serial
+        /// type, other unlisted names give an empty string.
         /// </summary>
         public static string TransformPort(string port) {
             string result = "";
@@ -133,6 +136,12 @@ namespace Tea.Core.Utils {
 
                 case "驱动":
                     result = "驱动";
+                    break;
+
+                default:
+                    if (port.StartsWith("COM", StringComparison.Ordinal)) {
+                        result = "串口";
+                    }
                     break;
             }
 
