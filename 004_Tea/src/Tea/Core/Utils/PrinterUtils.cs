@@ -449,17 +449,17 @@ namespace Tea.Core.Utils
                                             string dayPrice = text.Replace(temp_key, productDic[temp_key]);
                                             if (GetPrintStringLength(dayPrice) > itemNameLength)
                                             {
-                                                // After a wrap, both TEXT lines have already been
-                                                // written. The text remains unreplaced, though, so
-                                                // line 425 still writes a third TEXT command at the
-                                                // original position.
+                                                // After a wrap, the first TEXT line is written and
+                                                // the second TEXT command is started 24 dots lower.
+                                                // The rest of the text is kept in text, and the line
+                                                // after the loop writes it.
                                                 int topLength = GetCompleteStringLength(dayPrice, itemNameLength);
                                                 //打印当前部分
                                                 sbBody.AppendLine("\"" + dayPrice.Substring(0, topLength) + "\"");
                                                 sbBody.Append("TEXT ").Append(x + ",").Append((y + 24) + ",");
                                                 //拼接字符串的时候一定要有空格
                                                 sbBody.Append(fontSize).Append("," + rotation + "," + BarcodeMultiplication_X + "," + BarcodeMultiplication_Y + ",");
-                                                sbBody.AppendLine("\"" + dayPrice.Substring(topLength) + "\"");
+                                                text = dayPrice.Substring(topLength);
                                             }
                                             else
                                             {
@@ -543,9 +543,8 @@ namespace Tea.Core.Utils
             {
                 bytes.Add(Convert.ToByte(s.Trim()));
             }
-            // Bytes of 0x80 and above are not valid UTF-8 and decode to U+FFFD, so they do not
-            // survive the round trip. Later sending uses Encoding.Default.
-            return Encoding.UTF8.GetString(bytes.ToArray());
+            // Decoded with Encoding.Default, the same encoding that later sending uses.
+            return Encoding.Default.GetString(bytes.ToArray());
         }
 
 
