@@ -17,9 +17,12 @@ namespace Tea.Core.Utils
         private static NLog.Logger logger = NLog.LogManager.GetCurrentClassLogger();
         /// <summary>
         /// One socket is kept across calls so all the network sends of a print job share one
-        /// connection. It is opened on the first send and closed only when an 打印结束 send arrives.
+        /// connection. It is opened on the first send, reopened when the printer IP changes, and
+        /// otherwise closed only when an 打印结束 send arrives.
         /// </summary>
         private static Socket sendSocket = null;
+        private static string sendSocketIP = null;
+        private static readonly object sendLock = new object();
         /// <summary>
         /// 根据小票模板打印订单小票
         /// </summary>
@@ -55,6 +58,8 @@ namespace Tea.Core.Utils
             // anything is printed. Send failures inside the task never reach the caller.
             Task.Factory.StartNew(() =>
             {
+                lock (sendLock)
+                {
                 if (printNum > 0)
                 {
                     // Local copies of the flags are captured by the task.
@@ -173,6 +178,7 @@ namespace Tea.Core.Utils
                     // socket; the driver branch ignores it, and the other ports only open and
                     // close the device.
                     SendCode2PrinterV2(printerItem, string.Empty, PrintContentType.打印结束);
+                }
                 }
             });
             return new Tuple<bool, string>(true, "打印成功!");
@@ -623,6 +629,8 @@ namespace Tea.Core.Utils
             switch (printerPort)
             {
                 case "网口":
+                    lock (sendLock)
+                    {
                     switch (contentType)
                     {
                         case PrintContentType.指令:
@@ -644,12 +652,27 @@ namespace Tea.Core.Utils
                     }
                     if (code != null)
                     {
-                        // The connection is made lazily to TCP port 9100. A failed Connect is not
-                        // caught here.
-                        if (sendSocket == null)
+                        // The connection is made lazily to TCP port 9100. A failed Connect closes
+                        // the new socket and is thrown on to the caller.
+                        if (sendSocket == null || sendSocketIP != printerIP)
                         {
-                            sendSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                            sendSocket.Connect(printerIP, 9100);
+                            if (sendSocket != null)
+                            {
+                                sendSocket.Close();
+                                sendSocket = null;
+                            }
+                            var socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+                            try
+                            {
+                                socket.Connect(printerIP, 9100);
+                            }
+                            catch
+                            {
+                                socket.Close();
+                                throw;
+                            }
+                            sendSocket = socket;
+                            sendSocketIP = printerIP;
                         }
                         try
                         {
@@ -659,6 +682,7 @@ namespace Tea.Core.Utils
                         {
                             logger.Error(ex, ex.Message);
                         }
+                    }
                     }
                     break;
                 case "驱动":
