@@ -191,12 +191,11 @@ namespace Tea.Core.Utils
             // Allocate some unmanaged memory for those characters.
             pBytes = Marshal.StringToCoTaskMemAnsi(szString);//ansi字符集
             // Send the unmanaged bytes to the printer. 
-            SendBytesToPrinter(szPrinterName, pBytes, dwCount);
+            bool bSuccess = SendBytesToPrinter(szPrinterName, pBytes, dwCount);
             // Free the unmanaged memory that you allocated earlier.
             Marshal.FreeCoTaskMem(pBytes);
-            // The result of SendBytesToPrinter is ignored here, so this method always returns
-            // true.
-            return true;
+            // The result of SendBytesToPrinter is passed back to the caller.
+            return bSuccess;
         }
 
         #endregion
