@@ -52,6 +52,7 @@ namespace Tea.Core
             catch (Exception ex)
             {
                 logger.Error(ex, "收银员权限初始化异常");
+                _moduleAuthc = new List<string>();
             }
         }
 
