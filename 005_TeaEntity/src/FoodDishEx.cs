@@ -31,9 +31,9 @@ namespace Tea.Entity
         {
             get
             {
-                // Reads Specs.Keys, so Specs must be set first. It is true only for two or more
+                // Reads Specs.Keys; a null Specs counts as not multi-spec. It is true only for two or more
                 // specs; a single spec counts as not multi-spec.
-                return this.Specs.Keys.Count > 1;
+                return this.Specs != null && this.Specs.Keys.Count > 1;
             }
         }
         /// <summary>
@@ -65,7 +65,7 @@ namespace Tea.Entity
         {
             get
             {
-                return DefaultSpec.Name;
+                return DefaultSpec == null ? null : DefaultSpec.Name;
             }
         }
         /// <summary>
