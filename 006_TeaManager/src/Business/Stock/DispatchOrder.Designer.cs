@@ -415,7 +415,7 @@ namespace TeaManager.Business.Stock
             // 
             // gridColumn5
             // 
-            this.gridColumn5.DataPropertyName = "setMan";
+            this.gridColumn5.DataPropertyName = "checkDate";
             this.gridColumn5.HeaderText = "发货日期";
             this.gridColumn5.Name = "checkDate";
             this.gridColumn5.Width = 150;
