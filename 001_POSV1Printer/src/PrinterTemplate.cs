@@ -814,9 +814,8 @@ namespace POSV1.Printer
             {
                 bytes.Add(Convert.ToByte(c.Trim()));
             }    
-            // Bytes above 127 that do not form valid UTF-8 come out as replacement characters, not
-            // the original bytes.
-            return Encoding.UTF8.GetString(bytes.ToArray());   
+            // Decoded with Encoding.Default, the same encoding that later sending uses.
+            return Encoding.Default.GetString(bytes.ToArray());   
         }
         /// <summary>
         /// 解析分割线符号
