@@ -197,8 +197,8 @@ namespace Tea.Core.Utils
             {
                 inits.Add(Convert.ToByte(item.Trim()));
             }
-            // Decoded as UTF-8, so each byte below 128 becomes exactly one character.
-            string result = Encoding.UTF8.GetString(inits.ToArray());
+            // Decoded with Encoding.Default, the same encoding that later sending uses.
+            string result = Encoding.Default.GetString(inits.ToArray());
             return result;
         }
 
