@@ -99,5 +99,19 @@ namespace Tea.Tests.Business.Printing
                 listener.Stop();
             }
         }
+
+        [Fact]
+        public void DesignedTicketOnAPortOutsideTheSwitchListDoesNotThrow()
+        {
+            _db.SetConfig("PrintInterval", "0");
+            // The shipped default ticket printer, moved to a fifth serial port, then set to 不打印.
+            var printer = JsonUtils.Deserialize<PrinterItem>(ConfigConstant.Printer_DefaultValue()["PeripheralCashierTicket"].Values);
+            foreach (string port in new[] { "COM5", "不打印" })
+            {
+                printer.Data["port"] = port;
+                _db.SetConfig("PeripheralCashierTicket", JsonUtils.Serialize(printer));
+                Assert.Null(Record.Exception(() => PrinterByDesignUtils.PrintTicket("memberCardOpenA", new List<POSV1.Printer.VariableValue>(), true, false)));
+            }
+        }
     }
 }
