@@ -113,5 +113,38 @@ namespace Tea.Tests.Business.Printing
                 Assert.Null(Record.Exception(() => PrinterByDesignUtils.PrintTicket("memberCardOpenA", new List<POSV1.Printer.VariableValue>(), true, false)));
             }
         }
+
+        [Fact]
+        public void LabelNotesLongerThanOneRowGoOnTwoTextLinesAndNothingElse()
+        {
+            _db.SetConfig("PrintInterval", "0");
+            var template = new PrinterTemplate
+            {
+                LabelControl = new LabelPrinterControl { ScreenDpi = 96, LabelColumnNum = 1, LabelWidth = 40, LabelHeight = 30 },
+                LabelContentList = new List<LabelPrinterContent> { new LabelPrinterContent { Name = "itemMakeCom", Text = "#做法#", X_multiplication = 1, Y_multiplication = 1 } },
+            };
+            var product = new Dictionary<string, string> { { "#做法#", "少冰,半糖,加珍珠,加椰果,加布丁,加仙草" } };
+
+            var listener = new TcpListener(IPAddress.Loopback, 9100);
+            listener.Start();
+            try
+            {
+                PrinterUtils.InstallAndPrintProductLabel("网口", 9600, "127.0.0.1", "", 203, template, new List<Dictionary<string, string>> { product });
+                var accept = listener.AcceptTcpClientAsync();
+                Assert.True(accept.Wait(10000), "nothing reached the printer");
+                using (var client = accept.Result)
+                using (var reader = new StreamReader(client.GetStream(), Encoding.Default))
+                {
+                    string[] lines = reader.ReadToEnd().Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+                    Assert.Equal(2, lines.Count(l => l.StartsWith("TEXT ")));
+                    // Every line of the job is a command; none is a bare quoted string.
+                    Assert.DoesNotContain(lines, l => l.StartsWith("\""));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
     }
 }
