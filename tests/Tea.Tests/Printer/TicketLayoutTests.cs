@@ -159,6 +159,20 @@ namespace Tea.Tests.Printer
         }
 
         [Fact]
+        public void SplitCellBreaksBeforeAWideCharacterWouldCrossTheColumnEdge()
+        {
+            GridTemplate grid = new GridTemplate { DataSourceKey = "list", LineStyle = LineStyle.不填充 };
+            grid.AddColumn(new ColumnTempate("名称", AlignStyle.居左, "@a@", 8));
+            grid.AddColumn(new ColumnTempate("数量", AlignStyle.居右, "@b@", 4));
+            var args = new List<VariableValue> { Rows("list", new Dictionary<string, object> { { "@a@", "3号柠檬茶" }, { "@b@", "2" } }) };
+
+            // "3号柠檬" is 7 wide; "茶" would make 9, past the column's 8, so it starts the next piece.
+            string[] split = Preview(Grid(grid), args);
+            Assert.Equal("0,3号柠檬", split[1]);
+            Assert.Equal("茶" + new string(' ', 8) + "2 ", split[2]);
+        }
+
+        [Fact]
         public void LineRowPrintsOncePerListItemAndNotWithoutItsVariable()
         {
             PrinterTemplate template = new PrinterTemplate { MaxLength = 20 };
