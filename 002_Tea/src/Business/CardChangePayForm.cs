@@ -362,6 +362,8 @@ namespace Tea.Business
             {
                 logger.Error(ex, "搜搜支付发生异常");
                 this.ShowMessage("搜搜支付发生异常", true);
+                txtSSpayCode.Enabled = true;
+                alipayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -396,6 +398,7 @@ namespace Tea.Business
                         if (alipayResponse.Code == "10000" || alipayResponse.Code == "10003")
                         {
                             this.ShowMessage("确认支付宝扣款结果", false);
+                            this.timeout = 120;
                             alipayTimer.Start();     
                         }
                         else
@@ -429,6 +432,8 @@ namespace Tea.Business
             {
                 logger.Error(ex, "支付宝支付发生异常");
                 this.ShowMessage("支付宝支付发生异常", true);
+                txtAlipayCode.Enabled = true;
+                alipayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -544,6 +549,12 @@ namespace Tea.Business
                                     logger.Error(string.Format("订单[{0}]微信返回已支付，人工确认支付", _orderObject.TradeNo));
                                     FinishedPay("", "微信在线支付，微信已支付，人工确认");
                                 }
+                                else
+                                {
+                                    txtWxpayCode.Enabled = true;
+                                    wxpayKeyboard.Unlock();
+                                    _locked = false;
+                                }
                             }
                             else
                             {
@@ -576,6 +587,8 @@ namespace Tea.Business
             {
                 logger.Error(ex, "微信支付发生异常");
                 this.ShowMessage("微信支付发生异常", true);
+                txtWxpayCode.Enabled = true;
+                wxpayKeyboard.Unlock();
                 _locked = false;
             }
         }
