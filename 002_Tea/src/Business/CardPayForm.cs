@@ -359,8 +359,8 @@ namespace Tea.Business
             {
                 this.dg.Error(ex, "搜搜支付发生异常");
                 this.ShowMessage("搜搜支付发生异常", true);
-                // Only the lock is released here. Input box and keyboard state stay as they were
-                // when the exception occurred.
+                this.txtSSpayCode.Enabled = true;
+                this.alipayKeyboard.Unlock();
                 this._locked = false;
             }
         }
@@ -402,6 +402,7 @@ namespace Tea.Business
                         {
                             this.ShowMessage("确认支付宝扣款结果", false);
                             // 查询支付结果
+                            this.timeout = 120;
                             alipayTimer.Start();
                         }
                         else
@@ -443,6 +444,8 @@ namespace Tea.Business
             {
                 this.dg.Error(ex, "支付宝支付发生异常");
                 this.ShowMessage("支付宝支付发生异常", true);
+                this.txtAlipayCode.Enabled = true;
+                this.alipayKeyboard.Unlock();
                 this._locked = false;
             }
         }
@@ -454,6 +457,10 @@ namespace Tea.Business
         {
             this.Invoke(new Action(() =>
             {
+                if (!forceQuery && !this.alipayTimer.Enabled)
+                {
+                    return;
+                }
                 //步进进度
                 var maxTimeout = alipayStep3.Maximum;
                 // The shared counter starts at 120 unless PayByWx has reset it. Ticks give 123,
@@ -567,8 +574,9 @@ namespace Tea.Business
                                     }
                                     else
                                     {
-                                        // Cancel leaves the lock on and the inputs disabled. The
-                                        // form stays on this channel until it is closed.
+                                        this.txtWxpayCode.Enabled = true;
+                                        this.wxpayKeyboard.Unlock();
+                                        _locked = false;
                                         return;
                                     }
                                     break;
@@ -587,14 +595,16 @@ namespace Tea.Business
                     }
                     else
                     {
-                        // Transport failure releases the lock but leaves the code box and keyboard
-                        // disabled.
                         this.ShowMessage(_response.Message, false);
                         wxStep2.ProgressColors = new Color[]{
                                 Color.Red,
                                 Color.Red
                             };
                         wxStep2.Value = wxStep2.Maximum;
+                        this.txtWxpayCode.Enabled = true;
+                        this.txtWxpayCode.SelectAll();
+                        this.txtWxpayCode.Focus();
+                        this.wxpayKeyboard.Unlock();
                         _locked = false;
                     }
                 }
@@ -603,6 +613,8 @@ namespace Tea.Business
             {
                 this.dg.Error(ex, "微信支付发生异常");
                 this.ShowMessage("微信支付发生异常", true);
+                this.txtWxpayCode.Enabled = true;
+                this.wxpayKeyboard.Unlock();
                 this._locked = false;
             }
         }
@@ -636,6 +648,10 @@ namespace Tea.Business
         {
             this.Invoke(new Action(() =>
             {
+                if (!forceQuery && !this.wxTimer.Enabled)
+                {
+                    return;
+                }
                 //步进进度
                 var maxTimeout = wxStep3.Maximum;
                 // Starting from 10 after USERPAYING, each tick adds 3. The value first exceeds
