@@ -53,7 +53,7 @@ namespace Tea.Component
             this.tableLayoutPanelEx1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tableLayoutPanelEx1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
             this.tableLayoutPanelEx1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
-            this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX11, 0, 3);
+            this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX11, 1, 3);
             this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX13, 3, 0);
             this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX7, 0, 2);
             this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX1, 0, 0);
@@ -66,7 +66,7 @@ namespace Tea.Component
             this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX9, 2, 2);
             this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX10, 0, 3);
             this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX14, 3, 2);
-            this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX12, 1, 3);
+            this.tableLayoutPanelEx1.Controls.Add(this.touchButtonX12, 2, 3);
             this.tableLayoutPanelEx1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelEx1.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanelEx1.Name = "tableLayoutPanelEx1";
