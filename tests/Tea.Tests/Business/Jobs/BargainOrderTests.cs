@@ -40,5 +40,28 @@ namespace Tea.Tests.Business.Jobs
                 Assert.Equal(12, order.Paid);
             }
         }
+
+        [Fact]
+        public void AcceptWithNothingTypedLeavesTheOrderAsItWas()
+        {
+            var order = new OrderObject { TradeNo = "T1", Maps = new ObservableDictionary<string, OrderItem>() };
+            var item = new OrderItem { RowId = "r1", TradeNo = "T1", SequenceNo = 1, DishId = "d1", DishName = "奶茶", Price = 12, PriceOrg = 12, Count = 1 };
+            item.Makes = new Dictionary<string, OrderItemMake>();
+            item.Promotions = new List<PromotionItem>();
+            order.Maps.Add(item.RowId, item);
+
+            using (var panel = new BargainOrderPanelEx(order))
+            {
+                bool accepted = false;
+                panel.AcceptButtonClick += (o, e) => accepted = true;
+                var accept = (TouchButtonX)typeof(BargainOrderPanelEx).GetField("touchButtonX16", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(panel);
+
+                Touch.Tap(accept);
+
+                Assert.False(accepted);
+                Assert.Equal(12, item.Price);
+                Assert.Empty(item.Promotions);
+            }
+        }
     }
 }
