@@ -145,6 +145,32 @@ namespace Tea.Tests.Business.Payment
             }
         }
 
+        /// <summary>
+        /// A discount coupon of 8.5 (85 in percent) on an item of 40 takes 6 off it.
+        /// </summary>
+        [Fact]
+        public void DiscountCouponTakesOffTheShareNotPaid()
+        {
+            using (var cloud = new CloudServerFixture())
+            {
+                UsePayModes(cloud);
+                var order = NewOrder(40m);
+                order.Status = OrderStatus.NEW;
+                var form = new OrderPayForm(Tea.Core.Pay.PayApi.GetPayModeByNo("09"), order);
+                try
+                {
+                    Assert.True((bool)form.GetType().GetMethod("OrderAllDiscount", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "T85", 85m }));
+                    var promotion = Field<OrderObject>(form, "_orderObject").Items.Single().Promotions.Single();
+                    Assert.Equal(6m, promotion.DiscountMoney);
+                }
+                finally
+                {
+                    Call(form, "OnFormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false));
+                    form.Dispose();
+                }
+            }
+        }
+
         private static OrderObject NewOrder(decimal price)
         {
             var order = new OrderObject { TradeNo = OrderUtils.Instance.GenerateOrderTicketNo(), Maps = new ObservableDictionary<string, OrderItem>(), Pays = new List<OrderPay>() };
