@@ -98,5 +98,16 @@ namespace Tea.Tests.Component
                 Assert.True(numKey.IsDisposed);
             }
         }
+
+        [Fact]
+        public void PayKeyboardLockSilencesTheDecimalKeyToo()
+        {
+            var keyboard = new PayKeyboardX();
+            var seen = Listen(keyboard);
+
+            keyboard.Lock();
+            Touch.Tap(Touch.Key(keyboard, "oem_period"));
+            Assert.Empty(seen);
+        }
     }
 }
