@@ -78,5 +78,20 @@ namespace Tea.Tests.Component
             Touch.KeyDown(box, Keys.Return);
             Assert.Equal(new[] { "8" }, values);
         }
+
+        [Fact]
+        public void TypingKeepsTheCaretAndRaisesTextChanged()
+        {
+            var box = Box();
+            var changes = 0;
+            box.TextChanged += (s, e) => changes++;
+            // A value set from code is typed on at its end; a digit typed inside stays there.
+            box.Text = "15";
+            Touch.Type(box, "0");
+            box.SelectionStart = 1;
+            Touch.Type(box, "23");
+            Assert.Equal("12350", box.Text);
+            Assert.True(changes > 0);
+        }
     }
 }
