@@ -54,5 +54,12 @@ namespace Tea.Tests.Core
             Assert.Equal(83.33M, member.Discount);
             Assert.Equal(100M, gift.Discount);
         }
+
+        [Fact]
+        public void PriceOrgOfADishWithoutDefaultSpecIsZero()
+        {
+            var item = new OrderItem { RowId = "A", FoodDishEx = new Tea.Entity.FoodDishEx() };
+            Assert.Equal(0M, item.PriceOrg);
+        }
     }
 }
