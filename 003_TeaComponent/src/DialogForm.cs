@@ -98,7 +98,10 @@ namespace Tea.Component
             switch (keyData)
             {
                 case Keys.Return:
-                    OnEnterClick(this.ButtonOK, System.EventArgs.Empty);
+                    if (this.ButtonOK.Visible)
+                    {
+                        OnEnterClick(this.ButtonOK, System.EventArgs.Empty);
+                    }
                     return true;
                 case Keys.Escape:
                     OnEscapeClick(this.ButtonClose, System.EventArgs.Empty);
