@@ -95,6 +95,67 @@ namespace Tea.Tests.Start
         }
 
         /// <summary>
+        /// A checkout tile's own alias survives selecting the tile again: re-marking its bound
+        /// resource is no rebinding.
+        /// </summary>
+        [Fact]
+        public void ReselectedCheckoutTileKeepsItsAlias()
+        {
+            var host = new MenuDesignerForm();
+            try
+            {
+                host.Show();
+                var designer = Field<MenuControlDesigner>(host, "menuControlDesigner1");
+                // A rebinding rebuilds the checkout tiles, so each is looked up afresh.
+                Func<string, MetroTileItem> tile = id => Field<ItemPanel>(designer, "billItemPanel").Items[0].SubItems.OfType<MetroTileItem>().Single(t => ((Module)t.Tag).Id == id);
+                tile("8001").Checked = true;
+                Field<TextBoxX>(designer, "txtAlias").Text = "现金";
+                tile("8002").Checked = true;
+                tile("8001").Checked = true;
+                Assert.Equal("现金", ((Module)tile("8001").Tag).Alias);
+            }
+            finally
+            {
+                host.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Editing a saved preset's value changes only the function keys bound to it: the shipped
+        /// 单品减1元 key of the same kind and value keeps its value.
+        /// </summary>
+        [Fact]
+        public void EditedPresetLeavesOtherKeysOfItsKind()
+        {
+            var form = new AddCustomResourceForm();
+            try
+            {
+                form.Show();
+                Field<TextBoxX>(form, "txtName").Text = "会员减1元";
+                Field<NumericTextBox>(form, "txtKeyData").Text = "1";
+                Call(form, "OnSaveTouchClick", form, null);
+                var tile = Field<ItemPanel>(form, "itemPanel").Items[0].SubItems.OfType<MetroTileItem>().Single(t => ((Resources)t.Tag).Name == "会员减1元");
+                Call(form, "Item_MouseDown", tile, null);
+                Field<NumericTextBox>(form, "txtKeyData").Text = "3";
+                Call(form, "OnSaveTouchClick", form, null);
+
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    Assert.Equal("1", db.ExecuteScalar<string>("select keydata from pos_module where id = '1007'"));
+                }
+            }
+            finally
+            {
+                form.Dispose();
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("update pos_module set keydata = '1' where id = '1007'");
+                    db.Execute("delete from pos_resources where [group] = '自定义'");
+                }
+            }
+        }
+
+        /// <summary>
         /// A preset saved in 新增资源 shows in the open designer's 自定义 tab; checked under the
         /// selected main tile and saved, it is a pos_module row under that tile with the preset's
         /// keycode, keydata and resourceId.
