@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
 using Tea.Business;
+using Tea.Core;
+using Tea.Core.MessageEvent;
 using Tea.Entity;
 using Tea.Tests.Orders;
 using static Tea.Tests.Component.Touch;
@@ -57,6 +60,29 @@ namespace Tea.Tests.Business.Ordering
                 _db.SetConfig("viceEnable", "false");
                 if (vice != null) vice.Dispose();
                 main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// With the full-screen countdown set to 0, clearing the order keeps the order panel shown.
+        /// </summary>
+        [Fact]
+        public void ZeroCountdownKeepsTheOrderPanelAfterAClear()
+        {
+            _db.SetConfig("viceLunboFullScreenSecond", "0");
+            var vice = new ViceScreenForm();
+            try
+            {
+                vice.Show();
+                MsgEvent.Send("vice:order", new Tuple<ViceNotifyType, object>(ViceNotifyType.CLEARALLITEMS, null));
+                var end = DateTime.Now.AddSeconds(1.5);
+                PumpUntil(() => DateTime.Now > end);
+                Assert.True(Field<Control>(vice, "doubleBufferPanelX2").Visible);
+            }
+            finally
+            {
+                _db.SetConfig("viceLunboFullScreenSecond", "5");
+                vice.Dispose();
             }
         }
     }
