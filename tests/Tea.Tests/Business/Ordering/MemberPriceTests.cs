@@ -53,5 +53,33 @@ namespace Tea.Tests.Business.Ordering
                 main.Dispose();
             }
         }
+
+        /// <summary>
+        /// A discount keyed as a lone "." does not parse: the line and the whole order are
+        /// refused, not given away free.
+        /// </summary>
+        [Fact]
+        public void UnparsableDiscountLeavesThePrice()
+        {
+            var spec = new FoodDishSpec { Id = "s1", Name = "中杯", Price = 12, MemberPrice = 11 };
+            var dish = new FoodDishEx { Id = "d1", No = "001", Name = "奶茶", DefaultSpec = spec, Specs = new Dictionary<string, FoodDishSpec> { { spec.Id, spec } }, Makes = new Dictionary<string, FoodMakeDetail>() };
+            var main = new Startup();
+            try
+            {
+                var handle = main.Handle;
+                main.NewOrderObject();
+                Call(main, "OnProductItemClick", new MetroTileItem { Tag = dish }, EventArgs.Empty);
+                var order = Field<OrderObject>(main, "CurrentOrderObject");
+
+                Call(main, "ModifyOrderItemDiscount", ".");
+                Assert.Equal(12m, order.Paid);
+                Call(main, "OrderAllDiscount", ".");
+                Assert.Equal(12m, order.Paid);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
     }
 }
