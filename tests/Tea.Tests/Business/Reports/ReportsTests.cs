@@ -110,6 +110,63 @@ namespace Tea.Tests.Business.Reports
         }
 
         /// <summary>
+        /// An order line of the given spec (or none), of a new dish with the given staple flag.
+        /// </summary>
+        private void Item(string tradeNo, string specName, decimal count, decimal money, object istaple, string now)
+        {
+            string dishId = IdWorkerUtils.Instance.NextId();
+            Execute("insert into food_dish (id, name, istaple) values (@0, 'dish', @1)", dishId, istaple);
+            Execute("insert into food_order_item (id, tradeNo, storeId, dishId, specName, count, rcount, moneyActual, saleDate) values (@0, @1, @2, @3, @4, @5, 0, @6, @7)",
+                IdWorkerUtils.Instance.NextId(), tradeNo, _store, dishId, specName, count, money, now);
+        }
+
+        /// <summary>
+        /// 交班 of a shift that also sold an item without a spec still loads and counts the cups
+        /// of the spec sold.
+        /// </summary>
+        [Fact]
+        public void HandOverCountsCupsWhenAnItemHasNoSpec()
+        {
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            Execute("insert into food_handover (id, storeId, workNo, workName, datetimeBegin, status, upflag) values (@0, @1, '1001', 'tester', @2, 0, 0)", _shift, _store, now);
+            Execute("insert into food_handover_detail_spec (id, storeId, handoverId, specName, preCount) values (@0, @1, @2, '大杯', 10)", IdWorkerUtils.Instance.NextId(), _store, _shift);
+            Order("S" + _shift, 30, 0, 30, "01", "人民币", now);
+            Item("S" + _shift, "大杯", 2, 20, 1, now);
+            Item("S" + _shift, null, 1, 10, 0, now);
+
+            using (var form = new HandOverForm())
+            {
+                form.Show();
+                var spec = Field<Dictionary<string, HandOverDetailSpec>>(form, "specDic").Values.Single();
+                form.Close();
+                Assert.Equal(2m, spec.Count);
+            }
+        }
+
+        /// <summary>
+        /// 日结: dishes whose staple flag is 0 and dishes with no flag both count as snacks, and
+        /// are added together.
+        /// </summary>
+        [Fact]
+        public void DaySaleAddsAllSnackGroups()
+        {
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            Order("D" + _shift, 18, 0, 18, "01", "人民币", now);
+            Item("D" + _shift, null, 1, 10, 1, now);
+            Item("D" + _shift, null, 1, 5, 0, now);
+            Item("D" + _shift, null, 1, 3, null, now);
+
+            using (var form = new DaySaleReportForm())
+            {
+                form.Show();
+                var main = Field<List<Tuple<string, object>>>(form, "mainList");
+                form.Close();
+                Assert.Equal(10m, main[0].Item2);
+                Assert.Equal(8m, main[1].Item2);
+            }
+        }
+
+        /// <summary>
         /// 收银信息: the pay-type totals of the day; the rounding pay type (06) is listed but left
         /// out of the footer sums.
         /// </summary>
