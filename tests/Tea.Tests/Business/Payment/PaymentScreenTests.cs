@@ -241,6 +241,43 @@ namespace Tea.Tests.Business.Payment
         }
 
         /// <summary>
+        /// Querying a gift card of 100 and then one of 80 prices the sale by the 80 plan.
+        /// </summary>
+        [Fact]
+        public void GiftCardQueryOfASecondCardTakesItsOwnPlan()
+        {
+            using (var cloud = new CloudServerFixture())
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from food_ecard_gift_plan");
+                    db.Insert(new EcardGiftPlan { Id = IdWorkerUtils.Instance.NextId(), TypeId = "2001", No = "80", Name = "80元礼品卡", FaceMoney = 80, Price = 76, Enable = 1 });
+                    db.Insert(new EcardGiftPlan { Id = IdWorkerUtils.Instance.NextId(), TypeId = "2001", No = "100", Name = "100元礼品卡", FaceMoney = 100, Price = 95, Enable = 1 });
+                }
+                var main = new Form();
+                var form = new EcardGiftSaleForm();
+                try
+                {
+                    main.Show();
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+                    foreach (var card in new[] { 3, 1 })
+                    {
+                        Field<TextBox>(form, "cardNoInput").Text = (string)cloud.Seed["cards"][card]["card"]["cardNo"];
+                        Call(form, "OnQueryTouchClick", form, null);
+                    }
+                    Assert.Equal("76", StringUtils.GetDecimal(Field<TextBox>(form, "shouldPayCom").Text).ToString("0"));
+                }
+                finally
+                {
+                    // Closed, so it takes no later test's gift-card payment.
+                    Call(form, "OnCloseTouchClick", form, null);
+                    main.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
         /// A gift card worth 80 (the plan of face value 80 sells at 76) is sold for 100 in cash:
         /// the sale and its pay are kept locally as paid; refunding it from the sales list keeps a
         /// negative return order and marks the sale returned.
