@@ -241,6 +241,42 @@ namespace Tea.Tests.Business.Payment
         }
 
         /// <summary>
+        /// A card is loaded, then a card read fails (no reader here): the card is cleared, so pay
+        /// asks for a card instead of failing on the card that is gone.
+        /// </summary>
+        [Fact]
+        public void FailedCardReadClearsTheRechargeCard()
+        {
+            using (var cloud = new CloudServerFixture())
+            {
+                var main = new Form();
+                var form = new CardRechargeForm((string)cloud.Seed["cards"][0]["card"]["cardNo"]);
+                // The failed read is reported in a message box; it is answered here.
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList()) f.Close();
+                };
+                try
+                {
+                    main.Show();
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+                    answer.Start();
+                    Call(form, "OnReadCardTouchClick", form, null);
+                    Assert.Equal("", Field<TextBox>(form, "cardNoInput").Text);
+                    Call(form, "OnPayTouchClick", form, null);
+                }
+                finally
+                {
+                    answer.Dispose();
+                    Call(form, "OnCloseTouchClick", form, null);
+                    main.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
         /// Querying a gift card of 100 and then one of 80 prices the sale by the 80 plan.
         /// </summary>
         [Fact]
