@@ -715,8 +715,13 @@ namespace POSV1.Printer
                             break;
                     }
                 }
+                if (!fullLine && cache.Length > 0 && GetPrintStringLength(cache + s, fontStyle) > maxLength)
+                {
+                    multiple.Add(cache);
+                    cache = "";
+                }
                 cache += s;
-                if (!fullLine && length % maxLength == 0)
+                if (!fullLine && GetPrintStringLength(cache, fontStyle) >= maxLength)
                 {
                     multiple.Add(cache);
                     cache = "";
@@ -778,8 +783,13 @@ namespace POSV1.Printer
                             break;
                     }
                 }
+                if (cache.Length > 0 && GetPrintStringLength(cache + s, fontStyle) > maxLength)
+                {
+                    multiple.Add(cache);
+                    cache = "";
+                }
                 cache += s;
-                if (length % maxLength == 0)
+                if (GetPrintStringLength(cache, fontStyle) >= maxLength)
                 {
                     multiple.Add(cache);
                     cache = "";
@@ -804,9 +814,8 @@ namespace POSV1.Printer
             {
                 bytes.Add(Convert.ToByte(c.Trim()));
             }    
-            // Bytes above 127 that do not form valid UTF-8 come out as replacement characters, not
-            // the original bytes.
-            return Encoding.UTF8.GetString(bytes.ToArray());   
+            // Decoded with Encoding.Default, the same encoding that later sending uses.
+            return Encoding.Default.GetString(bytes.ToArray());   
         }
         /// <summary>
         /// 解析分割线符号

@@ -362,6 +362,8 @@ namespace Tea.Business
             {
                 logger.Error(ex, "搜搜支付发生异常");
                 this.ShowMessage("搜搜支付发生异常", true);
+                txtSSpayCode.Enabled = true;
+                alipayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -396,6 +398,7 @@ namespace Tea.Business
                         if (alipayResponse.Code == "10000" || alipayResponse.Code == "10003")
                         {
                             this.ShowMessage("确认支付宝扣款结果", false);
+                            this.timeout = 120;
                             alipayTimer.Start();     
                         }
                         else
@@ -429,6 +432,8 @@ namespace Tea.Business
             {
                 logger.Error(ex, "支付宝支付发生异常");
                 this.ShowMessage("支付宝支付发生异常", true);
+                txtAlipayCode.Enabled = true;
+                alipayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -443,6 +448,10 @@ namespace Tea.Business
         {
             this.Invoke(new Action(() =>
             {
+                if (!forceQuery && !this.alipayTimer.Enabled)
+                {
+                    return;
+                }
                 int maximum = this.alipayStep3.Maximum;
                 this.timeout += 3;
                 this.alipayStep3.Value = timeout;
@@ -540,6 +549,12 @@ namespace Tea.Business
                                     logger.Error(string.Format("订单[{0}]微信返回已支付，人工确认支付", _orderObject.TradeNo));
                                     FinishedPay("", "微信在线支付，微信已支付，人工确认");
                                 }
+                                else
+                                {
+                                    txtWxpayCode.Enabled = true;
+                                    wxpayKeyboard.Unlock();
+                                    _locked = false;
+                                }
                             }
                             else
                             {
@@ -560,6 +575,10 @@ namespace Tea.Business
                         this.ShowMessage(wxPayResponse.Message, false);
                         wxStep2.ProgressColors = new Color[] { Color.Red, Color.Red };
                         wxStep2.Value = wxStep2.Maximum;
+                        txtWxpayCode.Enabled = true;
+                        txtWxpayCode.SelectAll();
+                        txtWxpayCode.Focus();
+                        wxpayKeyboard.Unlock();
                         _locked = false;
                     }
                 }
@@ -568,6 +587,8 @@ namespace Tea.Business
             {
                 logger.Error(ex, "微信支付发生异常");
                 this.ShowMessage("微信支付发生异常", true);
+                txtWxpayCode.Enabled = true;
+                wxpayKeyboard.Unlock();
                 _locked = false;
             }
         }
@@ -598,6 +619,10 @@ namespace Tea.Business
         {
             this.Invoke(new Action(() =>
             {
+                if (!forceQuery && !this.wxTimer.Enabled)
+                {
+                    return;
+                }
                 int maximum = this.wxStep3.Maximum;
                 this.initValue += 3;
                 this.wxStep3.Value = initValue;
@@ -750,6 +775,8 @@ namespace Tea.Business
                             orderPay.PayTypeId = payMode.Id;
                             orderPay.PayType = payMode.Name;
                             orderPay.PayTypeNo = payMode.No;
+                            orderPay.VoucherNo = txtOtherPayVoucher.Text;
+                            orderPay.Memo = txtOtherPayMemo.Text;
                             orderPay.DeviceName = Global.Instance.DeviceInfo.ComputerName;
                             orderPay.WorkNo = Global.Instance.Worker.WorkerNo;
                             orderPay.SequenceNo = 1;

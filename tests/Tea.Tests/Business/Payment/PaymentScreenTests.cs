@@ -145,6 +145,32 @@ namespace Tea.Tests.Business.Payment
             }
         }
 
+        /// <summary>
+        /// A discount coupon of 8.5 (85 in percent) on an item of 40 takes 6 off it.
+        /// </summary>
+        [Fact]
+        public void DiscountCouponTakesOffTheShareNotPaid()
+        {
+            using (var cloud = new CloudServerFixture())
+            {
+                UsePayModes(cloud);
+                var order = NewOrder(40m);
+                order.Status = OrderStatus.NEW;
+                var form = new OrderPayForm(Tea.Core.Pay.PayApi.GetPayModeByNo("09"), order);
+                try
+                {
+                    Assert.True((bool)form.GetType().GetMethod("OrderAllDiscount", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { "T85", 85m }));
+                    var promotion = Field<OrderObject>(form, "_orderObject").Items.Single().Promotions.Single();
+                    Assert.Equal(6m, promotion.DiscountMoney);
+                }
+                finally
+                {
+                    Call(form, "OnFormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false));
+                    form.Dispose();
+                }
+            }
+        }
+
         private static OrderObject NewOrder(decimal price)
         {
             var order = new OrderObject { TradeNo = OrderUtils.Instance.GenerateOrderTicketNo(), Maps = new ObservableDictionary<string, OrderItem>(), Pays = new List<OrderPay>() };
@@ -211,6 +237,79 @@ namespace Tea.Tests.Business.Payment
                 Assert.Equal(50m, StringUtils.GetDecimal(pays[0]["change"]));
                 // The cloud's balance after the top-up (550 + 100 + 10) is what the record keeps.
                 Assert.Equal(660m, StringUtils.GetDecimal(change["aftMoney"]));
+            }
+        }
+
+        /// <summary>
+        /// A card is loaded, then a card read fails (no reader here): the card is cleared, so pay
+        /// asks for a card instead of failing on the card that is gone.
+        /// </summary>
+        [Fact]
+        public void FailedCardReadClearsTheRechargeCard()
+        {
+            using (var cloud = new CloudServerFixture())
+            {
+                var main = new Form();
+                var form = new CardRechargeForm((string)cloud.Seed["cards"][0]["card"]["cardNo"]);
+                // The failed read is reported in a message box; it is answered here.
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList()) f.Close();
+                };
+                try
+                {
+                    main.Show();
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+                    answer.Start();
+                    Call(form, "OnReadCardTouchClick", form, null);
+                    Assert.Equal("", Field<TextBox>(form, "cardNoInput").Text);
+                    Call(form, "OnPayTouchClick", form, null);
+                }
+                finally
+                {
+                    answer.Dispose();
+                    Call(form, "OnCloseTouchClick", form, null);
+                    main.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Querying a gift card of 100 and then one of 80 prices the sale by the 80 plan.
+        /// </summary>
+        [Fact]
+        public void GiftCardQueryOfASecondCardTakesItsOwnPlan()
+        {
+            using (var cloud = new CloudServerFixture())
+            {
+                using (var db = Global.Instance.OpenDataBase)
+                {
+                    db.Execute("delete from food_ecard_gift_plan");
+                    db.Insert(new EcardGiftPlan { Id = IdWorkerUtils.Instance.NextId(), TypeId = "2001", No = "80", Name = "80元礼品卡", FaceMoney = 80, Price = 76, Enable = 1 });
+                    db.Insert(new EcardGiftPlan { Id = IdWorkerUtils.Instance.NextId(), TypeId = "2001", No = "100", Name = "100元礼品卡", FaceMoney = 100, Price = 95, Enable = 1 });
+                }
+                var main = new Form();
+                var form = new EcardGiftSaleForm();
+                try
+                {
+                    main.Show();
+                    new TransparentForm(main, 0.5, form, false).Show(main);
+                    PumpUntil(() => form.Visible);
+                    foreach (var card in new[] { 3, 1 })
+                    {
+                        Field<TextBox>(form, "cardNoInput").Text = (string)cloud.Seed["cards"][card]["card"]["cardNo"];
+                        Call(form, "OnQueryTouchClick", form, null);
+                    }
+                    Assert.Equal("76", StringUtils.GetDecimal(Field<TextBox>(form, "shouldPayCom").Text).ToString("0"));
+                }
+                finally
+                {
+                    // Closed, so it takes no later test's gift-card payment.
+                    Call(form, "OnCloseTouchClick", form, null);
+                    main.Dispose();
+                }
             }
         }
 
