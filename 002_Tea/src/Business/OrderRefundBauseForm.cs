@@ -10,22 +10,6 @@ namespace Tea.Business
     using Tea.Component;
     using Tea.Core;
 
-    public partial class OrderPayForm : Tea.BusinessForm
-    {
-        public enum AcceptButtonStatus
-        {
-            完成结账 = 1,
-            再查一次 = 2,
-            手工确认 = 3
-        }
-
-        public enum CancelButtonStatus
-        {
-            取消 = 1,
-            放弃查询 = 2
-        }
-    }
-
     public partial class OrderRefundBauseForm : Tea.BusinessForm
     {
         private string tradeNo;
