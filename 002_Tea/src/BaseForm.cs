@@ -95,9 +95,9 @@ namespace Tea
             if (foreThreadId != currentThreadId)
             {
                 //Move the window to front.
-                AttachThreadInput(foreThreadId, currentThreadId, (int)1);
+                AttachThreadInput(foreThreadId, currentThreadId, 1);
                 SetForegroundWindow(handle);
-                AttachThreadInput(foreThreadId, currentThreadId, (int)0);
+                AttachThreadInput(foreThreadId, currentThreadId, 0);
             }
             else
             {

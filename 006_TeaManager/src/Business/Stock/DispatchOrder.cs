@@ -231,7 +231,7 @@ namespace TeaManager.Business.Stock
             GridPanel panel = superGridControl1.PrimaryGrid;
             if (panel.ActiveRow != null)
             {
-                GridRow row = (GridRow)(panel.ActiveRow as GridRow);
+                GridRow row = panel.ActiveRow as GridRow;
                 // Compares against the display text from ConvertDispatchOrderStatus, so that text
                 // must stay exactly "待收货" for receiving to open.
                 if ("待收货".Equals((String)row.Cells["status"].Value))

@@ -167,7 +167,7 @@ namespace Tea.Core.OrderObject
         {
             get
             {
-                return this.Items.Sum(m => (decimal)m.IsMs * m.MsAmount);
+                return this.Items.Sum(m => m.IsMs * m.MsAmount);
             }
         }
         /// <summary>

@@ -223,7 +223,7 @@ namespace Tea.Core.OrderObject
                                 { "paid", items.Sum(m => m.ShouldAmount) - maling }, { "discount", items.Sum(m => m.DiscountAmount) },
                                 { "give", order.Maps != null ? order.Give : 0 }, { "couponMoney", items.Sum(m => m.CouponMoney) },
                                 { "totalFavourableAmount", items.Sum(m => m.TotalFavourableAmount) }, { "malingAmount", maling },
-                                { "ms", items.Sum(m => (decimal)m.IsMs * m.MsAmount) },
+                                { "ms", items.Sum(m => m.IsMs * m.MsAmount) },
                                 { "changeAmount", order.Pays != null ? order.Pays.Sum(m => m.Change) : 0 },
                                 { "receivedAmount", order.Pays != null ? order.Pays.Sum(m => m.Money) : 0 },
                                 { "foodCount", items.Sum(m => m.Count - m.Rcount) }, { "people", order.People },
