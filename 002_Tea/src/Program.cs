@@ -139,22 +139,22 @@ namespace Tea
 
                     // 登录窗体
                     LoginForm frmLogin = new LoginForm();
-                    // 3 is SW_MAXIMIZE; reading Handle creates the window so it can be maximized
-                    // and brought forward before ShowDialog.
-                    ShowWindowAsync(frmLogin.Handle, 3); //显示, 最大化, 激活
+                    // Reading Handle creates the window so it can be maximized and brought
+                    // forward before ShowDialog.
+                    ShowWindowAsync(frmLogin.Handle, SW_MAXIMIZE); //显示, 最大化, 激活
                     SetForegroundWindow(frmLogin.Handle); //强制将窗体调到前面
 
                     // 登录窗口显示
                     if (DialogResult.OK == frmLogin.ShowDialog())
                     {
                         DownloadingForm downloadingForm = new DownloadingForm();
-                        ShowWindowAsync(downloadingForm.Handle, 3);
+                        ShowWindowAsync(downloadingForm.Handle, SW_MAXIMIZE);
                         SetForegroundWindow(downloadingForm.Handle);
                         if (DialogResult.OK == downloadingForm.ShowDialog())
                         {
                             Startup startup = new Startup();
 
-                            ShowWindowAsync(startup.Handle, 3);
+                            ShowWindowAsync(startup.Handle, SW_MAXIMIZE);
                             SetForegroundWindow(startup.Handle);
 
                             Application.Run(startup);
@@ -169,7 +169,7 @@ namespace Tea
                     // Instance may return null if no matching process is found, which the calls
                     // below do not check.
                     Process instance = Instance();
-                    ShowWindowAsync(instance.MainWindowHandle, 3);
+                    ShowWindowAsync(instance.MainWindowHandle, SW_MAXIMIZE);
                     SetForegroundWindow(instance.MainWindowHandle);
                 }
             }
