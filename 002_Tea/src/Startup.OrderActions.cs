@@ -155,15 +155,14 @@ namespace Tea
 
             var cardNo = order.MemberCardEntity.CardNo;
             var payNo = OrderUtils.Instance.GenerateOrderPayTicketNo();
-            // The summed point amount only decides whether the card call is made; the amount
-            // actually sent is order.Paid.
-            var rs = PayApi.PayByMemberCard(order.TradeNo, payNo, cardNo, order.MemberCardEntity.Pwd, 0, order.Paid, order.TotalQuantity);
+            // Points are charged on the summed amount of the point-earning pays, not on all of Paid.
+            var rs = PayApi.PayByMemberCard(order.TradeNo, payNo, cardNo, order.MemberCardEntity.Pwd, 0, cardPointTotalMoney, order.TotalQuantity);
             dg.Info(JsonUtils.Serialize(rs));
             // Only status 0 counts as success. On any other status nothing is added to order.Pays,
             // and the caller still saves the order.
             if (rs.Status == 0)
             {
-                dg.Info("订单[{0}]会员卡[{1}]充值积分金额[{2}]成功！", order.TradeNo, cardNo, order.Paid);
+                dg.Info("订单[{0}]会员卡[{1}]充值积分金额[{2}]成功！", order.TradeNo, cardNo, cardPointTotalMoney);
                 //记录积分充值记录
                 var payMode = PayApi.GetPayModeByNo("03");
                 // Without pay mode "03" the remote charge stands, but the order keeps no local
@@ -196,12 +195,12 @@ namespace Tea
                 }
                 else
                 {
-                    dg.Error("订单[{0}]会员卡[{1}]充值积分金额[{2}]充值成功，但找不到会员卡支付方式Mode，本地数据没有记录！", order.TradeNo, cardNo, order.Paid);
+                    dg.Error("订单[{0}]会员卡[{1}]充值积分金额[{2}]充值成功，但找不到会员卡支付方式Mode，本地数据没有记录！", order.TradeNo, cardNo, cardPointTotalMoney);
                 }
             }
             else
             {
-                dg.Error("订单[{0}]会员卡[{1}]充值积分金额[{2}]失败！", order.TradeNo, cardNo, order.Paid);
+                dg.Error("订单[{0}]会员卡[{1}]充值积分金额[{2}]失败！", order.TradeNo, cardNo, cardPointTotalMoney);
             }
         }
 
@@ -351,6 +350,11 @@ namespace Tea
             if (this.CurrentOrderObject.Items.Count == 0)
             {
                 this.ShowToast(orderPanel, "请先点单！");
+                return;
+            }
+            if (this.CurrentOrderItem == null)
+            {
+                this.ShowToast(orderPanel, "请选择商品！");
                 return;
             }
             // Exchange is refused for an item that already has a discount or a count above 1.
@@ -731,7 +735,7 @@ namespace Tea
                 productListPanel.BackgroundStyle.Class = "MetroTileGroupTitle";
                 productListPanel.Items.Add(itemContainer);
                 productListPanel.Invalidate();
-            });
+            }, TaskScheduler.FromCurrentSynchronizationContext());
         }
 
         private void ShowToast(Control ctl, string msg)

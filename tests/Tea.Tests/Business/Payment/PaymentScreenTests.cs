@@ -146,6 +146,46 @@ namespace Tea.Tests.Business.Payment
         }
 
         /// <summary>
+        /// A member's order of 11 paid 5 by 其他 (no points) and 6 in cash: when the main screen
+        /// settles it, the card earns points on the 6 alone.
+        /// </summary>
+        [Fact]
+        public void MemberPointsCountOnlyThePointEarningPays()
+        {
+            using (var cloud = new CloudServerFixture())
+            {
+                UsePayModes(cloud);
+                string cardNo = (string)cloud.Seed["cards"][1]["card"]["cardNo"];
+                var spec = new FoodDishSpec { Id = "s1", Name = "中杯", Price = 12, MemberPrice = 11 };
+                var dish = new FoodDishEx { Id = "d1", No = "001", Name = "奶茶", DefaultSpec = spec, Specs = new Dictionary<string, FoodDishSpec> { { spec.Id, spec } }, Makes = new Dictionary<string, FoodMakeDetail>() };
+                string workerId = Global.Instance.Worker.WorkerId;
+                var main = new Startup();
+                try
+                {
+                    var handle = main.Handle;
+                    main.NewOrderObject();
+                    Call(main, "OnProductItemClick", new DevComponents.DotNetBar.Metro.MetroTileItem { Tag = dish }, EventArgs.Empty);
+                    var card = MemberCardApi.GetCardByCardNo(cardNo);
+                    decimal before = card.Cjifen;
+                    Call(main, "OrderMemberCardEventNotify", main, new MsgEventArgs(Constant.ORDER_MEMBERCARD_NOTIFY, card));
+                    var order = Field<OrderObject>(main, "CurrentOrderObject");
+                    Assert.Equal(11m, order.Paid);
+                    order.Pays.Add(new OrderPay { PayNo = "P1", TradeNo = order.TradeNo, PayTypeNo = "04", PayType = "其他", Money = 5, Paid = 5 });
+                    order.Pays.Add(new OrderPay { PayNo = "P2", TradeNo = order.TradeNo, PayTypeNo = "01", PayType = "现金", Money = 6, Paid = 6 });
+
+                    Call(main, "OrderPaymentEventNotify", main, new MsgEventArgs(Constant.ORDER_PAYMENT_NOTIFY, order));
+
+                    Assert.Equal(before + 6, MemberCardApi.GetCardByCardNo(cardNo).Cjifen);
+                }
+                finally
+                {
+                    main.Dispose();
+                    Global.Instance.Worker.WorkerId = workerId;
+                }
+            }
+        }
+
+        /// <summary>
         /// A discount coupon of 8.5 (85 in percent) on an item of 40 takes 6 off it.
         /// </summary>
         [Fact]
