@@ -34,8 +34,7 @@ namespace Tea.Business.Report
         #region IComparable<GridObject> 成员
 
         /// <summary>
-        /// Sorts by Order from highest to lowest. It never returns 0, so two columns with the same
-        /// Order compare as 1 in both directions.
+        /// Sorts by Order from highest to lowest; two columns with the same Order compare as 0.
         /// </summary>
         public int CompareTo(GridObject other)
         {
@@ -52,7 +51,7 @@ namespace Tea.Business.Report
                 }
                 else
                 {
-                    return 1;
+                    return this.Order < other.Order ? 1 : 0;
                 }
             }
         }

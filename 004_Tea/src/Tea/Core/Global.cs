@@ -24,7 +24,7 @@ namespace Tea.Core
 
         public object SyncLock = new object();
 
-        private Dictionary<string, string> _globalConfig;
+        private Dictionary<string, string> _globalConfig = new Dictionary<string, string>();
 
         /// <summary>
         /// 当前实例
@@ -114,7 +114,7 @@ namespace Tea.Core
             }
             catch (Exception ex)
             {
-                // On failure the previous dictionary is kept unchanged.
+                // On failure the previous dictionary, empty before the first load, is kept unchanged.
                 logger.Error(ex, "加载系统全局配置异常");
             }
         }

@@ -77,7 +77,7 @@ namespace TeaManager.Business.Stock
             ShowToast(this, "加载数据中。。。");
 
             // The store query runs off the UI thread. The continuation passes no scheduler, so it
-            // also runs on a pool thread, not the UI thread.
+            // also runs on a pool thread, and the save button is hidden through Invoke.
             Task.Factory.StartNew<FoodStoreInfo>(() =>
             {
                 return StockApi.QueryStoreInfo(Global.Instance.Worker.StoreNo);
@@ -98,7 +98,7 @@ namespace TeaManager.Business.Stock
                     }
                     else
                     {
-                        saveButton.Visible = false;
+                        Invoke(new Action(() => saveButton.Visible = false));
                         ShowToast(this, "门店信息获取失败，不能进行要货！");
                     }
                 }
