@@ -480,10 +480,10 @@ namespace Tea.Business.Ws
 
         }
         /// <summary>
-        /// Builds and saves a reversed copy of an order, then prints its ticket. The original order
-        /// is left untouched. The whole step runs under the shared sync lock, so the status check,
-        /// the new numbers and the save cannot interleave with another order write. A failure is
-        /// returned as (false, message); success is (true, message).
+        /// Builds and saves a reversed copy of an order, then prints its ticket. Saving the copy
+        /// marks the original as refunded (its NoOrg). The whole step runs under the shared sync
+        /// lock, so the status check, the new numbers and the save cannot interleave with another
+        /// order write. A failure is returned as (false, message); success is (true, message).
         /// </summary>
         private Tuple<bool, string> DoOrderRefund(string tradeNo, string reCause)
         {
