@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using LiteDB;
 using Tea.Core;
